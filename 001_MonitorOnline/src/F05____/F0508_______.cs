@@ -1,0 +1,503 @@
+using DataDictionary;
+using MonitorOnline.App;
+using MonitorOnline.BLL;
+using MonitorOnline.Model;
+using NetSDK;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace MonitorOnline.F05设备监控
+{
+    public class F0508板卡监控红蓝带 : Form
+    {
+        public delegate void dgShowMonitor(Model红蓝带 红蓝带);
+
+        Model.M_Board model红蓝带 = null;
+        Model红蓝带 红蓝带 = null;
+        Thread tMonitor;
+        dgShowMonitor sm;
+        int BoardID = 0;
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label txt所属城市;
+        private System.Windows.Forms.Label txt所属机房;
+        private System.Windows.Forms.TextBox tb板卡描述;
+        private System.Windows.Forms.TextBox tb板卡编号;
+        private System.Windows.Forms.Label txt板卡描述;
+        private System.Windows.Forms.TextBox tb所属网元;
+        private System.Windows.Forms.TextBox tb所属城市;
+        private System.Windows.Forms.Label txt所属网元;
+        private System.Windows.Forms.Label txt板卡代码;
+        private System.Windows.Forms.TextBox tb所属机房;
+        private System.Windows.Forms.Label txt序列号;
+        private System.Windows.Forms.Label txt板卡型号;
+        private System.Windows.Forms.TextBox tb板卡型号;
+        private System.Windows.Forms.Label txt硬件版本;
+        private System.Windows.Forms.TextBox tb序列号;
+        private System.Windows.Forms.Label txt软件版本;
+        private System.Windows.Forms.Label txt所在槽位;
+        private System.Windows.Forms.TextBox tb槽位;
+        private System.Windows.Forms.TextBox tb硬件版本;
+        private System.Windows.Forms.TextBox tb固件版本;
+        private System.Windows.Forms.Label txt生产日期;
+        private System.Windows.Forms.TextBox tb生产日期;
+
+        public F0508板卡监控红蓝带(int _BoardID)
+        {
+            InitializeComponent();
+            // TopLevel is false so the form can be hosted as a child control inside another
+            // container.
+            this.TopLevel = false;
+            BoardID = _BoardID;
+            BLL.M_Board bll = new BLL.M_Board();
+            model红蓝带 = bll.GetModel(BoardID);
+            if (model红蓝带 != null)
+            {
+                DataSet ds = bll.GetList("BoardID=" + BoardID, "");
+                // Only the first matching row fills the topology fields.
+                if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
+                {
+                    this.tb槽位.Text = ds.Tables[0].Rows[0]["SlotIndex"].ToString();
+                    this.tb所属城市.Text = ds.Tables[0].Rows[0]["CityName"].ToString();
+                    this.tb所属机房.Text = ds.Tables[0].Rows[0]["RoomName"].ToString();
+                    this.tb所属网元.Text = ds.Tables[0].Rows[0]["MachineDescription"].ToString();
+                    this.tb板卡编号.Text = ds.Tables[0].Rows[0]["BoardCode"].ToString();
+                    this.tb板卡描述.Text = ds.Tables[0].Rows[0]["Description"].ToString();
+                }
+            }
+            else
+            {
+                this.tb槽位.Text = "";
+                this.tb所属城市.Text = "";
+                this.tb所属机房.Text = "";
+                this.tb所属网元.Text = "";
+                this.tb板卡编号.Text = "";
+                this.tb板卡描述.Text = "";
+            }
+            this.tabPage3.Text = DataDefine.MSG_TOPOLOG_INFO;
+            this.tabPage2.Text = DataDefine.MSG_BASE_INFO;
+            this.txt所属城市.Text = DataDefine.MSG_BELONG_CITY;
+            this.txt所属机房.Text = DataDefine.MSG_BELONG_ROOM;
+            this.txt所属网元.Text = DataDefine.MSG_BELONG_UNIT;
+            this.txt板卡代码.Text = DataDefine.MSG_BOARD_CODE;
+            this.txt板卡描述.Text = DataDefine.MSG_BOARD_DESCRIPTION;
+            this.txt板卡型号.Text = DataDefine.MSG_BOARD_MODEL;
+            this.txt所在槽位.Text = DataDefine.MSG_BELONG_SLOT;
+            this.txt硬件版本.Text = DataDefine.MSG_HARDWARE_VERSION;
+            this.txt软件版本.Text = DataDefine.MSG_SOFTWARE_VERSION;
+            this.txt生产日期.Text = DataDefine.MSG_PRODUCTION_DATE;
+            this.txt序列号.Text = DataDefine.MSG_SERIAL;
+         }
+
+        private bool switchShowMonitor = true;
+        private void DoShowMonitor()
+        {
+            while (switchShowMonitor)
+            {
+                try
+                {
+                    if (model红蓝带 != null)
+                    {
+                        object obj = MainForm.Servers.GetBoard(model红蓝带.MachineID.Value, model红蓝带.SlotIndex.Value);
+                        // A result that is not a Model红蓝带, including null, is skipped and the
+                        // previous values stay on screen.
+                        if (obj is Model红蓝带)
+                        {
+                            Model红蓝带 model = (Model红蓝带)obj;
+                            InvokeShowMonitor(model);
+                        }
+                    }
+                }
+                catch (Exception er)
+                { }
+                // The sleep also runs after a failed poll, so a server error just means another
+                // try five seconds later.
+                Thread.Sleep(5000);
+            }
+        }
+
+        private void InvokeShowMonitor(Model红蓝带 红蓝带)
+        {
+            try
+            {
+                // DoShowMonitor runs on a worker thread, so the update is marshalled onto the UI
+                // thread. Invoke waits until UpdateForm returns, and any exception from it, or
+                // from a handle that is already gone, lands in the empty catch.
+                this.Invoke(new dgShowMonitor(UpdateForm), new object[] { 红蓝带 });
+            }
+            catch(Exception er)
+            { }
+        }
+
+        private void UpdateForm(Model红蓝带 红蓝带)
+        {
+            this.tb硬件版本.Text = 红蓝带.HardwareVersion;
+            this.tb固件版本.Text = 红蓝带.SoftwareVersion;
+            // A serial number is shown only when it is exactly 16 characters, as its first 12. Any
+            // other length clears the box.
+            if (红蓝带.SN.Length == 16)
+            {
+                this.tb序列号.Text = 红蓝带.SN.Substring(0, 12);
+            }
+            else
+            {
+                this.tb序列号.Text = "";
+            }
+
+            // The live slot replaces the slot loaded from the database in the constructor.
+            this.tb槽位.Text = 红蓝带.SlotIndex.ToString();
+            this.tb生产日期.Text = 红蓝带.FactoryDate.ToString("yyyy-MM-dd");
+            this.tb板卡型号.Text = 红蓝带.DT;
+        }
+
+        /// <summary>
+        /// The worker starts on Shown rather than in the constructor, so the form has a window
+        /// handle before the first Invoke.
+        /// </summary>
+        private void F0507板卡监控红蓝带_Shown(object sender, EventArgs e)
+        {
+            tMonitor = new Thread(new ThreadStart(DoShowMonitor));
+            tMonitor.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The flag is cleared before Abort so the loop ends on its own if the worker is
+            // between polls.
+            switchShowMonitor = false;
+
+            if (tMonitor != null)
+            {
+                tMonitor.Abort();
+            }
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.txt所属城市 = new System.Windows.Forms.Label();
+            this.txt所属机房 = new System.Windows.Forms.Label();
+            this.tb板卡描述 = new System.Windows.Forms.TextBox();
+            this.tb板卡编号 = new System.Windows.Forms.TextBox();
+            this.txt板卡描述 = new System.Windows.Forms.Label();
+            this.tb所属网元 = new System.Windows.Forms.TextBox();
+            this.tb所属城市 = new System.Windows.Forms.TextBox();
+            this.txt所属网元 = new System.Windows.Forms.Label();
+            this.txt板卡代码 = new System.Windows.Forms.Label();
+            this.tb所属机房 = new System.Windows.Forms.TextBox();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.txt序列号 = new System.Windows.Forms.Label();
+            this.txt板卡型号 = new System.Windows.Forms.Label();
+            this.tb板卡型号 = new System.Windows.Forms.TextBox();
+            this.txt硬件版本 = new System.Windows.Forms.Label();
+            this.tb序列号 = new System.Windows.Forms.TextBox();
+            this.txt软件版本 = new System.Windows.Forms.Label();
+            this.txt所在槽位 = new System.Windows.Forms.Label();
+            this.tb槽位 = new System.Windows.Forms.TextBox();
+            this.tb硬件版本 = new System.Windows.Forms.TextBox();
+            this.tb固件版本 = new System.Windows.Forms.TextBox();
+            this.txt生产日期 = new System.Windows.Forms.Label();
+            this.tb生产日期 = new System.Windows.Forms.TextBox();
+            this.tabControl1.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(914, 298);
+            this.tabControl1.TabIndex = 87;
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.tabPage3.Controls.Add(this.panel2);
+            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Size = new System.Drawing.Size(906, 272);
+            this.tabPage3.TabIndex = 1;
+            this.tabPage3.Text = "拓扑信息";
+            // 
+            // panel2
+            // 
+            this.panel2.BackColor = System.Drawing.Color.LightGray;
+            this.panel2.Controls.Add(this.txt所属城市);
+            this.panel2.Controls.Add(this.txt所属机房);
+            this.panel2.Controls.Add(this.tb板卡描述);
+            this.panel2.Controls.Add(this.tb板卡编号);
+            this.panel2.Controls.Add(this.txt板卡描述);
+            this.panel2.Controls.Add(this.tb所属网元);
+            this.panel2.Controls.Add(this.tb所属城市);
+            this.panel2.Controls.Add(this.txt所属网元);
+            this.panel2.Controls.Add(this.txt板卡代码);
+            this.panel2.Controls.Add(this.tb所属机房);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(906, 272);
+            this.panel2.TabIndex = 0;
+            // 
+            // txt所属城市
+            // 
+            this.txt所属城市.AutoSize = true;
+            this.txt所属城市.Location = new System.Drawing.Point(18, 48);
+            this.txt所属城市.Name = "txt所属城市";
+            this.txt所属城市.Size = new System.Drawing.Size(53, 12);
+            this.txt所属城市.TabIndex = 160;
+            this.txt所属城市.Text = "所属城市";
+            // 
+            // txt所属机房
+            // 
+            this.txt所属机房.AutoSize = true;
+            this.txt所属机房.Location = new System.Drawing.Point(261, 48);
+            this.txt所属机房.Name = "txt所属机房";
+            this.txt所属机房.Size = new System.Drawing.Size(53, 12);
+            this.txt所属机房.TabIndex = 161;
+            this.txt所属机房.Text = "所属机房";
+            // 
+            // tb板卡描述
+            // 
+            this.tb板卡描述.Location = new System.Drawing.Point(123, 96);
+            this.tb板卡描述.Name = "tb板卡描述";
+            this.tb板卡描述.ReadOnly = true;
+            this.tb板卡描述.Size = new System.Drawing.Size(111, 21);
+            this.tb板卡描述.TabIndex = 164;
+            // 
+            // tb板卡编号
+            // 
+            this.tb板卡编号.Location = new System.Drawing.Point(755, 44);
+            this.tb板卡编号.Name = "tb板卡编号";
+            this.tb板卡编号.ReadOnly = true;
+            this.tb板卡编号.Size = new System.Drawing.Size(111, 21);
+            this.tb板卡编号.TabIndex = 165;
+            // 
+            // txt板卡描述
+            // 
+            this.txt板卡描述.AutoSize = true;
+            this.txt板卡描述.Location = new System.Drawing.Point(19, 101);
+            this.txt板卡描述.Name = "txt板卡描述";
+            this.txt板卡描述.Size = new System.Drawing.Size(53, 12);
+            this.txt板卡描述.TabIndex = 163;
+            this.txt板卡描述.Text = "板卡描述";
+            // 
+            // tb所属网元
+            // 
+            this.tb所属网元.Location = new System.Drawing.Point(544, 44);
+            this.tb所属网元.Name = "tb所属网元";
+            this.tb所属网元.ReadOnly = true;
+            this.tb所属网元.Size = new System.Drawing.Size(111, 21);
+            this.tb所属网元.TabIndex = 169;
+            // 
+            // tb所属城市
+            // 
+            this.tb所属城市.Location = new System.Drawing.Point(123, 44);
+            this.tb所属城市.Name = "tb所属城市";
+            this.tb所属城市.ReadOnly = true;
+            this.tb所属城市.Size = new System.Drawing.Size(111, 21);
+            this.tb所属城市.TabIndex = 167;
+            // 
+            // txt所属网元
+            // 
+            this.txt所属网元.AutoSize = true;
+            this.txt所属网元.Location = new System.Drawing.Point(472, 48);
+            this.txt所属网元.Name = "txt所属网元";
+            this.txt所属网元.Size = new System.Drawing.Size(53, 12);
+            this.txt所属网元.TabIndex = 166;
+            this.txt所属网元.Text = "所属网元";
+            // 
+            // txt板卡代码
+            // 
+            this.txt板卡代码.AutoSize = true;
+            this.txt板卡代码.Location = new System.Drawing.Point(685, 48);
+            this.txt板卡代码.Name = "txt板卡代码";
+            this.txt板卡代码.Size = new System.Drawing.Size(53, 12);
+            this.txt板卡代码.TabIndex = 162;
+            this.txt板卡代码.Text = "板卡编号";
+            // 
+            // tb所属机房
+            // 
+            this.tb所属机房.Location = new System.Drawing.Point(332, 44);
+            this.tb所属机房.Name = "tb所属机房";
+            this.tb所属机房.ReadOnly = true;
+            this.tb所属机房.Size = new System.Drawing.Size(111, 21);
+            this.tb所属机房.TabIndex = 168;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.panel1);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(906, 272);
+            this.tabPage2.TabIndex = 2;
+            this.tabPage2.Text = "基本信息";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.LightGray;
+            this.panel1.Controls.Add(this.txt序列号);
+            this.panel1.Controls.Add(this.txt板卡型号);
+            this.panel1.Controls.Add(this.tb板卡型号);
+            this.panel1.Controls.Add(this.txt硬件版本);
+            this.panel1.Controls.Add(this.tb序列号);
+            this.panel1.Controls.Add(this.txt软件版本);
+            this.panel1.Controls.Add(this.txt所在槽位);
+            this.panel1.Controls.Add(this.tb槽位);
+            this.panel1.Controls.Add(this.tb硬件版本);
+            this.panel1.Controls.Add(this.tb固件版本);
+            this.panel1.Controls.Add(this.txt生产日期);
+            this.panel1.Controls.Add(this.tb生产日期);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(906, 272);
+            this.panel1.TabIndex = 0;
+            // 
+            // txt序列号
+            // 
+            this.txt序列号.AutoSize = true;
+            this.txt序列号.Location = new System.Drawing.Point(245, 101);
+            this.txt序列号.Name = "txt序列号";
+            this.txt序列号.Size = new System.Drawing.Size(41, 12);
+            this.txt序列号.TabIndex = 141;
+            this.txt序列号.Text = "序列号";
+            // 
+            // txt板卡型号
+            // 
+            this.txt板卡型号.AutoSize = true;
+            this.txt板卡型号.Location = new System.Drawing.Point(23, 48);
+            this.txt板卡型号.Name = "txt板卡型号";
+            this.txt板卡型号.Size = new System.Drawing.Size(53, 12);
+            this.txt板卡型号.TabIndex = 140;
+            this.txt板卡型号.Text = "板卡型号";
+            // 
+            // tb板卡型号
+            // 
+            this.tb板卡型号.Location = new System.Drawing.Point(120, 44);
+            this.tb板卡型号.Name = "tb板卡型号";
+            this.tb板卡型号.ReadOnly = true;
+            this.tb板卡型号.Size = new System.Drawing.Size(111, 21);
+            this.tb板卡型号.TabIndex = 143;
+            // 
+            // txt硬件版本
+            // 
+            this.txt硬件版本.AutoSize = true;
+            this.txt硬件版本.Location = new System.Drawing.Point(467, 48);
+            this.txt硬件版本.Name = "txt硬件版本";
+            this.txt硬件版本.Size = new System.Drawing.Size(53, 12);
+            this.txt硬件版本.TabIndex = 144;
+            this.txt硬件版本.Text = "硬件版本";
+            // 
+            // tb序列号
+            // 
+            this.tb序列号.Location = new System.Drawing.Point(342, 96);
+            this.tb序列号.Name = "tb序列号";
+            this.tb序列号.ReadOnly = true;
+            this.tb序列号.Size = new System.Drawing.Size(111, 21);
+            this.tb序列号.TabIndex = 142;
+            // 
+            // txt软件版本
+            // 
+            this.txt软件版本.AutoSize = true;
+            this.txt软件版本.Location = new System.Drawing.Point(692, 48);
+            this.txt软件版本.Name = "txt软件版本";
+            this.txt软件版本.Size = new System.Drawing.Size(53, 12);
+            this.txt软件版本.TabIndex = 145;
+            this.txt软件版本.Text = "软件版本";
+            // 
+            // txt所在槽位
+            // 
+            this.txt所在槽位.AutoSize = true;
+            this.txt所在槽位.Location = new System.Drawing.Point(245, 48);
+            this.txt所在槽位.Name = "txt所在槽位";
+            this.txt所在槽位.Size = new System.Drawing.Size(53, 12);
+            this.txt所在槽位.TabIndex = 148;
+            this.txt所在槽位.Text = "所在槽位";
+            // 
+            // tb槽位
+            // 
+            this.tb槽位.Location = new System.Drawing.Point(342, 44);
+            this.tb槽位.Name = "tb槽位";
+            this.tb槽位.ReadOnly = true;
+            this.tb槽位.Size = new System.Drawing.Size(111, 21);
+            this.tb槽位.TabIndex = 149;
+            // 
+            // tb硬件版本
+            // 
+            this.tb硬件版本.Location = new System.Drawing.Point(571, 44);
+            this.tb硬件版本.Name = "tb硬件版本";
+            this.tb硬件版本.ReadOnly = true;
+            this.tb硬件版本.Size = new System.Drawing.Size(111, 21);
+            this.tb硬件版本.TabIndex = 147;
+            // 
+            // tb固件版本
+            // 
+            this.tb固件版本.Location = new System.Drawing.Point(795, 44);
+            this.tb固件版本.Name = "tb固件版本";
+            this.tb固件版本.ReadOnly = true;
+            this.tb固件版本.Size = new System.Drawing.Size(111, 21);
+            this.tb固件版本.TabIndex = 146;
+            // 
+            // txt生产日期
+            // 
+            this.txt生产日期.AutoSize = true;
+            this.txt生产日期.Location = new System.Drawing.Point(23, 101);
+            this.txt生产日期.Name = "txt生产日期";
+            this.txt生产日期.Size = new System.Drawing.Size(53, 12);
+            this.txt生产日期.TabIndex = 150;
+            this.txt生产日期.Text = "生产日期";
+            // 
+            // tb生产日期
+            // 
+            this.tb生产日期.Location = new System.Drawing.Point(120, 96);
+            this.tb生产日期.Name = "tb生产日期";
+            this.tb生产日期.ReadOnly = true;
+            this.tb生产日期.Size = new System.Drawing.Size(109, 21);
+            this.tb生产日期.TabIndex = 151;
+            // 
+            // F0508板卡监控红蓝带
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(914, 298);
+            this.Controls.Add(this.tabControl1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "F0508板卡监控红蓝带";
+            this.ShowIcon = false;
+            this.Shown += new System.EventHandler(this.F0507板卡监控红蓝带_Shown);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage3.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}

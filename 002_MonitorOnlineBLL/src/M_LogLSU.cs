@@ -1,0 +1,60 @@
+using System.Data;
+using MonitorOnline.Model;
+
+namespace MonitorOnline.BLL
+{
+   public class M_LogLSU
+    {
+        /// <summary>
+        /// Owns its own data-access instance for LSU logs.
+        /// </summary>
+        private readonly MonitorOnline.DAL.M_LogLSU lsu = new MonitorOnline.DAL.M_LogLSU();
+
+        #region 操作检索
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        /// <returns></returns>
+        public int Add(MonitorOnline.Model.M_LogLSU model)
+        {
+            // Returns whatever the data layer reports for the insert.
+            return lsu.Add(model);
+        }
+
+
+        /// <summary>
+        /// 总记录数
+        /// </summary>
+        /// <returns></returns>
+        public int GetRecordCount(string strWhere)
+        {
+            // strWhere is used unchanged, so it should match the one given to GetListByPage to
+            // keep counts and pages consistent.
+            return lsu.GetRecordCount(strWhere);
+        }
+
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        /// <returns></returns>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount)
+        {
+            // Paging arguments are passed on unchanged.
+            return lsu.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+
+        /// <summary>
+        /// 删除固定条件下的信息
+        /// </summary>
+        /// <param name="strWhere"></param>
+        /// <returns></returns>
+        public int Delete(string strWhere)
+        {
+            // Returns the count from the data layer.
+            return lsu.Delete(strWhere);
+        }
+
+        #endregion
+    }
+}

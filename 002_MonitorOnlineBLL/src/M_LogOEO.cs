@@ -1,0 +1,126 @@
+using System.Data.SqlClient;
+using System.Data;
+using MonitorOnline.Model;
+
+
+namespace MonitorOnline.BLL
+{
+   public class M_LogOEO
+    {
+        /// <summary>
+        /// Owns its own data-access instance for OEO logs.
+        /// </summary>
+        private readonly MonitorOnline.DAL.M_LogOEO dal = new MonitorOnline.DAL.M_LogOEO();
+
+        #region 操作检索
+
+        public M_LogOEO()
+        { }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        /// <returns></returns>
+        public int Add(MonitorOnline.Model.M_LogOEO model)
+        {
+            // Returns what the data layer reports for the insert.
+            return dal.Add(model);
+        }
+
+
+        /// <summary>
+        /// 总记录数
+        /// </summary>
+        /// <returns></returns>
+        public int GetRecordCount(string strWhere)
+        {
+            // Use the same strWhere as for GetListByPage so the count matches the pages.
+            return dal.GetRecordCount(strWhere);
+        }
+
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        /// <returns></returns>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount)
+        {
+            // PageIndex and ShowCount are passed unchanged.
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+
+        /// <summary>
+        /// 删除固定条件下的信息
+        /// </summary>
+        /// <param name="strWhere"></param>
+        /// <returns></returns>
+        public int Delete(string strWhere)
+        {
+            // Deletes with a caller-built condition and returns the data layer's count.
+            return dal.Delete(strWhere);
+        }
+
+        #endregion
+    }
+    
+
+    /// <summary>
+    /// OEO100G日志业务逻辑类。
+    /// </summary>
+    public class M_LogOEO100G
+    {
+        /// <summary>
+        /// Works on 100G OEO logs through a separate data-access class, so records stay apart from
+        /// plain OEO logs.
+        /// </summary>
+        private readonly MonitorOnline.DAL.M_LogOEO100G dal = new MonitorOnline.DAL.M_LogOEO100G();
+
+        #region 操作检索
+
+        public M_LogOEO100G()
+        { }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        /// <returns></returns>
+        public int Add(MonitorOnline.Model.M_LogOEO100G model)
+        {
+            // Returns what the data layer reports for the insert.
+            return dal.Add(model);
+        }
+
+
+        /// <summary>
+        /// 总记录数
+        /// </summary>
+        /// <returns></returns>
+        public int GetRecordCount(string strWhere)
+        {
+            // Pair this count with the same condition used for GetListByPage.
+            return dal.GetRecordCount(strWhere);
+        }
+
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        /// <returns></returns>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount)
+        {
+            // Paging arguments go through unchanged.
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+
+        /// <summary>
+        /// 删除固定条件下的信息
+        /// </summary>
+        /// <param name="strWhere"></param>
+        /// <returns></returns>
+        public int Delete(string strWhere)
+        {
+            // Returns the count from the data layer.
+            return dal.Delete(strWhere);
+        }
+
+        #endregion
+    }
+}
