@@ -10,7 +10,7 @@ namespace DataDictionary
     /// text everywhere that reads the field. The class checks nothing itself: any range written
     /// into a message is text only.
     /// </summary>
-    public class DataDefine
+    public partial class DataDefine
     {
         #region 系统通用短语
         /// <summary>

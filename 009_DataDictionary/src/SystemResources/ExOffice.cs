@@ -540,10 +540,10 @@ namespace SystemResources
                 styCnt.RightBorderColor = HSSFColor.Black.Index;
                 styCnt.BottomBorderColor = HSSFColor.Black.Index;
                 styCnt.FillForegroundColor = HSSFColor.White.Index;
-                styCnt.BorderLeft = BorderStyle.Thin;
-                styCnt.BorderRight = BorderStyle.Thin;
-                styCnt.BorderTop = BorderStyle.Thin;
-                styCnt.BorderBottom = BorderStyle.Thin;
+                styCnt.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                styCnt.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                styCnt.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                styCnt.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
 
 
 
@@ -552,27 +552,27 @@ namespace SystemResources
                 {
                     IRow row = sheet.CreateRow(i + 4);
                     //序号
-                    ICell cellIndex = row.CreateCell(0, CellType.STRING);
+                    ICell cellIndex = row.CreateCell(0, CellType.String);
                     // The serial number is the zero-based loop index.
                     cellIndex.SetCellValue(i.ToString());
                     cellIndex.CellStyle = styCnt;
                     //工号
-                    ICell cellUserCode = row.CreateCell(1, CellType.STRING);
+                    ICell cellUserCode = row.CreateCell(1, CellType.String);
                     // UserCode, UserName, DepartmentName and the summary columns below must exist
                     // in dt. A missing one throws outside the per-day try and aborts the whole
                     // export.
                     cellUserCode.SetCellValue(dt.Rows[i]["UserCode"].ToString());
                     cellUserCode.CellStyle = styCnt;
                     //姓名
-                    ICell cellName = row.CreateCell(2, CellType.STRING);
+                    ICell cellName = row.CreateCell(2, CellType.String);
                     cellName.SetCellValue(dt.Rows[i]["UserName"].ToString());
                     cellName.CellStyle = styCnt;
                     //部门
-                    ICell cellDepName = row.CreateCell(3, CellType.STRING);
+                    ICell cellDepName = row.CreateCell(3, CellType.String);
                     cellDepName.SetCellValue(dt.Rows[i]["DepartmentName"].ToString());
                     cellDepName.CellStyle = styCnt;
                     //日期
-                    ICell cellStrDate = row.CreateCell(4, CellType.STRING);
+                    ICell cellStrDate = row.CreateCell(4, CellType.String);
                     string strDate="";
                     // One pass per calendar day, comparing full DateTime values. If DateStart has
                     // a later time of day than DateEnd, the last day is dropped. If DateStart is
@@ -628,7 +628,7 @@ namespace SystemResources
                     cellStrDate.SetCellValue(strDate);
                     cellStrDate.CellStyle = styCnt;
 
-                    ICell cellStrLate = row.CreateCell(5, CellType.STRING);
+                    ICell cellStrLate = row.CreateCell(5, CellType.String);
                      // Same scheme, using the le1 and le2 columns of each day.
                      strDate = "";
                     for (DateTime i_date = DateStart; i_date <= DateEnd; i_date = i_date.AddDays(1))
@@ -678,53 +678,53 @@ namespace SystemResources
                     cellStrLate.SetCellValue(strDate);
                     cellStrLate.CellStyle = styCnt;
                     //旷工
-                    ICell cellAbsenteeism = row.CreateCell(6, CellType.STRING);
+                    ICell cellAbsenteeism = row.CreateCell(6, CellType.String);
                     // getStr turns positive numbers into one-decimal quotients of 60 and anything
                     // else into an empty cell.
                     cellAbsenteeism.SetCellValue(getStr(dt.Rows[i]["Absenteeism"].ToString()));
                     cellAbsenteeism.CellStyle = styCnt;
                     //年假
-                    ICell cellLeaveYear= row.CreateCell(7, CellType.STRING);
+                    ICell cellLeaveYear= row.CreateCell(7, CellType.String);
                     cellLeaveYear.SetCellValue(getStr(dt.Rows[i]["LeaveYear"].ToString()));
                     cellLeaveYear.CellStyle = styCnt;
                     //调休
-                    ICell cellLeaveChange = row.CreateCell(8, CellType.STRING);
+                    ICell cellLeaveChange = row.CreateCell(8, CellType.String);
                     cellLeaveChange.SetCellValue(getStr(dt.Rows[i]["LeaveChange"].ToString()));
                     cellLeaveChange.CellStyle = styCnt;
                     //事假
-                    ICell cellLeavePersonal = row.CreateCell(9, CellType.STRING);
+                    ICell cellLeavePersonal = row.CreateCell(9, CellType.String);
                     cellLeavePersonal.SetCellValue(getStr(dt.Rows[i]["LeavePersonal"].ToString()));
                     cellLeavePersonal.CellStyle = styCnt;
                     //病假
-                    ICell cellLeaveSick = row.CreateCell(10, CellType.STRING);
+                    ICell cellLeaveSick = row.CreateCell(10, CellType.String);
                     cellLeaveSick.SetCellValue(getStr(dt.Rows[i]["LeaveSick"].ToString()));
                     cellLeaveSick.CellStyle = styCnt;
                     //婚假
-                    ICell cellLeaveMarital = row.CreateCell(11, CellType.STRING);
+                    ICell cellLeaveMarital = row.CreateCell(11, CellType.String);
                     cellLeaveMarital.SetCellValue(getStr(dt.Rows[i]["LeaveMarital"].ToString()));
                     cellLeaveMarital.CellStyle = styCnt;
                     //平时加班
-                    ICell cellOverTime = row.CreateCell(12, CellType.STRING);
+                    ICell cellOverTime = row.CreateCell(12, CellType.String);
                     cellOverTime.SetCellValue(getStr(dt.Rows[i]["OverTime"].ToString()));
                     cellOverTime.CellStyle = styCnt;
                     //周末加班
-                    ICell cellWeakendOverTime= row.CreateCell(13, CellType.STRING);
+                    ICell cellWeakendOverTime= row.CreateCell(13, CellType.String);
                     cellWeakendOverTime.SetCellValue(getStr(dt.Rows[i]["WeakendOverTime"].ToString()));
                     cellWeakendOverTime.CellStyle = styCnt;
                     //外出
-                    ICell cellLeaveTemp3= row.CreateCell(14, CellType.STRING);
+                    ICell cellLeaveTemp3= row.CreateCell(14, CellType.String);
                     cellLeaveTemp3.SetCellValue(getStr(dt.Rows[i]["LeaveTemp3"].ToString()));
                     cellLeaveTemp3.CellStyle = styCnt;
                     //应出勤
-                    ICell cellAttendanceShould = row.CreateCell(15, CellType.STRING);
+                    ICell cellAttendanceShould = row.CreateCell(15, CellType.String);
                     cellAttendanceShould.SetCellValue(getStr(dt.Rows[i]["AttendanceShould"].ToString()));
                     cellAttendanceShould.CellStyle = styCnt;
                     //实出勤
-                    ICell cellAttendanceActual = row.CreateCell(16, CellType.STRING);
+                    ICell cellAttendanceActual = row.CreateCell(16, CellType.String);
                     cellAttendanceActual.SetCellValue(getStr(dt.Rows[i]["AttendanceActual"].ToString()));
                     cellAttendanceActual.CellStyle = styCnt;
                     //出勤率
-                    ICell cellAttendancePoint= row.CreateCell(17, CellType.STRING);
+                    ICell cellAttendancePoint= row.CreateCell(17, CellType.String);
                     // AttendancePoint is written as stored, without getStr.
                     cellAttendancePoint.SetCellValue(dt.Rows[i]["AttendancePoint"].ToString());
                     cellAttendancePoint.CellStyle = styCnt;
@@ -795,7 +795,7 @@ namespace SystemResources
             HSSFColor XlColour = XlPalette.FindColor(SystemColour.R, SystemColour.G, SystemColour.B);
             if (XlColour != null)
             {
-                s = XlColour.GetIndex();
+                s = XlColour.Indexed;
             }
             return s;
 
