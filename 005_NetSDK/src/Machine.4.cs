@@ -1,6 +1,7 @@
 using DataDictionary;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
+using M_Operate = MonitorOnline.BLL.M_Operate;
 
 
 namespace NetSDK

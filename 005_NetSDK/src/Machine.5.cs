@@ -1,8 +1,9 @@
 using System.Net.Sockets;
 using System.Diagnostics;
-using NetSDK.DataDictionary;
+using DataDictionary;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
+using M_Operate = MonitorOnline.BLL.M_Operate;
 namespace NetSDK
 {
     public partial class Machine

@@ -1,5 +1,6 @@
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
+using M_Operate = MonitorOnline.BLL.M_Operate;
 
 namespace NetSDK
 {

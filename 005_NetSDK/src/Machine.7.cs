@@ -2,6 +2,7 @@ using System;
 using System.Net.Sockets;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
+using M_Operate = MonitorOnline.BLL.M_Operate;
 
 namespace NetSDK
 {

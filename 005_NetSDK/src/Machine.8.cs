@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using DataBase;
 using System.Data.Common;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;

@@ -54,6 +54,18 @@ namespace NetSDK
 
         public static int SlotIndex;
         /// <summary>
+        /// 设备通讯密码
+        /// </summary>
+        public static string Passwd = "DEVICE_PASSWORD_PLACEHOLDER";
+        /// <summary>
+        /// 设备IP地址
+        /// </summary>
+        public string MachineIP;
+        /// <summary>
+        /// 更新板卡委托
+        /// </summary>
+        public delegate void dgUpdateBoard();
+        /// <summary>
         /// 更新板卡协议
         /// </summary>
         public dgUpdateBoard OnUpdateBoard;

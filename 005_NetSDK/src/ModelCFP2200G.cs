@@ -1010,6 +1010,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为393 有报警为390,默认393
         /// </summary>
+        public int AS_PowerInAlm1 = 1;
         public int State_PowerInAlm1 = 393;
 
 
@@ -1105,6 +1106,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为394 有报警为391,默认394
         /// </summary>
+        public int AS_PowerInAlm2 = 1;
         public int State_PowerInAlm2 = 394;
 
         /// <summary>
@@ -1198,6 +1200,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为395 有报警为392,默认395
         /// </summary>
+        public int AS_PowerInAlm3 = 1;
         public int State_PowerInAlm3 = 395;
 
 
@@ -1290,6 +1293,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为399 有报警为396,默认399
         /// </summary>
+        public int AS_PowerOutAlm1 = 1;
         public int State_PowerOutAlm1 = 399;
 
         /// <summary>
@@ -1378,6 +1382,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为400 有报警为397,默认400
         /// </summary>
+        public int AS_PowerOutAlm2 = 1;
         public int State_PowerOutAlm2 = 400;
 
         /// <summary>
@@ -1467,6 +1472,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为401 有报警为398,默认401
         /// </summary>
+        public int AS_PowerOutAlm3 = 1;
         public int State_PowerOutAlm3 = 401;
 
 
@@ -1555,6 +1561,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为387 有报警为384,默认384
         /// </summary>
+        public int AS_MTVAlm1 = 1;
         public int State_MTVAlm1 = 384;
 
 
@@ -1643,6 +1650,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为388 有报警为385,默认385
         /// </summary>
+        public int AS_MTVAlm2 = 1;
         public int State_MTVAlm2 = 385;
 
 
@@ -1731,6 +1739,7 @@ namespace NetSDK
         /// <summary>
         /// 报警状态无报警为389 有报警为386,默认386
         /// </summary>
+        public int AS_MTVAlm3 = 1;
         public int State_MTVAlm3 = 386;
 
 

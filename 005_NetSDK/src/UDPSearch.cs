@@ -3,6 +3,7 @@ using System.Text;
 using System.Threading;
 using System.Net;
 using System.Net.Sockets;
+using System.Configuration;
 
 
 namespace NetSDK
@@ -41,6 +42,11 @@ namespace NetSDK
         /// </summary>
         private Thread th;
 
+        /// <summary>
+        /// 搜索地址（App.config的SearchAddress，未配置时为广播地址）
+        /// </summary>
+        private string SearchAddress = ConfigurationManager.AppSettings["SearchAddress"] ?? "255.255.255.255";
+
         #endregion
 
 
@@ -58,7 +64,7 @@ namespace NetSDK
             uc.Client.ReceiveTimeout = 3000;
             //设置网络对象为非连接类
             //表示该网络对象与任何IP进行通讯，并且无需建立链接
-            iep = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 880);
+            iep = new IPEndPoint(IPAddress.Parse(SearchAddress), 880);
         }
 
         #endregion
@@ -108,7 +114,7 @@ namespace NetSDK
             th.IsBackground = true;
             th.Start();
             // Resets the target, since Receive overwrites iep with each sender's address.
-            iep = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 880);
+            iep = new IPEndPoint(IPAddress.Parse(SearchAddress), 880);
             Byte[] a = Encoding.UTF8.GetBytes(message);//得到字符串对应的字节数组
             uc.Send(a, a.Length, iep);//往EndPoint发送字节数据a
 

@@ -1,6 +1,5 @@
 using System;
 using DataDictionary;
-using DataDictionary.BLL;
 using SystemResources;
 
 namespace NetSDK
