@@ -375,5 +375,61 @@ namespace NetSDK
         }
 
         #endregion
+
+        #region OSW
+
+        /// <summary>
+        /// OSW设置当前通道
+        /// </summary>
+        /// <param name="SlotIndex"></param>
+        /// <param name="route"></param>
+        /// <returns></returns>
+        public int OSWSetRoute(int SlotIndex, int route)
+        {
+            string strOut = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][S_" + route.ToString("00") + "]>";
+            string strIn = Send(strOut);
+            return 0;
+        }
+
+        /// <summary>
+        /// OSW设置工作模式
+        /// </summary>
+        /// <param name="SlotIndex"></param>
+        /// <param name="work"></param>
+        /// <returns></returns>
+        public int OSWSetWork(int SlotIndex, int work)
+        {
+            string strOut = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][M_" + work.ToString() + "]>";
+            string strIn = Send(strOut);
+            return 0;
+        }
+
+        /// <summary>
+        /// OSW设置扫描通道范围（起始-结束）
+        /// </summary>
+        /// <param name="SlotIndex"></param>
+        /// <param name="sch"></param>
+        /// <returns></returns>
+        public int OSWSetScan(int SlotIndex, string sch)
+        {
+            string strOut = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][SCH_" + sch + "]>";
+            string strIn = Send(strOut);
+            return 0;
+        }
+
+        /// <summary>
+        /// OSW设置扫描时间（时-分-秒）
+        /// </summary>
+        /// <param name="SlotIndex"></param>
+        /// <param name="scan"></param>
+        /// <returns></returns>
+        public int OSWSetTime(int SlotIndex, string scan)
+        {
+            string strOut = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][SCAN_" + scan + "]>";
+            string strIn = Send(strOut);
+            return 0;
+        }
+
+        #endregion
     }
 }

@@ -218,7 +218,7 @@ namespace SendMail
 
                         // Recipients are added fresh to the new message built for each sender, so
                         // the lists do not build up across senders.
-                        message.To.Add(new MailboxAddress(emailTo));
+                        message.To.Add(new MailboxAddress("", emailTo));
                     }
                 }
 

@@ -2740,13 +2740,10 @@ namespace MonitorService
             m_Machine.CFP2200GSetTXCD(SlotIndex, Control, route);
         }
 
-        /// <summary>
-        /// This forwards to Machine.CFP2200GSetTXCD with the same arguments as CFP2200GSetTXCD.
-        /// </summary>
         public void CFP2200GSetRXCD(int MachineID, int SlotIndex, int Control, int route)
         {
             NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
-            m_Machine.CFP2200GSetTXCD(SlotIndex, Control, route);
+            m_Machine.CFP2200GSetRXCD(SlotIndex, Control, route);
         }
 
         public void CFP2200GSetFEC(int MachineID, int SlotIndex, int Control, int route)
@@ -2810,14 +2807,10 @@ namespace MonitorService
             m_Machine.Transponder_100GSetTXCD(SlotIndex, Control, route);
         }
 
-        /// <summary>
-        /// This forwards to Machine.Transponder_100GSetTXCD with the same arguments as
-        /// Transponder_100GSetTXCD.
-        /// </summary>
         public void Transponder_100GSetRXCD(int MachineID, int SlotIndex, int Control, int route)
         {
             NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
-            m_Machine.Transponder_100GSetTXCD(SlotIndex, Control, route);
+            m_Machine.Transponder_100GSetRXCD(SlotIndex, Control, route);
         }
 
         public void Transponder_100GSetFEC(int MachineID, int SlotIndex, int Control, int route)
@@ -2857,6 +2850,30 @@ namespace MonitorService
         {
             NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
             m_Machine.DOSWSetWorkLine(SlotIndex, WorkLine);
+        }
+
+        public void OSWSetRoute(int MachineID, int SlotIndex, int route)
+        {
+            NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
+            m_Machine.OSWSetRoute(SlotIndex, route);
+        }
+
+        public void OSWSetWork(int MachineID, int SlotIndex, int work)
+        {
+            NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
+            m_Machine.OSWSetWork(SlotIndex, work);
+        }
+
+        public void OSWSetScan(int MachineID, int SlotIndex, string sch)
+        {
+            NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
+            m_Machine.OSWSetScan(SlotIndex, sch);
+        }
+
+        public void OSWSetTime(int MachineID, int SlotIndex, string scan)
+        {
+            NetSDK.Machine m_Machine = (NetSDK.Machine)htMachine[MachineID];
+            m_Machine.OSWSetTime(SlotIndex, scan);
         }
 
         /// <summary>
