@@ -358,7 +358,7 @@ namespace Simple_Simple_management_tool
 				{
 					if (num >= new decimal(-50) && num <= new decimal(23))
 					{
-						((Machine)Form1.m).OLPSetR1Change(this.SlotIndex, num);
+						((Machine)Form1.m).OLPSetR2Change(this.SlotIndex, num);
 						this.tbR2切换门限1.ReadOnly = true;
 						this.btnR2切换门限1.Text = "Set";
 						return;
