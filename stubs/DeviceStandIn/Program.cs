@@ -242,11 +242,26 @@ namespace DeviceStandIn
         /// <summary>
         /// Answers the LAN search (UDP 880) with one datagram to the sender. The listening socket is
         /// closed before the answer goes out, so that a searcher on this same host, bound to port
-        /// 880 itself, receives it instead of this socket.
+        /// 880 itself, receives it instead of this socket. Of several stand-ins on one host only the
+        /// one holding TCP 127.0.0.1:880 listens (the others retry each second), so that no answer
+        /// lands in another stand-in's listening socket.
         /// </summary>
         static void AnswerSearch()
         {
             byte[] answer = Encoding.UTF8.GetBytes("<C00_[MAC_" + OwnMac + "]>");
+            TcpListener holder = new TcpListener(IPAddress.Loopback, 880);
+            while (true)
+            {
+                try
+                {
+                    holder.Start();
+                    break;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(1000);
+                }
+            }
             while (true)
             {
                 IPEndPoint sender = new IPEndPoint(IPAddress.Any, 0);
