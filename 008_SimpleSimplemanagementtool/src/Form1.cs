@@ -69,16 +69,17 @@ namespace Simple_Simple_management_tool
                     dgv板卡.CurrentCell = dgv板卡.Rows[row].Cells[0];
             }
 
-            // 从最后写入的序号往前列出，最新的在最上面
+            // 从最后写入的序号往前列出，最新的在最上面；读 Machine 保存告警所用的配置对象
             dgv告警.Rows.Clear();
+            KeyValueConfigurationCollection settings = machine.config.AppSettings.Settings;
             int number = 0;
-            int.TryParse(ConfigurationManager.AppSettings["Number"], out number);
+            int.TryParse(settings["Number"].Value, out number);
             for (int i = 0; i < 10; i++)
             {
                 int n = (number - 1 - i + 20) % 10 + 1;
-                string alarm = ConfigurationManager.AppSettings["Alarm" + n];
+                string alarm = settings["Alarm" + n].Value;
                 if (!string.IsNullOrEmpty(alarm))
-                    dgv告警.Rows.Add(ConfigurationManager.AppSettings["Time" + n], alarm);
+                    dgv告警.Rows.Add(settings["Time" + n].Value, alarm);
             }
         }
 
