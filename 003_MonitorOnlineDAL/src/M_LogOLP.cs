@@ -232,7 +232,7 @@ namespace MonitorOnline.DAL
 			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
 			if(strWhere.Trim()!="")
 			{
-				strSql.Append(" and "+strWhere);
+				strSql.Append(" and ("+strWhere+")");
 			}
 			strSql.Append(" ) ");
 			SqlParameter[] parameters = {
@@ -395,7 +395,7 @@ namespace MonitorOnline.DAL
 			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
 			if(strWhere.Trim()!="")
 			{
-				strSql.Append(" and "+strWhere);
+				strSql.Append(" and ("+strWhere+")");
 			}
 			SqlParameter[] parameters = {
 					new SqlParameter("@DateStart", SqlDbType.DateTime),
@@ -425,7 +425,7 @@ namespace MonitorOnline.DAL
 			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
 			if(strWhere.Trim()!="")
 			{
-				strSql.Append(" and "+strWhere);
+				strSql.Append(" and ("+strWhere+")");
 			}
 			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
 			strSql.Append(" order by rowNum");
