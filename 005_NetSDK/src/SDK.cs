@@ -1,5 +1,5 @@
 using System;
-
+using DataDictionary;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
 namespace NetSDK
