@@ -807,22 +807,22 @@ namespace NetSDK
                     //判断处于('value'类型)正常状态
                     if (value == 0 && AlarmEPump != null)
                     {
-                        AS_AlarmEPump = Convert.ToInt32(SystemResources.ConstData.htEventLevel[21]);//告警级
+                        AS_AlarmEPump = Convert.ToInt32(SystemResources.ConstData.htEventLevel[22]);//告警级
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            cf.RecordEvent(MachineID, BoardID, Description, 21, DataDictionary.DataDefine.ht事件类型[22].ToString());
+                            cf.RecordEvent(MachineID, BoardID, Description, 22, DataDictionary.DataDefine.ht事件类型[22].ToString());
                         }
                     }
                 }
-                // A change from 0 to 1 sets the level from key 30.
+                // A change from 0 to 1 sets the level from key 31.
                 if (AlarmEPump == 0&&AlarmEPump!=null)
                 {
                     if (value == 1)
                     {
-                        AS_AlarmEPump = Convert.ToInt32(SystemResources.ConstData.htEventLevel[30]);//告警级
+                        AS_AlarmEPump = Convert.ToInt32(SystemResources.ConstData.htEventLevel[31]);//告警级
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            cf.RecordEvent(MachineID, BoardID, Description, 30, DataDictionary.DataDefine.ht事件类型[31].ToString());
+                            cf.RecordEvent(MachineID, BoardID, Description, 31, DataDictionary.DataDefine.ht事件类型[31].ToString());
                         }
                     }
                 }

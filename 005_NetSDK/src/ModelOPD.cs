@@ -1683,12 +1683,10 @@ namespace NetSDK
                 // zeros record nothing.
                 if (Online != value && value == 0 && Online != null)
                 {
-                    // Event 203 takes its level from htEventLevel but its text from ht板卡类型, not
-                    // ht事件类型.
                     AS_Online = (int)ConstData.htEventLevel[203];
                     if (LoginInfo.Loginer.UserAccount == "admin")
                     {
-                        cf.RecordEvent(MachineID, BoardID, Description, 203, DataDefine.ht板卡类型[203].ToString());
+                        cf.RecordEvent(MachineID, BoardID, Description, 203, DataDefine.ht事件类型[203].ToString());
                     }
                 }
                 // The value is stored after the check, so the comparison above uses the previous

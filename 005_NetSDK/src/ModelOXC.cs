@@ -37,7 +37,7 @@ namespace NetSDK
                 ComFun cf = new ComFun();
                 if (this.WorkModel == 1 && value == 0 && this.WorkModel != null)
                 {
-                    this.AS_WorkModel = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[123]];
+                    this.AS_WorkModel = (int)SystemResources.ConstData.htEventLevel[123];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 123,
@@ -46,7 +46,7 @@ namespace NetSDK
                 }
                 if (this.WorkModel == 0 && value == 1 && this.WorkModel != null)
                 {
-                    this.AS_WorkModel = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[122]];
+                    this.AS_WorkModel = (int)SystemResources.ConstData.htEventLevel[122];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 122,
@@ -77,7 +77,7 @@ namespace NetSDK
                 //保护路径切换事件
                 if (this.WorkLine == 1 && value == 2 && this.WorkLine != null)
                 {
-                    this.AS_WorkLine = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.保护路径切换]];
+                    this.AS_WorkLine = (int)SystemResources.ConstData.htEventLevel[DataDictionary.DataDefine.事件类型.保护路径切换];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 125,
@@ -86,7 +86,7 @@ namespace NetSDK
                 }
                 if (this.WorkLine == 2 && value == 1 && this.WorkLine != null)
                 {
-                    this.AS_WorkLine = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.保护路径恢复到R1]];
+                    this.AS_WorkLine = (int)SystemResources.ConstData.htEventLevel[DataDictionary.DataDefine.事件类型.保护路径恢复到R1];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 124,
@@ -112,7 +112,7 @@ namespace NetSDK
                 // Any change from a known value records event 126.
                 if (value != this.R1Wavelength && this.R1Wavelength != null)
                 {
-                    this.AS_R1Wavelength = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.R1波长设置]];
+                    this.AS_R1Wavelength = (int)SystemResources.ConstData.htEventLevel[DataDictionary.DataDefine.事件类型.R1波长设置];
                     cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 126,
                     DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.R1波长设置].ToString());
                 }
@@ -133,7 +133,7 @@ namespace NetSDK
                 ComFun cf = new ComFun();
                 if (value != this.R2Wavelength && this.R2Wavelength!=null)
                 {
-                    this.AS_R2Wavelength = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.R2波长设置]];
+                    this.AS_R2Wavelength = (int)SystemResources.ConstData.htEventLevel[DataDictionary.DataDefine.事件类型.R2波长设置];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 127,
@@ -157,7 +157,7 @@ namespace NetSDK
                 ComFun cf = new ComFun();
                 if (value != this.TXWavelength && this.TXWavelength!=null)
                 {
-                    this.AS_TXWavelength = (int)SystemResources.ConstData.htEventLevel[(int)DataDictionary.DataDefine.ht事件类型[DataDictionary.DataDefine.事件类型.TX波长设置]];
+                    this.AS_TXWavelength = (int)SystemResources.ConstData.htEventLevel[DataDictionary.DataDefine.事件类型.TX波长设置];
                     if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                     {
                         cf.RecordEvent(this.MachineID, this.BoardID, this.Description, 128,

@@ -42,7 +42,7 @@ namespace NetSDK
                     // the alarm level is set for every account.
                     if (LoginInfo.Loginer.UserAccount == "admin")
                     {
-                        clsComFun.RecordEvent(MachineID, BoardID, Description, 198, DataDefine.ht事件类型[201].ToString());
+                        clsComFun.RecordEvent(MachineID, BoardID, Description, 198, DataDefine.ht事件类型[198].ToString());
                     }
                 }
                 // Assigned last so the comparison above sees the previous state.
