@@ -1,7 +1,48 @@
+using System;
+using System.Collections;
+
 namespace DataDictionary
 {
     public partial class DataDefine
     {
+        /// <summary>
+        /// 用枚举的成员名填充各代码表
+        /// </summary>
+        static DataDefine()
+        {
+            ht用户类型 = 名称表(typeof(enum用户类型));
+            ht板卡类型 = 名称表(typeof(enum板卡类型));
+            ht事件类型 = 名称表(typeof(enum事件类型));
+            ht事件级别 = 名称表(typeof(enum事件级别));
+            ht事件状态 = 名称表(typeof(enum事件状态));
+            ht操作类型 = 名称表(typeof(enum_操作日志表));
+            ht设备状态 = 名称表(typeof(enum设备状态));
+            htOLP工作模式 = 名称表(typeof(enumOLP工作模式));
+            htOLP型号 = 名称表(typeof(enumOLP型号));
+            htOLP工作路由 = 名称表(typeof(enumOLP工作路由));
+            htOEO光模块工作模式 = 名称表(typeof(enumOEO光模块工作模式));
+            htOEO光模块发光控制 = 名称表(typeof(enumOEO光模块发光控制));
+            htOEO100G光模块发光控制 = 名称表(typeof(enumOEO100G光模块发光控制));
+            htOEO100G光模块工作模式 = 名称表(typeof(enumOEO100G光模块工作模式));
+            htRA模块类型 = 名称表(typeof(enumRA模块类型));
+            htRA无光关泵 = 名称表(typeof(enumRA无光关泵));
+            htRA泵浦状态 = 名称表(typeof(enumRA泵浦开关));
+            htRA工作模式 = 名称表(typeof(enumRA工作模式));
+        }
+
+        /// <summary>
+        /// 代码(int)到成员名的表
+        /// </summary>
+        private static Hashtable 名称表(Type enumType)
+        {
+            Hashtable ht = new Hashtable();
+            foreach (object value in Enum.GetValues(enumType))
+            {
+                ht[Convert.ToInt32(value)] = Enum.GetName(enumType, value);
+            }
+            return ht;
+        }
+
         /// <summary>
         /// OXC、OPM板卡使用的事件类型
         /// </summary>

@@ -40,6 +40,7 @@ namespace SystemResources
             htEventLevel = new Hashtable();
             foreach (enum事件类型 en in Enum.GetValues(typeof(enum事件类型)))
             {
+                htEventLevel.Add((int)en, 1);//初始化告警等级
                 if ((15 <= (int)en && (int)en <= 32) || (62 <= (int)en && (int)en <= 188) || (190 <= (int)en))
                 {
                     continue;
@@ -48,7 +49,6 @@ namespace SystemResources
                 dr["Value"] = ((int)(en)).ToString();
                 dr["Text"] = DataDefine.ht事件类型[(int)en];
                 dtcb事件类型.Rows.Add(dr);
-                htEventLevel.Add((int)en, 1);//初始化告警等级
             }
             dtcb事件级别 = new DataTable();
             dtcb事件级别.Columns.Add("Value", typeof(int));
@@ -72,6 +72,15 @@ namespace SystemResources
                 dr["Value"] = (int)(en);
                 dr["Text"] = Enum.GetName(typeof(enum设备类型), en);
                 dtcb网元类型.Rows.Add(dr);
+            }
+
+            dtcb工作模式 = dtcbBase.Clone();
+            foreach (enumOSW工作模式 en in Enum.GetValues(typeof(enumOSW工作模式)))
+            {
+                DataRow dr = dtcb工作模式.NewRow();
+                dr["Value"] = ((int)(en)).ToString();
+                dr["Text"] = Enum.GetName(typeof(enumOSW工作模式), en);
+                dtcb工作模式.Rows.Add(dr);
             }
 
             htMail = new Hashtable();
@@ -109,6 +118,10 @@ namespace SystemResources
         /// 网元类型
         /// </summary>
         public static DataTable dtcb网元类型;
+        /// <summary>
+        /// 工作模式(OSW)
+        /// </summary>
+        public static DataTable dtcb工作模式;
         /// <summary>
         /// 存储<事件类型:在线的为1 断线的为0>-备用
         /// </summary>
