@@ -752,7 +752,7 @@ namespace NetSDK
         public int OXCSetR1Alarm(int SlotIndex, decimal R1Alarm)
         {
             // The command key is the enum member's name, "R1".
-            string mstr = DataDictionary.enum指令OLP.R1.ToString();
+            string mstr = DataDictionary.enum指令OLP.R1_AP.ToString();
             string strOrder = "  ";
             // Negative values keep their own '-', and zero or positive values get an explicit '+'.
             // For example, -3.5 sends "R1_-03.50" and 2 sends "R1_+02.00".

@@ -15,7 +15,7 @@ namespace NetSDK
         public int OXCSetR2Alarm(int SlotIndex, decimal R2Alarm)
         {
             //RX2输入门限告警电平范围是-12.00dbm~+11.99dbm
-            string setcode = DataDictionary.enum指令OLP.RX2.ToString();
+            string setcode = DataDictionary.enum指令OLP.R2_AP.ToString();
             string sFrame = "  ";
             // A negative decimal already carries '-' after ToString("00.00"), so only non-negative
             // values get an explicit '+'. For example, -3.5 becomes "-03.50" and 3.5 becomes
@@ -54,7 +54,7 @@ namespace NetSDK
         public int OXCSetTXAlarm(int SlotIndex, decimal TXAlarm)
         {
             //TX输出门限告警电平范围是-12.00dbm~+11.99dbm
-            string setcode = DataDictionary.enum指令OLP.TX.ToString();
+            string setcode = DataDictionary.enum指令OLP.TX_AP.ToString();
             string sFrame = " ";
             // Negative values keep their own '-'. Zero and positive values get a '+' so the field
             // always starts with a sign.
@@ -87,7 +87,7 @@ namespace NetSDK
         public int OXCSetR1Change(int SlotIndex, decimal R1Change)
         {
             //RX1输入门限切换电平范围是-12.00dbm~+11.99dbm
-            string setcode = DataDictionary.enum指令OLP.R1.ToString();
+            string setcode = DataDictionary.enum指令OLP.R1_SP.ToString();
             string sFrame = "  ";
             if (R1Change < 0)
                 sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + R1Change.ToString("00.00") + "]>";
@@ -117,7 +117,7 @@ namespace NetSDK
         public int OXCSetR2Change(int SlotIndex, decimal R2Change)
         {
             //RX2输入门限切换电平范围是-12.00dbm~+11.99dbm
-            string setcode = DataDictionary.enum指令OLP.R2.ToString();
+            string setcode = DataDictionary.enum指令OLP.R2_SP.ToString();
             string sFrame = "  ";
             if (R2Change < 0)
                 sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + R2Change.ToString("00.00") + "]>";
@@ -148,7 +148,7 @@ namespace NetSDK
         public int OXCSetChangeBackDelay(int SlotIndex, int ChangeBackDelay)
         {
             //切换回切延迟范围是0秒~600秒
-            string setcode = DataDictionary.enum指令OLP.SWD.ToString();
+            string setcode = DataDictionary.enum指令OLP.Q.ToString();
             string sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + ChangeBackDelay.ToString("000") + "]>";
             string reobj = Send(sFrame);
             //发送获取设备所有状态信息命令
@@ -174,7 +174,7 @@ namespace NetSDK
         public int OXCSetChageDelay(int SlotIndex, int ChageDelay)
         {
             //切换延迟范围是0秒~600秒
-            string setcode = DataDictionary.enum指令OLP.SHD.ToString();
+            string setcode = DataDictionary.enum指令OLP.Y.ToString();
             string sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + ChageDelay.ToString("000") + "]>";
             string reobj = Send(sFrame);
             //发送获取设备所有状态信息命令
@@ -201,7 +201,7 @@ namespace NetSDK
         public int OXCSetWorkModel(int SlotIndex, int WorkModel)
         {
             //工作模式范围（1-手动、2-自动）
-            string setcode = DataDictionary.enum指令OLP.MD.ToString();
+            string setcode = DataDictionary.enum指令OLP.M.ToString();
             string sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + WorkModel.ToString() + "]>";
             string reobj = Send(sFrame);
             //发送获取设备所有状态信息命令
@@ -232,7 +232,7 @@ namespace NetSDK
         public int OXCSetWorkLine(int SlotIndex, int WorkLine)
         {
             //工作线路范围（1-线路A、2-线路B）
-            string setcode = DataDictionary.enum指令OLP.WL.ToString();
+            string setcode = DataDictionary.enum指令OLP.S.ToString();
             string sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + WorkLine.ToString() + "]>";
             string reobj = Send(sFrame);
             //发送获取设备所有状态信息命令
@@ -264,7 +264,7 @@ namespace NetSDK
         public int OXCSetChangeBackModel(int SlotIndex, int ChangeBackModel)
         {
             //回切模式范围（1-启用、2-未启用）
-            string setcode = DataDictionary.enum指令OLP.RV.ToString();
+            string setcode = DataDictionary.enum指令OLP.ACC.ToString();
             string sFrame = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + setcode + "_" + ChangeBackModel.ToString() + "]>";
             string reobj = Send(sFrame);
             //发送获取设备所有状态信息命令

@@ -329,7 +329,7 @@ namespace NetSDK
         /// <param name="Switch"></param>
         public int RAInlosSwitch(int SlotIndex, int Switch)
         {
-            string strOrder = enum指令RA.InLOS.ToString();
+            string strOrder = enum指令RA.INLOS.ToString();
             string ss = "";
             ss = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + strOrder + "_" + Switch.ToString() + "]>";
 
@@ -374,9 +374,9 @@ namespace NetSDK
         /// <param name="Switch"></param>
         public int RASwitch1(int SlotIndex, int Switch)
         {
-            // The command name comes from the enum member's name, so renaming Switch1 changes the
+            // The command name comes from the enum member's name, so renaming PSW1 changes the
             // text sent to the board.
-            string strOrder = enum指令RA.Switch1.ToString();
+            string strOrder = enum指令RA.PSW1.ToString();
             string ss = "";
             ss = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + strOrder + "_" + Switch.ToString() + "]>";
 
@@ -416,7 +416,7 @@ namespace NetSDK
         /// <param name="Switch"></param>
         public int RASwitch2(int SlotIndex, int Switch)
         {
-            string strOrder = enum指令RA.Switch2.ToString();
+            string strOrder = enum指令RA.PSW2.ToString();
             string ss = "";
             ss = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + strOrder + "_" + Switch.ToString() + "]>";
 
@@ -457,7 +457,7 @@ namespace NetSDK
         /// <param name="Gain"></param>
         public int RA1Gain(int SlotIndex, decimal Gain)
         {
-            string strOrder = enum指令RA.Gain1.ToString();
+            string strOrder = enum指令RA.PGV1.ToString();
             string ss = "";
             // The device expects an explicit sign. For example, 5.5 is sent as "+05.50" and -3.2
             // as "-03.20". The format itself adds the minus sign, so only the plus sign is written
@@ -500,7 +500,7 @@ namespace NetSDK
         /// <param name="Gain"></param>
         public int RA2Gain(int SlotIndex, decimal Gain)
         {
-            string strOrder = enum指令RA.Gain2.ToString();
+            string strOrder = enum指令RA.PGV2.ToString();
             string ss = "";
             if (Gain >= 0)
             {
@@ -989,9 +989,9 @@ namespace NetSDK
         //EDFA复位
         public int 双路EDFAReset(int SlotIndex)
         {
-            // The reset command has no value part, so the frame ends with "[Reset]>" and has no
+            // The reset command has no value part, so the frame ends with "[RESET]>" and has no
             // "_" suffix.
-            string strOrder = enum指令EDFA.Reset.ToString();
+            string strOrder = enum指令EDFA.RESET.ToString();
             string ss = "";
             ss = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + strOrder + "]>";
             return 0;

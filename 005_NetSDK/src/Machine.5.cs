@@ -21,7 +21,7 @@ namespace NetSDK
         {
             // The frame is "<Cnn_[PSWD_p][cmd]>": the slot is padded to two digits, so slot 3 goes
             // out as "C03". The path number n is joined straight onto the command name.
-            string order = enum指令EDFA.PON.ToString();
+            string order = enum指令EDFA.PSW.ToString();
             string b = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + order + n + "_" + Switch.ToString() + "]>";
 
             // The reply is not checked. The log entry below is written whether or not the card
@@ -71,7 +71,7 @@ namespace NetSDK
         /// <returns>0</returns>
         public int 双路EDFAGain(int SlotIndex, decimal Gain, int n)
         {
-            string order = enum指令EDFA.G.ToString();
+            string order = enum指令EDFA.PGV.ToString();
             string b = "";
             // A negative value already carries its "-" from ToString, so only non-negative values
             // get an explicit "+". For example, 5.5 is sent as "+05.50" and -3.2 as "-03.20". The
@@ -112,7 +112,7 @@ namespace NetSDK
         /// <returns>0</returns>
         public int 双路EDFAPower(int SlotIndex, decimal Power, int n)
         {
-            string order = enum指令EDFA.P.ToString();
+            string order = enum指令EDFA.POV.ToString();
             string b = "";
             // The sign rule is the same as for gain: 12 is sent as "+12.00" and -0.5 as "-00.50".
             if (Power < 0)

@@ -212,10 +212,10 @@ namespace MonitorOnline.F02系统配置
                 MonitorOnline.BLL.M_LineBoard bM_LineBoard = new BLL.M_LineBoard();
                 switch (BoardType)
                 {
-                    case (int)DataDictionary.enum板卡类型.EDFA:
+                    case (int)SystemResources.BoardType.EDFA:
                         // For an EDFA, only links where both ends are EDFA boards count as peer
                         // links.
-                        DataSet mds2 = bM_LineBoard.GetList("(BoardID1=" + BoardID + " or BoardID2=" + BoardID + ")"+" and M_Board.BoardType=" + (int)DataDictionary.enum板卡类型.EDFA + " and M_Board_1.BoardType=" + (int)DataDictionary.enum板卡类型.EDFA);
+                        DataSet mds2 = bM_LineBoard.GetList("(BoardID1=" + BoardID + " or BoardID2=" + BoardID + ")"+" and M_Board.BoardType=" + (int)SystemResources.BoardType.EDFA + " and M_Board_1.BoardType=" + (int)SystemResources.BoardType.EDFA);
                         if (mds2.Tables[0].Rows.Count > 0)
                         {
                             // Cable descriptions come from the first matching link row only.
@@ -240,7 +240,7 @@ namespace MonitorOnline.F02系统配置
                         }
 
                         break;
-                    case (int)DataDictionary.enum板卡类型.EXC:
+                    case (int)SystemResources.BoardType.EXC:
                         // For these types a link runs from BoardID1 to BoardID2. A row where this
                         // board is BoardID2 gives the upstream board, and a row where it is
                         // BoardID1 gives the downstream one. When several rows match, later rows
@@ -265,7 +265,7 @@ namespace MonitorOnline.F02系统配置
                         }
 
                         break;
-                    case (int)DataDictionary.enum板卡类型.RXC:
+                    case (int)SystemResources.BoardType.RXC:
                         DataSet mds4 = bM_LineBoard.GetList("BoardID1=" + BoardID + " or BoardID2=" + BoardID);
                         if (mds4.Tables[0] != null)
                         {
@@ -285,7 +285,7 @@ namespace MonitorOnline.F02系统配置
                             }
                         }
                         break;
-                    case (int)DataDictionary.enum板卡类型.TXC20:
+                    case (int)SystemResources.BoardType.TXC20:
 
                         DataSet mds5 = bM_LineBoard.GetList("BoardID1=" + BoardID + " or BoardID2=" + BoardID);
                         if (mds5.Tables[0] != null)
@@ -306,7 +306,7 @@ namespace MonitorOnline.F02系统配置
                             }
                         }
                         break;
-                    case (int)DataDictionary.enum板卡类型.WBC824:
+                    case (int)SystemResources.BoardType.WBC824:
                         DataSet mds7 = bM_LineBoard.GetList("BoardID1=" + BoardID + " or BoardID2=" + BoardID);
                         if (mds7.Tables[0] != null)
                         {
@@ -327,7 +327,7 @@ namespace MonitorOnline.F02系统配置
                         }
                         break;
                     // WBC816 and any other type show no linked boards.
-                    case (int)DataDictionary.enum板卡类型.WBC816:
+                    case (int)SystemResources.BoardType.WBC816:
                         break;
                     default:
                         break;
