@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using DataDictionary;
 using Maticsoft.DBUtility;
 using MonitorOnline.BLL;
 using Xunit;
@@ -72,6 +73,13 @@ namespace MonitorOnline.Tests.Data
             DataTable mail = new M_Mail().GetList("").Tables[0];
             Assert.Equal(new[] { 2, 3, 4 }, mail.Rows.Cast<DataRow>().Select(r => (int)r["Event"]).OrderBy(e => e).ToArray());
             Assert.All(mail.Rows.Cast<DataRow>(), r => Assert.Equal(0, r["State"]));
+            // Every event code has its level; SystemResources.ConstData.updateEventLevel reads them.
+            Dictionary<int, int> levels = new M_EventType().GetAllList().Tables[0].Rows.Cast<DataRow>().ToDictionary(r => (int)r["EventType"], r => (int)r["EventLevel"]);
+            Assert.Equal(Enum.GetValues(typeof(enum事件类型)).Cast<int>().OrderBy(c => c), levels.Keys.OrderBy(c => c));
+            Assert.Equal(4, levels[(int)enum事件类型.致命事件]);
+            Assert.Equal(1, levels[(int)enum事件类型.正常事件]);
+            Assert.Equal(2, levels[(int)enum事件类型.OLPR1功率告警]);
+            Assert.Equal(1, levels[(int)enum事件类型.OLPR1功率告警恢复]);
 
             new M_City().Submit(new Model.M_City { CityCode = "01", CityName = "Wuhan" });
             new M_EventLog().Add(new Model.M_EventLog { MachineID = 1, BoardID = 0, EventType = 1, EventLevel = 4, EventState = 1, EventTime = DateTime.Now });
