@@ -1019,6 +1019,15 @@ namespace MonitorOnline.Properties
             }
         }
 
+        internal static System.Drawing.Bitmap 底色1
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("底色1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Bitmap 开关
         {
             get
