@@ -1,8 +1,8 @@
 // Stands in for CefSharp.WinForms.ChromiumWebBrowser, the Chromium browser control, which runs only
 // on Windows. It renders no page: it keeps the address it was asked to load, the objects registered
 // for the page's script and the scripts it was asked to run, and shows them as text. Loading a page
-// raises LoadingStateChanged (IsLoading true, then false) on the control's thread once the control
-// has a handle, as the real control does when the page has finished loading.
+// raises LoadingStateChanged (IsLoading true, then false) later on the control's thread, once the
+// control has a handle, as the real control does when the page has finished loading.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -42,7 +42,7 @@ namespace CefSharp.WinForms
             Address = url;
             scripts.Clear();
             loadPending = true;
-            if (IsHandleCreated) LoadPage();
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(LoadPage));
             ShowPage();
         }
 
@@ -61,11 +61,12 @@ namespace CefSharp.WinForms
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (loadPending) LoadPage();
+            if (loadPending) BeginInvoke(new MethodInvoker(LoadPage));
         }
 
         private void LoadPage()
         {
+            if (!loadPending) return;
             loadPending = false;
             EventHandler<LoadingStateChangedEventArgs> handler = LoadingStateChanged;
             if (handler == null) return;
