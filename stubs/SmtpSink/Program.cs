@@ -66,8 +66,10 @@ namespace SmtpSink
             using (client)
             using (NetworkStream stream = client.GetStream())
             {
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                StreamWriter writer = new StreamWriter(stream, Encoding.ASCII);
+                // Latin-1 passes every byte of an 8-bit message through unchanged.
+                Encoding bytes = Encoding.GetEncoding(28591);
+                StreamReader reader = new StreamReader(stream, bytes);
+                StreamWriter writer = new StreamWriter(stream, bytes);
                 writer.NewLine = "\r\n";
                 writer.AutoFlush = true;
                 string from = "";
@@ -134,7 +136,7 @@ namespace SmtpSink
                                     data.Append(line.StartsWith("..") ? line.Substring(1) : line).Append("\r\n");
                                 }
                                 string file = Path.Combine(folder, Interlocked.Increment(ref count) + ".eml");
-                                File.WriteAllText(file, data.ToString());
+                                File.WriteAllText(file, data.ToString(), bytes);
                                 Console.WriteLine("mail from " + from + " to " + string.Join(", ", to.ToArray()) + ": " + file);
                                 writer.WriteLine("250 2.0.0 Ok: queued");
                                 break;

@@ -5,7 +5,7 @@ using System.IO;
 namespace MonitorOnline.Tests
 {
     /// <summary>
-    /// Runs stubs/DeviceStandIn (one chassis on 127.0.0.1) for a test: on a free port, from a temp
+    /// Runs stubs/DeviceStandIn (one chassis on 127.0.0.1) for a test: on a free port (or the given one), from a temp
     /// copy of its chassis.txt (or the given state text); Dispose stops it and deletes the file.
     /// </summary>
     public sealed class StandInChassis : IDisposable
@@ -15,12 +15,12 @@ namespace MonitorOnline.Tests
         public const string Password = "DEVICE_PASSWORD_PLACEHOLDER";
         private readonly Process process;
 
-        public StandInChassis(string stateText = null)
+        public StandInChassis(string stateText = null, int port = 0)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             StateFile = Path.GetTempFileName();
             File.WriteAllText(StateFile, stateText ?? File.ReadAllText(Path.Combine(dir, "chassis.txt")));
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "DeviceStandIn.exe") + "\" 0 \"" + StateFile + "\"");
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "DeviceStandIn.exe") + "\" " + port + " \"" + StateFile + "\"");
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             process = Process.Start(psi);

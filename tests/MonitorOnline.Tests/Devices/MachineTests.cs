@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading;
+using DataDictionary;
+using MonitorOnline.BLL;
+using NetSDK;
+using SystemResources;
+using Xunit;
+
+namespace MonitorOnline.Tests.Devices
+{
+    /// <summary>
+    /// NetSDK.Machine polling and setting the chassis stand-in, behind the licence checks (the
+    /// test fills ConstData.BoardPower and calls the Machine itself).
+    /// </summary>
+    public class MachineTests : ChassisTest
+    {
+        [Fact]
+        public void ChassisPollFillsTheChassisAndDiscoversOnlyTheAllowedBoards()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01", "02", "03")))
+            {
+                AllowBoardsBut((int)enum板卡类型.小型化EDFA);
+                Machine machine = NewMachine(chassis);
+
+                machine.getInfoNMU();
+
+                Assert.Equal("02-00-00-00-00-01", machine.nmu.MAC);
+                Assert.Equal("STANDIN000000001", machine.nmu.SN);
+                Assert.Equal(3, machine.nmu.SlotCount);
+                Assert.Equal(1, machine.nmu.State);
+                Assert.IsType<ModelOLP>(machine.htBoard[1]);
+                Assert.IsType<ModelOEO>(machine.htBoard[3]);
+                Assert.False(machine.htBoard.ContainsKey(2));
+                DataTable boards = new M_Board().GetList("M_Board.MachineID=" + MachineID, "M_Board.SlotIndex").Tables[0];
+                Assert.Equal(2, boards.Rows.Count);
+                Assert.Equal("OLP1", boards.Rows[0]["Description"]);
+                Assert.Equal((int)enum板卡类型.OEO, Convert.ToInt32(boards.Rows[1]["BoardType"]));
+            }
+        }
+
+        [Fact]
+        public void OlpAndEdfaRepliesLandInTheirModels()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01", "02")))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                machine.getInfoOLP(1);
+                machine.getInfoEDFA(2);
+
+                ModelOLP olp = (ModelOLP)machine.htBoard[1];
+                Assert.Equal(-8.50m, olp.R1Value);
+                Assert.Equal(-9.10m, olp.R2Value);
+                Assert.Equal(-30.00m, olp.R1Change);
+                Assert.Equal(1, olp.WorkLine);
+                Assert.Equal(1, olp.Value_Online);
+                ModelEDFA edfa = (ModelEDFA)machine.htBoard[2];
+                Assert.Equal(-10.00m, edfa.Value_PowerIn);
+                Assert.Equal(15.00m, edfa.Value_PowerOut);
+                Assert.Equal(25.00m, edfa.Value_Gain);
+                Assert.Equal(1, edfa.Value_Online);
+            }
+        }
+
+        [Fact]
+        public void SetCommandChangesTheChassisAndTheNextPollShowsIt()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("02")))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+                machine.getInfoEDFA(2);
+
+                machine.EDFAGain(2, 20m);
+
+                string held = new ComFun().Send("127.0.0.1", chassis.Port, "<C02_[PSWD_" + Machine.Passwd + "][PGV_?]>");
+                Assert.Contains("[PGV_+20.00]", held);
+                machine.getInfoEDFA(2);
+                Assert.Equal(20.00m, ((ModelEDFA)machine.htBoard[2]).Value_Gain);
+            }
+        }
+
+        [Fact]
+        public void AlarmTransitionWritesAnEventRowOnlyForTheAdmin()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState()))
+            {
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                machine.NMUSetKEYLock(1);
+                machine.getInfoNMU();
+
+                string where = "M_EventLog.MachineID=" + MachineID + " and M_EventLog.EventType=";
+                DataTable locked = new M_EventLog().GetList(0, where + Tb事件类型.键闭锁, "").Tables[0];
+                Assert.Equal(1, locked.Rows.Count);
+                Assert.Equal("NE1", locked.Rows[0]["Description"]);
+                Assert.Equal(DataDefine.ht事件类型[Tb事件类型.键闭锁].ToString(), locked.Rows[0]["EventRemark"]);
+                Assert.Equal(Convert.ToInt32(ConstData.htEventLevel[Tb事件类型.键闭锁]), Convert.ToInt32(locked.Rows[0]["EventLevel"]));
+                Assert.Equal((int)enum事件状态.未处理, Convert.ToInt32(locked.Rows[0]["EventState"]));
+
+                // An operator sees the same transition back, but no event is written for it.
+                M_User users = new M_User();
+                users.Add(new Model.M_User { UserType = 2, UserAccount = "op", UserPassword = "op", UserName = "op", UserPhone = "" });
+                LoginInfo.Loginer = users.GetModel(users.GetID("op", "op"));
+                machine.NMUSetKEYLock(0);
+                machine.getInfoNMU();
+                Assert.Equal(0, machine.nmu.Value_KEYLock);
+                Assert.Equal(0, new M_EventLog().GetList(0, where + Tb事件类型.键闭锁恢复, "").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PollingWritesHistoryOnTheRecordInterval()
+        {
+            int interval = ConstData.RecordTimeOLP;
+            ConstData.RecordTimeOLP = 0;
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01")))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                DataTable history = null;
+                try
+                {
+                    machine.Start();
+                    DateTime end = DateTime.Now.AddSeconds(15);
+                    while (DateTime.Now < end && (history = new M_LogOLP().GetList("MachineID=" + MachineID).Tables[0]).Rows.Count == 0)
+                        Thread.Sleep(200);
+                }
+                finally
+                {
+                    StopAndWait(machine);
+                    ConstData.RecordTimeOLP = interval;
+                }
+                Assert.NotEmpty(history.Rows);
+                Assert.Equal("OLP1", history.Rows[0]["Description"]);
+                Assert.Equal(-8.50m, history.Rows[0]["R1Power"]);
+                Assert.Equal(-3.00m, history.Rows[0]["TXPower"]);
+                Assert.Equal(1, history.Rows[0]["WorkLine"]);
+            }
+        }
+
+        [Fact]
+        public void PasswordErrorReplyCountsAsNoAnswer()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01").Replace("password " + StandInChassis.Password, "password another")))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+
+                machine.getInfoNMU();
+
+                Assert.Equal(1, machine.number);
+                Assert.Equal("", machine.nmu.SN);
+                Assert.Empty(machine.htBoard);
+                Assert.Equal(0, new M_EventLog().GetList(0, "M_EventLog.MachineID=" + MachineID, "").Tables[0].Rows.Count);
+            }
+        }
+    }
+
+    /// <summary>
+    /// UDPSearch with App.config SearchAddress 127.0.0.1 (the tests' App.config); it binds UDP 880,
+    /// so it runs with the other tests of the collection, one at a time.
+    /// </summary>
+    [Xunit.Collection("Database")]
+    public class SearchTests
+    {
+        [Fact]
+        public void SearchFindsTheStandIn()
+        {
+            using (new StandInChassis())
+            {
+                List<string> found = new List<string>();
+                ManualResetEvent done = new ManualResetEvent(false);
+                UDPSearch search = new UDPSearch();
+                search.GetIP = ip => { lock (found) found.Add(ip); };
+                search.UpdateList = () => done.Set();
+
+                search.Send("search");
+
+                Assert.True(done.WaitOne(10000));
+                Assert.Contains("127.0.0.1", found);
+            }
+        }
+    }
+}
