@@ -34,11 +34,11 @@ namespace NetSDK
             getInfoEDFA(SlotIndex);
             object obj = htBoard[SlotIndex];
 
-            // Only a ModelEDFA in this slot gets a log entry. Any other object here, or none,
+            // Only a Model双路EDFA in this slot gets a log entry. Any other object here, or none,
             // means the command is sent but nothing is recorded.
-            if (obj is ModelEDFA)
+            if (obj is Model双路EDFA)
             {
-                ModelEDFA board = (ModelEDFA)obj;
+                Model双路EDFA board = (Model双路EDFA)obj;
                 // Switch values other than 0 or 1 are still sent to the card but write no log
                 // entry.
                 if (Switch == 0)//开启EDFA关闭

@@ -146,6 +146,23 @@ namespace MonitorOnline.Tests.Devices
         }
 
         [Fact]
+        public void DualEdfaSwitchIsLoggedForTheDualEdfaBoard()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState() + "\n01 0303 B=01_DEDFA_0303_1.0_1.0 PSW1=0 PSW2=0"))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+                Model双路EDFA board = (Model双路EDFA)machine.htBoard[1];
+
+                machine.双路EDFASwitch(1, 1, 1);
+
+                Assert.Contains("[PSW1_1]", new ComFun().Send("127.0.0.1", chassis.Port, "<C01_[PSWD_" + Machine.Passwd + "][PSW1_?]>"));
+                Assert.Equal(1, new M_Operate().GetList("BoardID=" + board.BoardID + " and OperateInfo=80").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void PasswordErrorReplyCountsAsNoAnswer()
         {
             using (StandInChassis chassis = new StandInChassis(ChassisState("01").Replace("password " + StandInChassis.Password, "password another")))
