@@ -1,6 +1,7 @@
 using System;
 using System.Net.Sockets;
 using MonitorOnline.Model;
+using AlarmOper = DataDictionary.enum_操作日志表;
 namespace NetSDK
 {
     /// <summary>
