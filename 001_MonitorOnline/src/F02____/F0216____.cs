@@ -200,7 +200,7 @@ namespace MonitorOnline.F02系统配置
                                     {
                                         var message = new MimeMessage();
                                         message.From.Add(new MailboxAddress(this.txtDisplayName.Text.Trim(), resultEmail));
-                                        message.To.Add(new MailboxAddress(resultEmail1));
+                                        message.To.Add(new MailboxAddress("", resultEmail1));
                                         TextPart body = new TextPart("plain")
                                         {
                                             Text =DataDefine.MSG_THIS_IS_TEST_MAIL

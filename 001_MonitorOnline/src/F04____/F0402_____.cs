@@ -134,7 +134,7 @@ namespace MonitorOnline.F04告警管理
             htWhere.Add("DateStart", dtStart);
             htWhere.Add("DateEnd", dtEnd);
 
-            M_EventLog tBLL_EventLog = new M_EventLog();
+            BLL.M_EventLog tBLL_EventLog = new BLL.M_EventLog();
             int iRecCount = tBLL_EventLog.GetRecordCount(htWhere);
 
             dsData = tBLL_EventLog.GetListByPage(htWhere, strSort, PageIndex, ShowCount);
@@ -241,7 +241,7 @@ namespace MonitorOnline.F04告警管理
             htWhere.Add("DateStart", dtStart);
             htWhere.Add("DateEnd", dtEnd);
 
-            M_EventLog tBLL_EventLog = new M_EventLog();
+            BLL.M_EventLog tBLL_EventLog = new BLL.M_EventLog();
             int iRecCount = tBLL_EventLog.Delete(htWhere);
             MessageBox.Show(DataDefine.SUCCESS_DELETE, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // Searching again resets to page 1, since the old page may no longer exist after

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MonitorClient;
 
 namespace MonitorOnline.F05设备监控
 {

@@ -121,7 +121,7 @@ namespace MonitorOnline.F05设备监控
             fan1.Show();
             //风扇板end
 
-            M_Board bll_Board = new M_Board();
+            BLL.M_Board bll_Board = new BLL.M_Board();
             // Only boards of this machine with Online=1 are drawn, and a slot with no such row
             // stays an empty cell. MachineID is put straight into the filter text. For example,
             // MachineID 5 gives "M_Board.MachineID=5 and M_Board.Online=1 ".

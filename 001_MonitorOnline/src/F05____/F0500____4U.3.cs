@@ -6,7 +6,6 @@ using MonitorOnline.Model;
 using MonitorOnline.Properties;
 using MonitorOnline.F00自定义控件;
 using System.Windows;
-using MonitorOnline.F06设备设置;
 
 namespace MonitorOnline.F05设备监控
 {

@@ -46,15 +46,15 @@ namespace MonitorOnline.F05设备监控
                 // This case is empty, so it falls through and super administrators get the same
                 // enabled buttons as senior administrators. Any user type not listed here leaves
                 // the four buttons as the designer created them.
-                case (int)MonitorOnline.EnumType.LoginerType.超级管理员://超级管理员
+                case (int)DataDictionary.enum用户类型.管理员://超级管理员
 
-                case (int)MonitorOnline.EnumType.LoginerType.高级管理员://高级管理员
+                case (int)DataDictionary.enum用户类型.操作员://高级管理员
                     this.btn增益调节1.Enabled = true;
                     this.泵浦1控制.Enabled = true;
                     this.btn增益调节2.Enabled = true;
                     this.泵浦2控制.Enabled = true;
                     break;
-                case (int)MonitorOnline.EnumType.LoginerType.普通管理员://普通管理员
+                case (int)DataDictionary.enum用户类型.浏览员://普通管理员
                     this.btn增益调节1.Enabled = false;
                     this.泵浦1控制.Enabled = false;
                     this.btn增益调节2.Enabled = false;

@@ -6,7 +6,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
 using MonitorOnline.F02系统配置;
-using ServerService;
 using SystemResources;
 
 namespace MonitorOnline.F05设备监控

@@ -15,64 +15,6 @@ namespace MonitorOnline.F05设备监控
         /// OLP board 1 receives only the switching delay, work mode, channel and switch-back mode
         /// settings. Board 2 receives those plus the thresholds and the switch-back delay.
         /// </summary>
-        private M_Board modelOLP1 = null;
-        private M_Board modelOLP2 = null;
-
-        private M_Board modelTXEDFA1 = null;
-        private M_Board modelT1EDFA1 = null;
-        private M_Board modelT2EDFA1 = null;
-        private M_Board modelRXEDFA1 = null;
-        private M_Board modelR1EDFA1 = null;
-        private M_Board modelR2EDFA1 = null;
-
-        private ModelEDFA TXEDFA1 = null;
-        private ModelEDFA T1EDFA1 = null;
-        private ModelEDFA T2EDFA1 = null;
-        private ModelEDFA RXEDFA1 = null;
-        private ModelEDFA R1EDFA1 = null;
-        private ModelEDFA R2EDFA1 = null;
-
-        private ModelOLP olp1 = null;
-
-        #region 第一段误码率切换模块
-        private Button btn回切模式1;
-        private Button btn工作通道1;
-        private Button btn工作模式1;
-        private RadioButton rb回切模式手动1;
-        private RadioButton rb回切模式自动1;
-        private RadioButton rb工作通道备路1;
-        private RadioButton rb工作通道主路1;
-        private RadioButton rb工作模式手动1;
-        private RadioButton rb工作模式自动1;
-        private Button btn切换延时1;
-        private TextBox tb切换延时1;
-        #endregion
-
-        #region 第二段误码率切换模块
-        private Button btn切换延时2;
-        private Button btn回切延时2;
-        private Button btnR2切换门限2;
-        private Button btnR1切换门限2;
-        private TextBox tb切换延时2;
-        private TextBox tb回切延时2;
-        private TextBox tbR2切换门限2;
-        private TextBox tbR1切换门限2;
-        private Button btn回切模式2;
-        private Button btn工作通道2;
-        private Button btn工作模式2;
-        private RadioButton rb回切模式手动2;
-        private RadioButton rb回切模式自动2;
-        private RadioButton rb工作通道备路2;
-        private RadioButton rb工作通道主路2;
-        private RadioButton rb工作模式手动2;
-        private RadioButton rb工作模式自动2;
-        private Button btnTX告警门限2;
-        private Button btnR2告警门限2;
-        private Button btnR1告警门限2;
-        private TextBox tbTX告警门限2;
-        private TextBox tbR2告警门限2;
-        private TextBox tbR1告警门限2;
-        #endregion
 
         #region 切换延时
         /// <summary>
@@ -658,11 +600,6 @@ namespace MonitorOnline.F05设备监控
 
 
         #region 监控
-        /// <summary>
-        /// Writes to this flag are not synchronized and it is not volatile, so the monitoring
-        /// thread may see a change late.
-        /// </summary>
-        private bool switchShowMonitor = false;
 
         private void DoShowMonitor1()
         {

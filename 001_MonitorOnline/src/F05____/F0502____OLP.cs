@@ -16,12 +16,6 @@ namespace MonitorOnline.F05设备监控
         /// </summary>
         Thread tMonitor1;
         Thread tMonitor2;
-        /// <summary>
-        /// Both objects are created with the form, so code reading them never sees null. The thread
-        /// fields above start null and are only assigned elsewhere.
-        /// </summary>
-        Machine NetMben = new Machine();
-        Machine NetMdui = new Machine();
 
         /// <summary>
         /// These start null. Anything that reads them before they are assigned must check for null
@@ -53,21 +47,21 @@ namespace MonitorOnline.F05设备监控
         /// Each M_Board is created up front and matches the model field of the same position and
         /// suffix. A new instance per position keeps the ends from sharing board details.
         /// </summary>
-        M_Board modelOLP1 = new M_Board();
-        M_Board modelOLP2 = new M_Board();
-        M_Board modelTXEDFA1= new M_Board();
-        M_Board modelT1EDFA1 = new M_Board();
-        M_Board modelT2EDFA1 = new M_Board();
-        M_Board modelRXEDFA1 = new M_Board();
-        M_Board modelR1EDFA1 = new M_Board();
-        M_Board modelR2EDFA1 = new M_Board();
+        Model.M_Board modelOLP1 = new Model.M_Board();
+        Model.M_Board modelOLP2 = new Model.M_Board();
+        Model.M_Board modelTXEDFA1= new Model.M_Board();
+        Model.M_Board modelT1EDFA1 = new Model.M_Board();
+        Model.M_Board modelT2EDFA1 = new Model.M_Board();
+        Model.M_Board modelRXEDFA1 = new Model.M_Board();
+        Model.M_Board modelR1EDFA1 = new Model.M_Board();
+        Model.M_Board modelR2EDFA1 = new Model.M_Board();
 
-        M_Board modelTXEDFA2 = new M_Board();
-        M_Board modelT1EDFA2 = new M_Board();
-        M_Board modelT2EDFA2 = new M_Board();
-        M_Board modelRXEDFA2 = new M_Board();
-        M_Board modelR1EDFA2 = new M_Board();
-        M_Board modelR2EDFA2 = new M_Board();
+        Model.M_Board modelTXEDFA2 = new Model.M_Board();
+        Model.M_Board modelT1EDFA2 = new Model.M_Board();
+        Model.M_Board modelT2EDFA2 = new Model.M_Board();
+        Model.M_Board modelRXEDFA2 = new Model.M_Board();
+        Model.M_Board modelR1EDFA2 = new Model.M_Board();
+        Model.M_Board modelR2EDFA2 = new Model.M_Board();
         #endregion
 
         #region 控件

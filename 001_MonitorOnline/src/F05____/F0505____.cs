@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DataDictionary;
 using NetSDK;
-using SystemInfoDataType;
 
 namespace MonitorOnline.F05设备监控
 {

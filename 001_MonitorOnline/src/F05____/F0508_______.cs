@@ -1,5 +1,4 @@
 using DataDictionary;
-using MonitorOnline.App;
 using MonitorOnline.BLL;
 using MonitorOnline.Model;
 using NetSDK;

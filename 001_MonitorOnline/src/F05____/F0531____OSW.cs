@@ -13,7 +13,7 @@ namespace MonitorOnline.F05设备监控
 {
     public partial class F0531板卡监控OSW : Form
     {
-        M_Board modelOSW;
+        Model.M_Board modelOSW;
         ModelOSW OSW;
         int BoardID = 0;
         bool switchShowMonitor = true;//窗口关闭标志

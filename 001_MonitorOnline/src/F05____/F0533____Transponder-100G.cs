@@ -236,19 +236,19 @@ namespace MonitorOnline.F05设备监控
             // is enabled. Only these three buttons are switched here.
             switch (SystemResources.LoginInfo.Loginer.UserType)
             {
-                case (int)enumOperUserType.Manager:
+                case (int)enum用户类型.管理员:
                     btn发光控制A1_t1.Enabled = true;
                     btn发光控制A2_t1.Enabled = true;
                     btn发光控制A2_t1.Enabled = true;
                     btn工作模式1.Enabled = true;
                     break;
-                case (int)enumOperUserType.Engineer:
+                case (int)enum用户类型.操作员:
                     btn发光控制A1_t1.Enabled = true;
                     btn发光控制A2_t1.Enabled = true;
                     btn发光控制A2_t1.Enabled = true;
                     btn工作模式1.Enabled = true;
                     break;
-                case (int)enumOperUserType.Monitor:
+                case (int)enum用户类型.浏览员:
                     btn发光控制A1_t1.Enabled = false;
                     btn发光控制A2_t1.Enabled = false;
                     btn发光控制A2_t1.Enabled = false;
