@@ -7,6 +7,7 @@ namespace DataDictionary
     public enum enum_操作日志表
     {
         //用户
+        用户登录 = 0,
         用户退出 = 1,
         //OLP(2~20)
         OLP恢复出厂缺省配置 = 2,
