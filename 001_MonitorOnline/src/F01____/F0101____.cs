@@ -41,8 +41,11 @@ namespace MonitorOnline.F01用户管理
             cb用户类型.DataSource = ConstData.dtcbUserType;
             cb用户类型.ValueMember = "Value";
             cb用户类型.DisplayMember = "Text";
-            cb用户类型.SelectedIndex = -1;
             dgv用户.AutoGenerateColumns = false;
+        }
+
+        private void F0101用户管理_Load(object sender, EventArgs e)
+        {
             InitUser();
         }
 
