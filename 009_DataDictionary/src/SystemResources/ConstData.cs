@@ -144,6 +144,8 @@ namespace SystemResources
             {
                 try
                 {
+                    // ReadXml adds the file's rows to those already held, so the table is emptied first.
+                    _dtPoint.Clear();
                     _dtPoint.ReadXml(PathPoint);
                 }
                 catch (Exception)
