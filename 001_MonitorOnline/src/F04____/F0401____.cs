@@ -9,7 +9,7 @@ using SystemResources;
 namespace MonitorOnline.F04告警管理
 {
     /// <summary>
-    /// Current alarms: every event that is neither cleared nor noted (the ones the main window
+    /// Current alarms: every event that is neither cleared nor noted (the states the main window
     /// counts), newest first, with confirm and clear on the context menu. The level screens
     /// F0404-F0406 are this form limited to one EventLevel.
     /// </summary>
