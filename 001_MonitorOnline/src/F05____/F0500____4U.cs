@@ -208,6 +208,8 @@ namespace MonitorOnline.F05设备监控
 			Servers.OnUpdateBoard = (MonitorService.ServerService.dgUpdateBoard)System.Delegate.Combine(Servers.OnUpdateBoard, new MonitorService.ServerService.dgUpdateBoard(InvokInitBoard));
         }
 
+        public delegate void dgUpdateBoard();
+
         private void InvokInitBoard()
         {
             try
