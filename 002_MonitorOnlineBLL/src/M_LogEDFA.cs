@@ -104,6 +104,13 @@ namespace MonitorOnline.BLL
             return dal.Delete(strWhere);
         }
         /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, cmdParms);
+        }
+        /// <summary>
         /// Each log kind has its own Delete, count and paging methods. A condition must be sent to
         /// the method that matches the log kind it was written for.
         /// </summary>
@@ -111,17 +118,45 @@ namespace MonitorOnline.BLL
         {
             return dal.Delete中间级(strWhere);
         }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete中间级(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete中间级(strWhere, cmdParms);
+        }
         public int DeleteRA(string strWhere)
         {
             return dal.DeleteRA(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int DeleteRA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.DeleteRA(strWhere, cmdParms);
         }
         public int DeleteYEDFA(string strWhere)
         {
             return dal.DeleteYEDFA(strWhere);
         }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int DeleteYEDFA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.DeleteYEDFA(strWhere, cmdParms);
+        }
         public int Delete双路EDFA(string strWhere)
         {
             return dal.Delete双路EDFA(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete双路EDFA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete双路EDFA(strWhere, cmdParms);
         }
 		/// <summary>
 		/// 批量删除数据
@@ -218,21 +253,56 @@ namespace MonitorOnline.BLL
         {
             return dal.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, cmdParms);
+        }
         public int GetRecordCount中间级(string strWhere)
         {
             return dal.GetRecordCount中间级(strWhere);
+        }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount中间级(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount中间级(strWhere, cmdParms);
         }
         public int GetRecordCountRA(string strWhere)
         {
             return dal.GetRecordCountRA(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCountRA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCountRA(strWhere, cmdParms);
+        }
         public int GetRecordCountYEDFA(string strWhere)
         {
             return dal.GetRecordCountYEDFA(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCountYEDFA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCountYEDFA(strWhere, cmdParms);
+        }
         public int GetRecordCount双路EDFA(string strWhere)
         {
             return dal.GetRecordCount双路EDFA(strWhere);
+        }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount双路EDFA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount双路EDFA(strWhere, cmdParms);
         }
 		/// <summary>
 		/// 分页获取数据列表
@@ -243,21 +313,56 @@ namespace MonitorOnline.BLL
 			// by the data layer.
 			return dal.GetListByPage(strWhere,strSort,PageIndex,ShowCount);
 		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+		    return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
+		}
         public DataSet GetListByPage中间级(string strWhere, string strSort, int PageIndex, int ShowCount)
         {
             return dal.GetListByPage中间级(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage中间级(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage中间级(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
         public DataSet GetListByPageRA(string strWhere, string strSort, int PageIndex, int ShowCount)
         {
             return dal.GetListByPageRA(strWhere, strSort, PageIndex, ShowCount);
         }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPageRA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPageRA(strWhere, strSort, PageIndex, ShowCount, cmdParms);
+        }
         public DataSet GetListByPageYEDFA(string strWhere, string strSort, int PageIndex, int ShowCount)
         {
             return dal.GetListByPageYEDFA(strWhere, strSort, PageIndex, ShowCount);
         }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPageYEDFA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPageYEDFA(strWhere, strSort, PageIndex, ShowCount, cmdParms);
+        }
         public DataSet GetListByPage双路EDFA(string strWhere, string strSort, int PageIndex, int ShowCount)
         {
             return dal.GetListByPage双路EDFA(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage双路EDFA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage双路EDFA(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 		#endregion  成员方法
 	}

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using MonitorOnline.Model;
 
 namespace MonitorOnline.BLL
@@ -33,6 +34,13 @@ namespace MonitorOnline.BLL
             // keep counts and pages consistent.
             return lsu.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return lsu.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -42,6 +50,13 @@ namespace MonitorOnline.BLL
         {
             // Paging arguments are passed on unchanged.
             return lsu.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return lsu.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -53,6 +68,13 @@ namespace MonitorOnline.BLL
         {
             // Returns the count from the data layer.
             return lsu.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return lsu.Delete(strWhere, cmdParms);
         }
 
         #endregion

@@ -97,6 +97,13 @@ namespace MonitorOnline.BLL
         {
             return loss.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return loss.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -106,6 +113,13 @@ namespace MonitorOnline.BLL
         {
             // Paging arguments go through unchanged.
             return loss.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return loss.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -117,6 +131,13 @@ namespace MonitorOnline.BLL
         {
             // The condition text goes through unchanged; the caller builds it.
             return loss.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return loss.Delete(strWhere, cmdParms);
         }
 
         #endregion

@@ -37,6 +37,13 @@ namespace MonitorOnline.BLL
             // Use the same strWhere as for GetListByPage so the count matches the pages.
             return dal.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -46,6 +53,13 @@ namespace MonitorOnline.BLL
         {
             // PageIndex and ShowCount are passed unchanged.
             return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -57,6 +71,13 @@ namespace MonitorOnline.BLL
         {
             // Deletes with a caller-built condition and returns the data layer's count.
             return dal.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, cmdParms);
         }
 
         #endregion
@@ -99,6 +120,13 @@ namespace MonitorOnline.BLL
             // Pair this count with the same condition used for GetListByPage.
             return dal.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -108,6 +136,13 @@ namespace MonitorOnline.BLL
         {
             // Paging arguments go through unchanged.
             return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -119,6 +154,13 @@ namespace MonitorOnline.BLL
         {
             // Returns the count from the data layer.
             return dal.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, cmdParms);
         }
 
         #endregion

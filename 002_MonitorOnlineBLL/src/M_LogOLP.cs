@@ -85,10 +85,24 @@ namespace MonitorOnline.BLL
             // bounds. The same goes for GetRecordCount and GetListByPage.
             return dal.Delete(strWhere, DateStart, DateEnd);
         }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, DateStart, DateEnd, cmdParms);
+        }
         public int DeleteOXC(string strWhere)
         {
             // OXC deletes take no separate date range; any date limit must be inside strWhere.
             return dal.DeleteOXC(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int DeleteOXC(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.DeleteOXC(strWhere, cmdParms);
         }
 
         /// <summary>
@@ -163,6 +177,13 @@ namespace MonitorOnline.BLL
             // match the pages.
             return dal.GetRecordCount(strWhere, DateStart, DateEnd);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, DateStart, DateEnd, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -172,11 +193,25 @@ namespace MonitorOnline.BLL
             // Paging and the date range are passed through unchanged.
             return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, DateStart, DateEnd);
         }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, DateStart, DateEnd, cmdParms);
+        }
 
         public int GetRecordCountOXC(string strWhere)
         {
             // The OXC count takes no date range, unlike the OLP count.
             return dal.GetRecordCountOXC(strWhere);
+        }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCountOXC(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCountOXC(strWhere, cmdParms);
         }
 
         /// <summary>
@@ -186,6 +221,13 @@ namespace MonitorOnline.BLL
         {
             // OXC paging has no date arguments; any date filter goes in strWhere.
             return dal.GetListByPageOXC(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPageOXC(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPageOXC(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
         #endregion  成员方法
     }

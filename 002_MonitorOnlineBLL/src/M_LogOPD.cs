@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using MonitorOnline.Model;
 using MonitorOnline.DAL;
 
@@ -33,6 +34,13 @@ namespace MonitorOnline.BLL
             // Use the same condition as for GetListByPage to keep the count consistent.
             return opd.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return opd.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -42,6 +50,13 @@ namespace MonitorOnline.BLL
         {
             // Paging arguments go through unchanged.
             return opd.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return opd.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -53,6 +68,13 @@ namespace MonitorOnline.BLL
         {
             // Returns the count from the data layer.
             return opd.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return opd.Delete(strWhere, cmdParms);
         }
 
         #endregion

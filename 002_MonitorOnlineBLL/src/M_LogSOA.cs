@@ -53,6 +53,13 @@ namespace MonitorOnline.BLL
             // The caller-built condition goes through unchanged.
             return dal.Delete(strWhere);
         }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, cmdParms);
+        }
 
         #region 操作检索
 
@@ -64,6 +71,13 @@ namespace MonitorOnline.BLL
         {
             // Counts single SOA logs only; use GetRecordCount双路SOA for the 双路 records.
             return dal.GetRecordCount(strWhere);
+        }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, cmdParms);
         }
 
         /// <summary>
@@ -84,6 +98,13 @@ namespace MonitorOnline.BLL
         {
             return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
         }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
+        }
 
         /// <summary>
         /// 总记录数
@@ -94,6 +115,13 @@ namespace MonitorOnline.BLL
             // Pair this with GetListByPage双路SOA, not with GetListByPage.
             return dal.GetRecordCount双路SOA(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount双路SOA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount双路SOA(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -102,6 +130,13 @@ namespace MonitorOnline.BLL
         public DataSet GetListByPage双路SOA(string strWhere, string strSort, int PageIndex, int ShowCount)
         {
             return dal.GetListByPage双路SOA(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage双路SOA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage双路SOA(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -113,6 +148,13 @@ namespace MonitorOnline.BLL
         {
             // Deletes only 双路 SOA logs matching the condition.
             return dal.Delete双路SOA(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete双路SOA(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete双路SOA(strWhere, cmdParms);
         }
 
         #endregion

@@ -34,6 +34,13 @@ namespace MonitorOnline.BLL
             // Use the same condition as for GetListByPage.
             return dal.GetRecordCount(strWhere);
         }
+        /// <summary>
+        /// 总记录数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.GetRecordCount(strWhere, cmdParms);
+        }
 
         /// <summary>
         /// 分页获取数据列表
@@ -43,6 +50,13 @@ namespace MonitorOnline.BLL
         {
             // Paging arguments go through unchanged.
             return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount);
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            return dal.GetListByPage(strWhere, strSort, PageIndex, ShowCount, cmdParms);
         }
 
         /// <summary>
@@ -54,6 +68,13 @@ namespace MonitorOnline.BLL
         {
             // Returns the count from the data layer.
             return dal.Delete(strWhere);
+        }
+        /// <summary>
+        /// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            return dal.Delete(strWhere, cmdParms);
         }
 
         #endregion

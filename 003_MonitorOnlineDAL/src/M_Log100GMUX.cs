@@ -125,6 +125,59 @@ namespace MonitorOnline.DAL
         }
 
 
+
+		/// <summary>
+		/// GetRecordCount（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1)  FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_Log100GMUX ON M_Machine.MachineID = M_Log100GMUX.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+           object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+            if (obj == null)
+            {
+                return 0;
+            }
+            else
+            {
+                return Convert.ToInt32(obj);
+            }
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string filedOrder, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.AppendLine(" select * from (select row_number() over (order by " + filedOrder + ") as rowNum,\r\n                                M_Log100GMUX.Log100GMUXID, M_City.CityName, M_Room.RoomName, M_Machine.MachineIP,M_Log100GMUX.Description, M_Machine.Description as MachineDescription,\r\n                      M_Log100GMUX.RX1Power,M_Log100GMUX.RX2Power,M_Log100GMUX.RX3Power,M_Log100GMUX.RX4Power, M_Log100GMUX.TX1Power,M_Log100GMUX.TX2Power,M_Log100GMUX.TX3Power,M_Log100GMUX.TX4Power, M_Log100GMUX.Wavelengthmax,M_Log100GMUX.Distance,M_Log100GMUX.Rate,M_Log100GMUX.Temperature,M_Log100GMUX.Control,M_Log100GMUX.WorkModel,M_Log100GMUX.Modelnum, M_Log100GMUX.RecordDate\r\n                    FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_Log100GMUX ON M_Machine.MachineID = M_Log100GMUX.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.AppendLine(" Where " + strWhere);
+            }
+            strSql.AppendLine(")");
+            strSql.AppendLine(" as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+            return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+        }
+		/// <summary>
+		/// Delete（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete FROM M_Log100GMUX where Log100GMUXID in (\r\n                            select Log100GMUXID  FROM    M_Log100GMUX ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            strSql.Append(" ) ");
+            int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+            return rows;
+        }
+
 		#endregion  BasicMethod
 	}
 }

@@ -147,6 +147,59 @@ namespace MonitorOnline.DAL
         }
 
 
+
+		/// <summary>
+		/// GetRecordCount（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1)  FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogCFP2200G ON M_Machine.MachineID = M_LogCFP2200G.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+            if (obj == null)
+            {
+                return 0;
+            }
+            else
+            {
+                return Convert.ToInt32(obj);
+            }
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string filedOrder, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.AppendLine(" select * from (select row_number() over (order by " + filedOrder + ") as rowNum,\r\n                                M_LogCFP2200G.LogCFP2200GID, M_City.CityName, M_Room.RoomName,M_LogCFP2200G.Description, M_Machine.Description as MachineDescription, M_Machine.MachineIP as IP,\r\n                      M_LogCFP2200G.RX1Power,M_LogCFP2200G.RX21Power,M_LogCFP2200G.RX22Power,M_LogCFP2200G.RX23Power,M_LogCFP2200G.RX24Power,M_LogCFP2200G.RX31Power,M_LogCFP2200G.RX32Power,M_LogCFP2200G.RX33Power,M_LogCFP2200G.RX34Power,M_LogCFP2200G.TX1Power, M_LogCFP2200G.TX21Power,M_LogCFP2200G.TX22Power,M_LogCFP2200G.TX23Power,M_LogCFP2200G.TX24Power,M_LogCFP2200G.TX31Power,M_LogCFP2200G.TX32Power,M_LogCFP2200G.TX33Power,M_LogCFP2200G.TX34Power,M_LogCFP2200G.Temperature1,M_LogCFP2200G.Temperature2,M_LogCFP2200G.Temperature3,M_LogCFP2200G.Control1,M_LogCFP2200G.Control2,M_LogCFP2200G.Control3,M_LogCFP2200G.WorkModel1,M_LogCFP2200G.WorkModel2,M_LogCFP2200G.WorkModel3, M_LogCFP2200G.RecordDate\r\n                    FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogCFP2200G ON M_Machine.MachineID = M_LogCFP2200G.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.AppendLine(" Where " + strWhere);
+            }
+            strSql.AppendLine(")");
+            strSql.AppendLine(" as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+            return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+        }
+		/// <summary>
+		/// Delete（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete FROM M_LogCFP2200G where LogCFP2200GID in (\r\n                            select LogCFP2200GID  FROM    M_LogCFP2200G ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            strSql.Append(" ) ");
+            int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+            return rows;
+        }
+
 		#endregion  BasicMethod
 	}
 }

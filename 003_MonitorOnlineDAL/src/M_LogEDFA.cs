@@ -885,6 +885,278 @@ namespace MonitorOnline.DAL
 			return DbHelperSQL.Query(strSql.ToString());
 		}
 
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogEDFA ON M_Machine.MachineID = M_LogEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount中间级(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log中间级EDFA ON M_Machine.MachineID = M_Log中间级EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCountRA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogRA ON M_Machine.MachineID = M_LogRA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCountYEDFA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogYEDFA ON M_Machine.MachineID = M_LogYEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount双路EDFA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log双路EDFA ON M_Machine.MachineID = M_Log双路EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogEDFA.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogEDFA ON M_Machine.MachineID = M_LogEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage中间级(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_Log中间级EDFA.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log中间级EDFA ON M_Machine.MachineID = M_Log中间级EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPageRA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogRA.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogRA ON M_Machine.MachineID = M_LogRA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPageYEDFA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogYEDFA.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogYEDFA ON M_Machine.MachineID = M_LogYEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage双路EDFA(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_Log双路EDFA.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log双路EDFA ON M_Machine.MachineID = M_Log双路EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogEDFA where LogEDFAID in (");
+			strSql.Append("select M_LogEDFA.LogEDFAID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogEDFA ON M_Machine.MachineID = M_LogEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete中间级(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_Log中间级EDFA where LogEDFAID in (");
+			strSql.Append("select M_Log中间级EDFA.LogEDFAID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log中间级EDFA ON M_Machine.MachineID = M_Log中间级EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int DeleteRA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogRA where LogRAID in (");
+			strSql.Append("select M_LogRA.LogRAID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogRA ON M_Machine.MachineID = M_LogRA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int DeleteYEDFA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogYEDFA where LogEDFAID in (");
+			strSql.Append("select M_LogYEDFA.LogEDFAID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogYEDFA ON M_Machine.MachineID = M_LogYEDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete双路EDFA(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_Log双路EDFA where LogEDFAID in (");
+			strSql.Append("select M_Log双路EDFA.LogEDFAID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_Log双路EDFA ON M_Machine.MachineID = M_Log双路EDFA.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+
 		#endregion  BasicMethod
 	}
 }

@@ -165,6 +165,62 @@ namespace MonitorOnline.DAL
 			return rows;
 		}
 
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_LogLoss ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_LogLoss.* ");
+			strSql.Append(" FROM M_LogLoss ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogLoss where LossID in (");
+			strSql.Append("select M_LogLoss.LossID FROM M_LogLoss ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+
 		#endregion  BasicMethod
 	}
 }

@@ -130,6 +130,60 @@ namespace MonitorOnline.DAL
             int rows = DbHelperSQL.ExecuteSql(strSql.ToString());
             return rows;
         }
+
+        /// <summary>
+        /// 获取记录总数（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1)  FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogOEO100G ON M_Machine.MachineID = M_LogOEO100G.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+            if (obj == null)
+            {
+                return 0;
+            }
+            else
+            {
+                return Convert.ToInt32(obj);
+            }
+        }
+        /// <summary>
+        /// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string filedOrder, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+        {            
+            StringBuilder strSql = new StringBuilder();
+            strSql.AppendLine(" select * from (select row_number() over (order by " + filedOrder + ") as rowNum,\r\n                                 M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription,M_LogOEO100G.*\r\n                                 FROM    M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogOEO100G ON M_Machine.MachineID = M_LogOEO100G.MachineID ");
+
+            if (strWhere.Trim() != "")
+            {
+                strSql.AppendLine(" Where " + strWhere);
+            }
+            strSql.AppendLine(")");
+            strSql.AppendLine(" as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + (ShowCount * PageIndex));
+            return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+        }
+        /// <summary>
+        /// 删除数据（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public int Delete(string strWhere, params SqlParameter[] cmdParms)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete FROM M_LogOEO100G where LogOEO100GID in (\r\n                            select LogOEO100GID  FROM    M_LogOEO100G ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            strSql.Append(" ) ");
+            int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+            return rows;
+        }
+
 		#endregion  BasicMethod
 	}
 }

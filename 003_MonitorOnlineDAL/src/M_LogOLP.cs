@@ -477,6 +477,139 @@ namespace MonitorOnline.DAL
 			return DbHelperSQL.Query(strSql.ToString());
 		}
 
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCountOXC(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOXC ON M_Machine.MachineID = M_LogOXC.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPageOXC(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogOXC.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOXC ON M_Machine.MachineID = M_LogOXC.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int DeleteOXC(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogOXC where LogOXCID in (");
+			strSql.Append("select M_LogOXC.LogOXCID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOXC ON M_Machine.MachineID = M_LogOXC.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOLP ON M_Machine.MachineID = M_LogOLP.MachineID ");
+			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" and ("+strWhere+")");
+			}
+			SqlParameter[] parameters = new SqlParameter[2 + cmdParms.Length];
+			parameters[0] = new SqlParameter("@DateStart", SqlDbType.DateTime);
+			parameters[1] = new SqlParameter("@DateEnd", SqlDbType.DateTime);
+			parameters[0].Value = DateStart;
+			parameters[1].Value = DateEnd;
+			cmdParms.CopyTo(parameters, 2);
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), parameters);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogOLP.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOLP ON M_Machine.MachineID = M_LogOLP.MachineID ");
+			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" and ("+strWhere+")");
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			SqlParameter[] parameters = new SqlParameter[2 + cmdParms.Length];
+			parameters[0] = new SqlParameter("@DateStart", SqlDbType.DateTime);
+			parameters[1] = new SqlParameter("@DateEnd", SqlDbType.DateTime);
+			parameters[0].Value = DateStart;
+			parameters[1].Value = DateEnd;
+			cmdParms.CopyTo(parameters, 2);
+			return DbHelperSQL.Query(strSql.ToString(), parameters);
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, DateTime DateStart, DateTime DateEnd, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogOLP where LogOLPID in (");
+			strSql.Append("select M_LogOLP.LogOLPID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOLP ON M_Machine.MachineID = M_LogOLP.MachineID ");
+			strSql.Append(" where M_LogOLP.RecordDate>=@DateStart and M_LogOLP.RecordDate<@DateEnd");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" and ("+strWhere+")");
+			}
+			strSql.Append(" ) ");
+			SqlParameter[] parameters = new SqlParameter[2 + cmdParms.Length];
+			parameters[0] = new SqlParameter("@DateStart", SqlDbType.DateTime);
+			parameters[1] = new SqlParameter("@DateEnd", SqlDbType.DateTime);
+			parameters[0].Value = DateStart;
+			parameters[1].Value = DateEnd;
+			cmdParms.CopyTo(parameters, 2);
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
+			return rows;
+		}
+
 		#endregion  BasicMethod
 	}
 }

@@ -111,6 +111,62 @@ namespace MonitorOnline.DAL
 			return rows;
 		}
 
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(1) FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOPD ON M_Machine.MachineID = M_LogOPD.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 分页获取数据列表（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public DataSet GetListByPage(string strWhere, string strSort, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from (select row_number() over (order by " + strSort + ") as rowNum, ");
+			strSql.Append("M_City.CityName, M_Room.RoomName, M_Machine.MachineIP, M_Machine.Description as MachineDescription, M_LogOPD.* ");
+			strSql.Append(" FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOPD ON M_Machine.MachineID = M_LogOPD.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(") as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * PageIndex);
+			strSql.Append(" order by rowNum");
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 删除满足条件的数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete FROM M_LogOPD where LogOPDID in (");
+			strSql.Append("select M_LogOPD.LogOPDID FROM M_City RIGHT OUTER JOIN M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN M_LogOPD ON M_Machine.MachineID = M_LogOPD.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+
 		#endregion  BasicMethod
 	}
 }

@@ -124,6 +124,59 @@ namespace MonitorOnline.DAL
 			return rows;
 		}
 
+
+		/// <summary>
+		/// 获取记录总数（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int GetRecordCount(string strWhere, params SqlParameter[] cmdParms)
+		{
+            StringBuilder strSql = new StringBuilder();
+			strSql.Append("select count(1)  FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogTransponder_100G ON M_Machine.MachineID = M_LogTransponder_100G.MachineID ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			object obj = DbHelperSQL.GetSingle(strSql.ToString(), cmdParms);
+			if (obj == null)
+			{
+				return 0;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+        /// <summary>
+        /// GetListByPage（条件中的值由 cmdParms 参数传入）
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string filedOrder, int PageIndex, int ShowCount, params SqlParameter[] cmdParms)
+		{
+            StringBuilder strSql = new StringBuilder();
+            strSql.AppendLine(" select * from (select row_number() over (order by " + filedOrder + ") as rowNum,\r\n                                M_LogTransponder_100G.LogTransponder_100GID, M_City.CityName, M_Room.RoomName, M_Machine.MachineIP as IP,M_LogTransponder_100G.Description, M_Machine.Description as MachineDescription,\r\n                      M_LogTransponder_100G.RX1Power,M_LogTransponder_100G.RX2Power,M_LogTransponder_100G.RX3Power,M_LogTransponder_100G.RX4Power,M_LogTransponder_100G.RX5Power, M_LogTransponder_100G.TX1Power, M_LogTransponder_100G.TX2Power,M_LogTransponder_100G.TX3Power,M_LogTransponder_100G.TX4Power,M_LogTransponder_100G.TX5Power,M_LogTransponder_100G.Temperature1,M_LogTransponder_100G.Temperature2,M_LogTransponder_100G.Control1,M_LogTransponder_100G.Control2,M_LogTransponder_100G.WorkModel1,M_LogTransponder_100G.WorkModel2, M_LogTransponder_100G.RecordDate\r\n                    FROM         M_City RIGHT OUTER JOIN\r\n                      M_Room ON M_City.CityID = M_Room.CityID RIGHT OUTER JOIN\r\n                      M_Machine ON M_Room.RoomID = M_Machine.RoomID RIGHT OUTER JOIN\r\n                      M_LogTransponder_100G ON M_Machine.MachineID = M_LogTransponder_100G.MachineID ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.AppendLine(" Where " + strWhere);
+            }
+            strSql.AppendLine(")");
+            strSql.AppendLine(" as t where rowNum between " + (ShowCount * (PageIndex - 1) + 1) + " and " + ShowCount * (PageIndex));
+			return DbHelperSQL.Query(strSql.ToString(), cmdParms);
+		}
+		/// <summary>
+		/// 批量删除数据（条件中的值由 cmdParms 参数传入）
+		/// </summary>
+		public int Delete(string strWhere, params SqlParameter[] cmdParms)
+		{
+            StringBuilder strSql = new StringBuilder();
+			strSql.Append("delete FROM M_LogTransponder_100G where LogTransponder_100GID in (\r\n                            select LogTransponder_100GID  FROM    M_LogTransponder_100G ");
+			if (strWhere.Trim()!="")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			strSql.Append(" ) ");
+			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(), cmdParms);
+			return rows;
+		}
+
 		#endregion  BasicMethod
 	}
 }
