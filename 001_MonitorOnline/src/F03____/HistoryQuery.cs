@@ -55,9 +55,6 @@ namespace MonitorOnline.F03统计查询
         private readonly string Title;
         private readonly string Table;
 
-        private int PageIndex = 1;
-        private int ShowCount = 30;
-
         /// <summary>
         /// 本次查询的开始时间（含）
         /// </summary>
@@ -85,23 +82,20 @@ namespace MonitorOnline.F03统计查询
             this.btnClear = btnClear;
             this.Title = title;
             this.Table = table;
-            ShowCount = pList.ShowCount;
             InitColumns();
             InitLoginerPower();
         }
 
         /// <summary>
-        /// 排序：默认按记录时间从新到旧
+        /// 排序：按记录时间从新到旧
         /// </summary>
-        public string Sort
+        private string Sort
         {
-            get { return sort ?? (" " + Table + "." + DateField + " desc "); }
-            set { sort = value; }
+            get { return " " + Table + "." + DateField + " desc "; }
         }
-        private string sort;
 
         /// <summary>
-        /// 各表共有列的标题
+        /// 各表共有列的标题（DataDefine 中有文字的列）
         /// </summary>
         private void InitColumns()
         {
@@ -114,6 +108,19 @@ namespace MonitorOnline.F03统计查询
                     case "MachineDescription": col.HeaderText = DataDefine.MSG_UNIT_DESCRIPTION; break;
                     case "Description": col.HeaderText = DataDefine.MSG_BOARD_DESCRIPTION; break;
                     case "RecordDate": col.HeaderText = DataDefine.MSG_RECORD_TIME; break;
+                    case "PowerIn": col.HeaderText = DataDefine.MSG_INPUT_POWER; break;
+                    case "PowerOut": col.HeaderText = DataDefine.MSG_OUTPUT_POWER; break;
+                    case "Power": col.HeaderText = DataDefine.MSG_POWER; break;
+                    case "Gain": col.HeaderText = DataDefine.MSG_GAIN; break;
+                    case "WorkModel":
+                    case "Workmodel": col.HeaderText = DataDefine.MSG_WORK_MODE; break;
+                    case "WorkLine": col.HeaderText = DataDefine.MSG_WORK_LINE; break;
+                    case "R1Power": col.HeaderText = DataDefine.MSG_R1_Power; break;
+                    case "R2Power": col.HeaderText = DataDefine.MSG_R2_Power; break;
+                    case "TXPower": col.HeaderText = DataDefine.MSG_TX_Power; break;
+                    case "Wavelength": col.HeaderText = DataDefine.MSG_WAVELENGTH; break;
+                    case "Rate": col.HeaderText = DataDefine.MSG_RATE; break;
+                    case "Temperature": col.HeaderText = DataDefine.MSG_TEMPERATURE; break;
                 }
             }
         }
@@ -121,7 +128,7 @@ namespace MonitorOnline.F03统计查询
         /// <summary>
         /// 依据登录人权限初始化界面：浏览员（类型1）不能清除
         /// </summary>
-        public void InitLoginerPower()
+        private void InitLoginerPower()
         {
             btnClear.Enabled = !IsReadOnly();
         }
@@ -190,13 +197,11 @@ namespace MonitorOnline.F03统计查询
         }
 
         /// <summary>
-        /// 显示第 NewPageIndex 页（分页栏翻页时调用）
+        /// 显示第 PageIndex 页，每页 ShowCount 条（分页栏翻页时调用）
         /// </summary>
-        public void ShowList(int NewPageIndex, int NewShowCount)
+        public void ShowList(int PageIndex, int ShowCount)
         {
             if (!ReadFilter()) return;
-            PageIndex = NewPageIndex;
-            ShowCount = NewShowCount;
 
             SqlParameter[] pars;
             string strWhere = BuildWhere(out pars);
