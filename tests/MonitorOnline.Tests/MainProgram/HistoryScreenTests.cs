@@ -105,6 +105,7 @@ namespace MonitorOnline.Tests.MainProgram
                 DataGridViewRow[] rows = Grid(form).Rows.Cast<DataGridViewRow>().ToArray();
                 Assert.Equal(new[] { "EDFA-1", "OLP-2" }, rows.Select(r => (string)r.Cells["dgvtbcBoardDescription"].Value).OrderBy(s => s));
                 Assert.All(rows, r => Assert.Equal("admin", r.Cells["dgvtbcUserName"].Value));
+                Assert.All(rows, r => Assert.Equal(DataDefine.ht操作类型[LogKind.AddBoard], r.Cells["dgvtbcOperateInfo"].FormattedValue));
             }
         }
 
