@@ -235,6 +235,43 @@ namespace MonitorOnline.F05设备监控
 
         }
         public delegate void dgShowMonitor(ModelOSW OSW);
+        /// <summary>
+        /// Shows one polled reading on the UI thread. A field the user has unlocked keeps the
+        /// pending value until it is sent or abandoned.
+        /// </summary>
+        void UpdateForm(ModelOSW OSW)
+        {
+            tb硬件版本.Text = OSW.HardwareVersion;
+            tb固件版本.Text = OSW.SoftwareVersion;
+            // A 16-character serial is shown as its first 12 characters.
+            tb序列号.Text = OSW.SN.Length == 16 ? OSW.SN.Substring(0, 12) : OSW.SN;
+            tb槽位.Text = OSW.SlotIndex.ToString();
+            tb生产日期.Text = OSW.FactoryDate.ToString("yyyy-MM-dd");
+            tb板卡型号.Text = OSW.DT;
+
+            MAX.Text = OSW.SlotCount.ToString();
+            // A route outside the box's range (e.g. 0 before the first reading) is not shown.
+            if (!Current.Enabled && OSW.CurrentRoute >= Current.Minimum && OSW.CurrentRoute <= Current.Maximum)
+            {
+                Current.Value = OSW.CurrentRoute;
+            }
+            // The list is bound to ConstData.dtcb工作模式, whose values are the codes as text.
+            if (!Workmode.Enabled)
+            {
+                Workmode.SelectedValue = OSW.Workmode.ToString();
+            }
+            if (!Start.Enabled || !End.Enabled)
+            {
+                Start.Text = OSW.Start.ToString("00");
+                End.Text = OSW.End.ToString("00");
+            }
+            if (!H.Enabled || !M.Enabled || !S.Enabled)
+            {
+                H.Text = OSW.Hour.ToString("00");
+                M.Text = OSW.Minute.ToString("00");
+                S.Text = OSW.Second.ToString("00");
+            }
+        }
         void F0531板卡监控OSW_Shown(object sender, EventArgs e)
         {
             // The thread starts on Shown rather than in the constructor, so the window handle that
