@@ -109,8 +109,8 @@ namespace MonitorOnline.F05设备监控
                     btnP2.Enabled = true; btnV2.Enabled = true;
                     break;
                 case 1:
-                    btnM1.Enabled = false; btnP1.Enabled = false; btnV1.Enabled = false; btnM2.Enabled =
-                    false; btnP2.Enabled = false; btnV2.Enabled = false;
+                    btnM1.Enabled = false; btnP1.Enabled = false; btnV1.Enabled = false;
+                    btnM2.Enabled = false; btnP2.Enabled = false; btnV2.Enabled = false;
                     break;
             }
         }

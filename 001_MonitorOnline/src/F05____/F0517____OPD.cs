@@ -102,15 +102,16 @@ namespace MonitorOnline.F05设备监控
                     btnW1.Enabled = true; btnW2.Enabled = true; btnW3.Enabled = true; btnW4.Enabled = true;
                     btnW5.Enabled = true; btnW6.Enabled = true; btnW7.Enabled = true; btnW8.Enabled = true;
                     btnW9.Enabled = true; btnW10.Enabled = true; btnW11.Enabled = true; btnW12.Enabled = true;
-                    btnW13.Enabled = true; btnW14.Enabled = true; btnW15.Enabled = true; btnW16.Enabled =
-                    true;
+                    btnW13.Enabled = true; btnW14.Enabled = true; btnW15.Enabled = true;
+                    btnW16.Enabled = true;
                     break;
                 case 1:
-                    btnW1.Enabled = false; btnW2.Enabled = false; btnW3.Enabled = false; btnW4.Enabled =
-                    false; btnW5.Enabled = false; btnW6.Enabled = false; btnW7.Enabled = false; btnW8.Enabled
-                    = false; btnW9.Enabled = false; btnW10.Enabled = false; btnW11.Enabled = false;
-                    btnW12.Enabled = false; btnW13.Enabled = false; btnW14.Enabled = false; btnW15.Enabled =
-                    false; btnW16.Enabled = false;
+                    btnW1.Enabled = false; btnW2.Enabled = false; btnW3.Enabled = false;
+                    btnW4.Enabled = false; btnW5.Enabled = false; btnW6.Enabled = false;
+                    btnW7.Enabled = false; btnW8.Enabled = false; btnW9.Enabled = false;
+                    btnW10.Enabled = false; btnW11.Enabled = false; btnW12.Enabled = false;
+                    btnW13.Enabled = false; btnW14.Enabled = false; btnW15.Enabled = false;
+                    btnW16.Enabled = false;
                     break;
             }
         }

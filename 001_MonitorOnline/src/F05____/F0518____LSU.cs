@@ -104,15 +104,16 @@ namespace MonitorOnline.F05设备监控
                     btnS1.Enabled = true; btnS2.Enabled = true; btnS3.Enabled = true; btnS4.Enabled = true;
                     btnS5.Enabled = true; btnS6.Enabled = true; btnS7.Enabled = true; btnS8.Enabled = true;
                     btnS9.Enabled = true; btnS10.Enabled = true; btnS11.Enabled = true; btnS12.Enabled = true;
-                    btnS13.Enabled = true; btnS14.Enabled = true; btnS15.Enabled = true; btnS16.Enabled =
-                    true;
+                    btnS13.Enabled = true; btnS14.Enabled = true; btnS15.Enabled = true;
+                    btnS16.Enabled = true;
                     break;
                 case 1:
-                    btnS1.Enabled = false; btnS2.Enabled = false; btnS3.Enabled = false; btnS4.Enabled =
-                    false; btnS5.Enabled = false; btnS6.Enabled = false; btnS7.Enabled = false; btnS8.Enabled
-                    = false; btnS9.Enabled = false; btnS10.Enabled = false; btnS11.Enabled = false;
-                    btnS12.Enabled = false; btnS13.Enabled = false; btnS14.Enabled = false; btnS15.Enabled =
-                    false; btnS16.Enabled = false;
+                    btnS1.Enabled = false; btnS2.Enabled = false; btnS3.Enabled = false;
+                    btnS4.Enabled = false; btnS5.Enabled = false; btnS6.Enabled = false;
+                    btnS7.Enabled = false; btnS8.Enabled = false; btnS9.Enabled = false;
+                    btnS10.Enabled = false; btnS11.Enabled = false; btnS12.Enabled = false;
+                    btnS13.Enabled = false; btnS14.Enabled = false; btnS15.Enabled = false;
+                    btnS16.Enabled = false;
                     break;
             }
         }

@@ -120,11 +120,12 @@ namespace MonitorOnline.F05设备监控
                     btnM4.Enabled = true; btnP4.Enabled = true; btnV4.Enabled = true; btnRX4.Enabled = true;
                     break;
                 case 1:
-                    btnM1.Enabled = false; btnP1.Enabled = false; btnV1.Enabled = false; btnRX1.Enabled =
-                    false; btnM2.Enabled = false; btnP2.Enabled = false; btnV2.Enabled = false; btnRX2.Enabled
-                    = false; btnM3.Enabled = false; btnP3.Enabled = false; btnV3.Enabled = false;
-                    btnRX3.Enabled = false; btnM4.Enabled = false; btnP4.Enabled = false; btnV4.Enabled =
-                    false; btnRX4.Enabled = false;
+                    btnM1.Enabled = false; btnP1.Enabled = false; btnV1.Enabled = false;
+                    btnRX1.Enabled = false; btnM2.Enabled = false; btnP2.Enabled = false;
+                    btnV2.Enabled = false; btnRX2.Enabled = false; btnM3.Enabled = false;
+                    btnP3.Enabled = false; btnV3.Enabled = false; btnRX3.Enabled = false;
+                    btnM4.Enabled = false; btnP4.Enabled = false; btnV4.Enabled = false;
+                    btnRX4.Enabled = false;
                     break;
             }
         }

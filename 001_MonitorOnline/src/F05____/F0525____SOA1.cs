@@ -106,12 +106,12 @@ namespace MonitorOnline.F05设备监控
             {
                 case 2:
                 case 3:
-                    调节.Enabled = true; btn工作模式.Enabled = true; btnPump.Enabled = true; btnInloss.Enabled =
-                    true; btnInput.Enabled = true; btnOutput.Enabled = true;
+                    调节.Enabled = true; btn工作模式.Enabled = true; btnPump.Enabled = true;
+                    btnInloss.Enabled = true; btnInput.Enabled = true; btnOutput.Enabled = true;
                     break;
                 case 1:
-                    调节.Enabled = false; btn工作模式.Enabled = false; btnPump.Enabled = false; btnInloss.Enabled =
-                    false; btnInput.Enabled = false; btnOutput.Enabled = false;
+                    调节.Enabled = false; btn工作模式.Enabled = false; btnPump.Enabled = false;
+                    btnInloss.Enabled = false; btnInput.Enabled = false; btnOutput.Enabled = false;
                     break;
             }
         }

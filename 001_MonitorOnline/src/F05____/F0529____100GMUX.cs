@@ -116,15 +116,16 @@ namespace MonitorOnline.F05设备监控
                 case 3:
                     btnC1.Enabled = true; btnM1.Enabled = true; btnRXA1.Enabled = true; btnC2.Enabled = true;
                     btnM2.Enabled = true; btnRXA2.Enabled = true; btnC3.Enabled = true; btnM3.Enabled = true;
-                    btnRXA3.Enabled = true; btnC4.Enabled = true; btnM4.Enabled = true; btnRXA4.Enabled =
-                    true; btnC5.Enabled = true; btnM5.Enabled = true; btnRXA5.Enabled = true;
+                    btnRXA3.Enabled = true; btnC4.Enabled = true; btnM4.Enabled = true;
+                    btnRXA4.Enabled = true; btnC5.Enabled = true; btnM5.Enabled = true;
+                    btnRXA5.Enabled = true;
                     break;
                 case 1:
-                    btnC1.Enabled = false; btnM1.Enabled = false; btnRXA1.Enabled = false; btnC2.Enabled =
-                    false; btnM2.Enabled = false; btnRXA2.Enabled = false; btnC3.Enabled = false;
-                    btnM3.Enabled = false; btnRXA3.Enabled = false; btnC4.Enabled = false; btnM4.Enabled =
-                    false; btnRXA4.Enabled = false; btnC5.Enabled = false; btnM5.Enabled = false;
-                    btnRXA5.Enabled = false;
+                    btnC1.Enabled = false; btnM1.Enabled = false; btnRXA1.Enabled = false;
+                    btnC2.Enabled = false; btnM2.Enabled = false; btnRXA2.Enabled = false;
+                    btnC3.Enabled = false; btnM3.Enabled = false; btnRXA3.Enabled = false;
+                    btnC4.Enabled = false; btnM4.Enabled = false; btnRXA4.Enabled = false;
+                    btnC5.Enabled = false; btnM5.Enabled = false; btnRXA5.Enabled = false;
                     break;
             }
         }

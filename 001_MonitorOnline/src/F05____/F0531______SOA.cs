@@ -144,10 +144,10 @@ namespace MonitorOnline.F05设备监控
             {
                 case 2:
                 case 3:
-                    btnGain1.Enabled = true; btnM1.Enabled = true; btnPump1.Enabled = true; btnInloss1.Enabled
-                    = true; btnInput1.Enabled = true; btnOutput1.Enabled = true; btnGain2.Enabled = true;
-                    btnM2.Enabled = true; btnPump2.Enabled = true; btnInloss2.Enabled = true;
-                    btnInput2.Enabled = true; btnOutput2.Enabled = true;
+                    btnGain1.Enabled = true; btnM1.Enabled = true; btnPump1.Enabled = true;
+                    btnInloss1.Enabled = true; btnInput1.Enabled = true; btnOutput1.Enabled = true;
+                    btnGain2.Enabled = true; btnM2.Enabled = true; btnPump2.Enabled = true;
+                    btnInloss2.Enabled = true; btnInput2.Enabled = true; btnOutput2.Enabled = true;
                     break;
                 case 1:
                     btnGain1.Enabled = false; btnM1.Enabled = false; btnPump1.Enabled = false;
