@@ -393,7 +393,7 @@ namespace MonitorOnline
                 F0302历史记录EDFA F0302 = new F0302历史记录EDFA();
                 F0302.Dock = DockStyle.Fill;
                 TabPage tp = new TabPage();
-                tp.Name = "tpEDFA";
+                tp.Name = "tp小型化EDFA";
                 tp.Text = "History record of EDFA";
                 tp.Controls.Add(F0302);
                 tcMain.TabPages.Add(tp);
@@ -467,7 +467,7 @@ namespace MonitorOnline
                 InitStatus();
                 InitLoginerPower();
                 F0505.InitLoginerPower();
-                foreach (TabPage tp in tcMain.TabPages)
+                foreach (TabPage tp in new System.Collections.ArrayList(tcMain.TabPages))
                 {
                     if (tp.Name != "tp设备拓扑" && tp.Name != "tp光缆监测")
                     {
@@ -615,6 +615,14 @@ namespace MonitorOnline
         {
             try
             {
+                // The automatic backup (ServerService.Record) reads its folder and time from
+                // ConstData; F0215 stores them in M_Backup.
+                DataSet dsBackup = new M_Backup().GetList("");
+                if (dsBackup.Tables[0].Rows.Count > 0)
+                {
+                    ConstData.path = dsBackup.Tables[0].Rows[0]["FilePath"].ToString();
+                    ConstData.date = dsBackup.Tables[0].Rows[0]["BackupData"].ToString();
+                }
                 #region 记录时间设置参数
                 int.TryParse(ConfigurationManager.AppSettings["RecordTimeOLP"].ToString(), out ConstData.RecordTimeOLP);
                 int.TryParse(ConfigurationManager.AppSettings["RecordTimeEDFA"].ToString(), out ConstData.RecordTimeEDFA);
@@ -1656,7 +1664,7 @@ namespace MonitorOnline
                             if (i > 0)
                             {
                                 MessageBox.Show(DataDefine.SUCCESS_DELETE);
-                                this.tv树.Nodes.Remove(node);
+                                node.Remove();
                                 F0503.InitLine();
                                 Servers.DeleteMachine(MachineID);
                             }
@@ -1796,7 +1804,7 @@ namespace MonitorOnline
                             if (i > 0)
                             {
                                 MessageBox.Show(DataDefine.SUCCESS_DELETE);
-                                this.tv树.Nodes.Remove(node);
+                                node.Remove();
                                 Servers.DeleteBoard(model.MachineID.Value, model.SlotIndex.Value);
                             }
                             else
@@ -2179,7 +2187,7 @@ namespace MonitorOnline
                 F0305历史记录中间级EDFA F0305 = new F0305历史记录中间级EDFA();
                 F0305.Dock = DockStyle.Fill;
                 TabPage tp = new TabPage();
-                tp.Name = "tp Intermediate stage edfa";
+                tp.Name = "tp中间级EDFA";
                 tp.Text = "History record of Intermediate stage edfa";
                 tp.Controls.Add(F0305);
                 tcMain.TabPages.Add(tp);
@@ -2588,7 +2596,7 @@ namespace MonitorOnline
                 F0315历史记录YEDFA F0315 = new F0315历史记录YEDFA();
                 F0315.Dock = DockStyle.Fill;
                 TabPage tp = new TabPage();
-                tp.Name = "tpYEDFA";
+                tp.Name = "tpYEDFA历史记录";
                 tp.Text = "History record of YEDFA";
                 tp.Controls.Add(F0315);
                 tcMain.TabPages.Add(tp);
@@ -2674,6 +2682,8 @@ namespace MonitorOnline
                 this.tp光缆监测.Controls.Add(F0521Cable);
                 F0521Cable.Dock = DockStyle.Fill;
                 F0521Cable.Show();
+                tcMain.TabPages.Add(this.tp光缆监测);
+                tcMain.SelectedTab = this.tp光缆监测;
             }
 
         }

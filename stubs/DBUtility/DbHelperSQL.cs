@@ -6,7 +6,7 @@
 //   Server; CREATE DATABASE [NAME] creates it.
 // - SqlParameter names and values are copied (null becomes DBNull); unused parameters are allowed.
 // - Only the T-SQL the data layer uses is rewritten: select @@IDENTITY, select top n, getdate(),
-//   isnull, int identity(1,1) primary key, a number glued to "and" (=5and), and
+//   isnull, int identity(1,1) primary key, a number glued to "and" (=5and, =-1and), and
 //   BACKUP/RESTORE DATABASE [NAME] TO/FROM DISK = @path, which copy the database file.
 // - Query returns int, decimal and datetime columns as Int32, Decimal (at the declared scale) and
 //   DateTime, as SQL Server does.
@@ -40,7 +40,7 @@ namespace Maticsoft.DBUtility
         private static readonly Regex regGetdate = new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase);
         private static readonly Regex regIsnull = new Regex(@"\bisnull\s*\(", RegexOptions.IgnoreCase);
         private static readonly Regex regIdentityColumn = new Regex(@"\bint\s+identity\s*\(\s*1\s*,\s*1\s*\)\s+primary\s+key", RegexOptions.IgnoreCase);
-        private static readonly Regex regGluedAnd = new Regex(@"(?<=[=<>]\s*\d+)and\b", RegexOptions.IgnoreCase);
+        private static readonly Regex regGluedAnd = new Regex(@"(?<=[=<>]\s*-?\d+)and\b", RegexOptions.IgnoreCase);
         private static readonly Regex regTop = new Regex(@"\bselect\s+(top\s+(\d+)\s+)", RegexOptions.IgnoreCase);
         private static readonly Regex regCreate = new Regex(@"^\s*create\s+database\s+\[((?:[^\]]|\]\])*)\]\s*;?\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex regBackup = new Regex(@"^\s*(backup|restore)\s+database\s+\[((?:[^\]]|\]\])*)\]\s+(?:to|from)\s+disk\s*=\s*(@\w+)", RegexOptions.IgnoreCase);

@@ -93,7 +93,7 @@ namespace MonitorOnline.F02系统配置
                     BoardType = Convert.ToInt32(mds.Tables[0].Rows[0]["BoardType"]);
                     // This matches against the Value column, so the type only shows if it is one
                     // of the enabled types listed above.
-                    cb板卡类型.SelectedValue = BoardType;
+                    cb板卡类型.SelectedValue = BoardType.ToString();
                     W1.Text = mds.Tables[0].Rows[0]["Waveleth1"].ToString();
                     V1.Text = mds.Tables[0].Rows[0]["Rate1"].ToString();
                     W2.Text = mds.Tables[0].Rows[0]["Waveleth2"].ToString();

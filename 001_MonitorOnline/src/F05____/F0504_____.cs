@@ -865,8 +865,8 @@ namespace MonitorOnline.F05设备监控
                 if (AlarmTDCM > 0)
                 {
                     dr = dt.NewRow();
-                    dr["MachineType"] = DataDictionary.DataDefine.MSG_ONLINE_TDCM;
-                    dr["MachineCount"] = OnlineTDCM;
+                    dr["MachineType"] = DataDictionary.DataDefine.MSG_ALARM_TDCM;
+                    dr["MachineCount"] = AlarmTDCM;
                     dt.Rows.Add(dr);
                 }
                 if (AlarmOEO100GMUX > 0)

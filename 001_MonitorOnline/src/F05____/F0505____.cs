@@ -16,9 +16,8 @@ namespace MonitorOnline.F05设备监控
             // TopLevel is false so the form can be hosted inside another container as a docked
             // panel.
             this.TopLevel = false;
-            // The thread starts before InitLoginerPower and the caption setup. Its first Invoke
-            // needs the window handle, so any exception before the handle exists is absorbed by
-            // InvokeShowMonitor and retried on the next pass.
+            // The thread starts before InitLoginerPower and the caption setup. Invoke needs the
+            // window handle, so the poll redraws only once the handle exists.
             tMonitor = new Thread(new ThreadStart(DoShowMonitor));
             tMonitor.Start();
 
@@ -132,11 +131,12 @@ namespace MonitorOnline.F05设备监控
                             }
                         }
 
-                        // MaxTime starts null, so the first non-empty poll always redraws. Later
+                        // MaxTime starts null, so the first non-empty poll once the handle exists
+                        // (Invoke needs it) always redraws. Later
                         // polls redraw only when some row's event, confirm or clear time is newer
                         // than the last seen, so confirming or clearing an alarm elsewhere also
                         // triggers a refresh.
-                        if (dtt > MaxTime || MaxTime == null)
+                        if ((dtt > MaxTime || MaxTime == null) && IsHandleCreated)
                         {
                             this.InvokeShowMonitor();
                             MaxTime = dtt;

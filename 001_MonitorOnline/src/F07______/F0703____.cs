@@ -82,6 +82,7 @@ namespace MonitorOnline.F07光缆资源配置
                 cb所属板卡2.SelectedValue = BoardID2;
                 cb所属通道1.SelectedValue = Pass1;
                 cb所属通道2.SelectedValue = Pass2;
+                cb所属芯数.Text = M_FiberList.Tables[0].Rows[0]["Xin"].ToString();
                 Name.Text = M_FiberList.Tables[0].Rows[0]["Name"].ToString();
                 Phone.Text = M_FiberList.Tables[0].Rows[0]["Phone"].ToString();
             }
