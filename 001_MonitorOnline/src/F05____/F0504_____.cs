@@ -521,6 +521,14 @@ namespace MonitorOnline.F05设备监控
                                     OnlineDOSW++;
                                 }
                             }
+                            else if (de.Value is ModelSplitter)
+                            {
+                                ModelSplitter o = (ModelSplitter)de.Value;
+                                if (o.State != 5)
+                                {
+                                    OnlineSplitter++;
+                                }
+                            }
                             #endregion
                         }
                         // A device whose own state is 1 but which has at least one alarming module

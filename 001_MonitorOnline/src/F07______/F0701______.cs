@@ -256,7 +256,7 @@ namespace MonitorOnline.F07光缆资源配置
                                 if (res_delete > 0)
                                 {
                                     MessageBox.Show(DataDictionary.DataDefine.SUCCESS_DELETE, DataDictionary.DataDefine.MSG_WANT_DELETE_SELECTED_FIBER, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                                    tv树.Nodes.Remove(tree_node); 
+                                    tree_node.Remove(); 
                                 }
                                 else
                                     MessageBox.Show(DataDictionary.DataDefine.ERRMSG_DELETE, DataDictionary.DataDefine.MSG_WANT_DELETE_SELECTED_FIBER, MessageBoxButtons.OKCancel, MessageBoxIcon.Stop);
