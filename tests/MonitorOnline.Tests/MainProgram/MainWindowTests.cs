@@ -142,8 +142,11 @@ namespace MonitorOnline.Tests.MainProgram
                     Assert.True(TabsHosting(form, tab[1]) == 1, tab[0]);
                 }
 
+                Screens.Call(form, "Map_Click", Field<ToolStripMenuItem>(form, "tsmioffline街道地图"), EventArgs.Empty);
+                Assert.Equal(1, TabsHosting(form, "F0521光缆监控"));
+
                 Assert.Equal(new[] { "Login" }, Answering(DialogResult.OK, () => Click(form, "tsmi切换用户_Click")));
-                Assert.Equal(new[] { "tp设备拓扑" }, Screens.Find<TabControl>(form, "tcMain").TabPages.Cast<TabPage>().Select(tp => tp.Name));
+                Assert.Equal(new[] { "tp设备拓扑", "tp光缆监测" }, Screens.Find<TabControl>(form, "tcMain").TabPages.Cast<TabPage>().Select(tp => tp.Name));
                 Assert.Equal(new[] { "Login" }, Answering(DialogResult.OK, () => Click(form, "tsmi锁定系统_Click")));
                 Assert.Equal(new[] { "Login" }, Answering(DialogResult.OK, () => Click(form, "tsb锁定系统_Click")));
                 Assert.True(form.Visible);
@@ -212,6 +215,25 @@ namespace MonitorOnline.Tests.MainProgram
                     Assert.Single(windows);
                     windows[0].Dispose();
                 }
+            }
+        }
+
+        [Fact]
+        public void StartLoadsTheAutomaticBackupSetting()
+        {
+            new M_Backup().Add(new Model.M_Backup { FilePath = "/tmp/backup", BackupData = "02:30" });
+            MainForm form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            try
+            {
+                // No BoardPower key: InitMemory stops before the mailer and the service start.
+                Screens.Call(form, "InitMemory");
+                Assert.Equal("/tmp/backup", ConstData.path);
+                Assert.Equal("02:30", ConstData.date);
+            }
+            finally
+            {
+                ConstData.path = "";
+                ConstData.date = "";
             }
         }
 

@@ -36,6 +36,20 @@ namespace MonitorOnline.Tests.MainProgram
         }
 
         /// <summary>
+        /// Shows a hosted panel (TopLevel false) in a window, as MainForm hosts it in a tab: its
+        /// worker threads Invoke onto it, which needs its handle.
+        /// </summary>
+        public static Form Host(Form panel)
+        {
+            Form host = new Form();
+            panel.Dock = DockStyle.Fill;
+            host.Controls.Add(panel);
+            host.Show();
+            panel.Show();
+            return host;
+        }
+
+        /// <summary>
         /// Runs the UI thread's messages (the forms' worker threads Invoke onto it) until the
         /// condition holds or 10 seconds pass.
         /// </summary>
