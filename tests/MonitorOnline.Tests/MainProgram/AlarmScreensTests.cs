@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -55,25 +56,31 @@ namespace MonitorOnline.Tests.MainProgram
         [Fact]
         public void AlarmConfigurationStoresALevelAndTheMailSwitch()
         {
-            // Loaded from the database as MainForm's InitMemory does.
-            ConstData.updateEventLevel(new M_EventType().GetAllList().Tables[0]);
-            using (F0403告警配置 form = new F0403告警配置())
+            // The caches are static: restored for the tests that follow.
+            Hashtable levels = (Hashtable)ConstData.htEventLevel.Clone(), mail = (Hashtable)ConstData.htMail.Clone();
+            try
             {
-                form.Show();
-                DataRowView type2 = Screens.Find<DataGridView>(form, "dgv").Rows.Cast<DataGridViewRow>()
-                    .Select(r => (DataRowView)r.DataBoundItem).Single(r => (int)r["EventType"] == 2);
-                type2["EventLevel"] = (int)enum事件级别.紧急告警;
-                Screens.Find<CheckBox>(form, "cb紧急告警").Checked = true;
+                // Loaded from the database as MainForm's InitMemory does.
+                ConstData.updateEventLevel(new M_EventType().GetAllList().Tables[0]);
+                using (F0403告警配置 form = new F0403告警配置())
+                {
+                    form.Show();
+                    DataRowView type2 = ((DataView)Screens.Find<DataGridView>(form, "dgv").DataSource).Cast<DataRowView>().Single(r => (int)r["EventType"] == 2);
+                    type2["EventLevel"] = (int)enum事件级别.紧急告警;
+                    Screens.Find<CheckBox>(form, "cb紧急告警").Checked = true;
 
-                Assert.Equal(new[] { DataDefine.SUCCESS_SUBMIT }, Answering(DialogResult.OK, () => Click(form, "btn提交_Click")));
+                    Assert.Equal(new[] { DataDefine.SUCCESS_SUBMIT }, Answering(DialogResult.OK, () => Click(form, "btn提交_Click")));
+                }
+                DataRow stored = new M_EventType().GetAllList().Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["EventType"]) == 2);
+                Assert.Equal((int)enum事件级别.紧急告警, Convert.ToInt32(stored["EventLevel"]));
+                Assert.Equal((int)enum事件级别.紧急告警, ConstData.htEventLevel[2]);
+                Assert.Equal(1, ConstData.htMail[4]);
             }
-            DataRow stored = new M_EventType().GetAllList().Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["EventType"]) == 2);
-            Assert.Equal((int)enum事件级别.紧急告警, Convert.ToInt32(stored["EventLevel"]));
-            Assert.Equal((int)enum事件级别.紧急告警, ConstData.htEventLevel[2]);
-            Assert.Equal(1, ConstData.htMail[4]);
-            // The caches are static: back to what the next test's fresh database holds.
-            ConstData.htEventLevel[2] = 1;
-            ConstData.htMail[4] = 0;
+            finally
+            {
+                ConstData.htEventLevel = levels;
+                ConstData.htMail = mail;
+            }
         }
 
         [Fact]

@@ -59,8 +59,8 @@ namespace MonitorOnline.Tests.MainProgram
             {
                 // The panel's refresh, run once here instead of waiting for its 5-second pass.
                 Screens.Call(form, "InvokInitTable");
-                var counts = Screens.Find<DataGridView>(form, "dgv").Rows.Cast<DataGridViewRow>()
-                    .Select(r => (DataRowView)r.DataBoundItem).Select(r => r["MachineType"] + "=" + r["MachineCount"]);
+                var counts = ((DataView)Screens.Find<DataGridView>(form, "dgv").DataSource).Cast<DataRowView>()
+                    .Select(r => r["MachineType"] + "=" + r["MachineCount"]);
                 Assert.Equal(new[] { DataDefine.MSG_ONLINE_UNIT + "=2", DataDefine.MSG_ONLINE_OLP + "=1", DataDefine.MSG_ONLINE_Splitter + "=1",
                     DataDefine.MSG_ONLINE_TDCM + "=1", DataDefine.MSG_ALARM_UNIT + "=2", DataDefine.MSG_ALARM_TDCM + "=1", DataDefine.MSG_UNLINE_UNIT + "=1" }, counts);
             }
