@@ -521,6 +521,14 @@ namespace MonitorOnline.F05设备监控
                                     OnlineDOSW++;
                                 }
                             }
+                            else if (de.Value is ModelSplitter)
+                            {
+                                ModelSplitter o = (ModelSplitter)de.Value;
+                                if (o.State != 5)
+                                {
+                                    OnlineSplitter++;
+                                }
+                            }
                             #endregion
                         }
                         // A device whose own state is 1 but which has at least one alarming module
@@ -865,8 +873,8 @@ namespace MonitorOnline.F05设备监控
                 if (AlarmTDCM > 0)
                 {
                     dr = dt.NewRow();
-                    dr["MachineType"] = DataDictionary.DataDefine.MSG_ONLINE_TDCM;
-                    dr["MachineCount"] = OnlineTDCM;
+                    dr["MachineType"] = DataDictionary.DataDefine.MSG_ALARM_TDCM;
+                    dr["MachineCount"] = AlarmTDCM;
                     dt.Rows.Add(dr);
                 }
                 if (AlarmOEO100GMUX > 0)
