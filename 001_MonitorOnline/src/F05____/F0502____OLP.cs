@@ -44,24 +44,25 @@ namespace MonitorOnline.F05设备监控
         ModelEDFA R2EDFA2;
 
         /// <summary>
-        /// Each M_Board is created up front and matches the model field of the same position and
-        /// suffix. A new instance per position keeps the ends from sharing board details.
+        /// Each M_Board matches the model field of the same position and suffix. The amplifier
+        /// positions stay null until the constructor finds their board, so the poll loops draw an
+        /// unset position grey and go on to the next one.
         /// </summary>
         Model.M_Board modelOLP1 = new Model.M_Board();
         Model.M_Board modelOLP2 = new Model.M_Board();
-        Model.M_Board modelTXEDFA1= new Model.M_Board();
-        Model.M_Board modelT1EDFA1 = new Model.M_Board();
-        Model.M_Board modelT2EDFA1 = new Model.M_Board();
-        Model.M_Board modelRXEDFA1 = new Model.M_Board();
-        Model.M_Board modelR1EDFA1 = new Model.M_Board();
-        Model.M_Board modelR2EDFA1 = new Model.M_Board();
+        Model.M_Board modelTXEDFA1;
+        Model.M_Board modelT1EDFA1;
+        Model.M_Board modelT2EDFA1;
+        Model.M_Board modelRXEDFA1;
+        Model.M_Board modelR1EDFA1;
+        Model.M_Board modelR2EDFA1;
 
-        Model.M_Board modelTXEDFA2 = new Model.M_Board();
-        Model.M_Board modelT1EDFA2 = new Model.M_Board();
-        Model.M_Board modelT2EDFA2 = new Model.M_Board();
-        Model.M_Board modelRXEDFA2 = new Model.M_Board();
-        Model.M_Board modelR1EDFA2 = new Model.M_Board();
-        Model.M_Board modelR2EDFA2 = new Model.M_Board();
+        Model.M_Board modelTXEDFA2;
+        Model.M_Board modelT1EDFA2;
+        Model.M_Board modelT2EDFA2;
+        Model.M_Board modelRXEDFA2;
+        Model.M_Board modelR1EDFA2;
+        Model.M_Board modelR2EDFA2;
         #endregion
 
         #region 控件
