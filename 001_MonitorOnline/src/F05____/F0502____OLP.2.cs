@@ -263,26 +263,25 @@ namespace MonitorOnline.F05设备监控
             {
                 this.lbl远端.Text = "";
             }
-            // The six EDFA ID slots of each board map in order to TX, T1, T2, RX, R1 and R2. The
-            // values are cast straight to int, so a null slot on an existing model would throw
-            // here.
+            // The six EDFA ID slots of each board map in order to TX, T1, T2, RX, R1 and R2. A
+            // null slot (a board found by the chassis poll has none) counts as no amplifier.
             if (modelOLP1 != null)
             {
-                TXEDFAID1 = (int)(modelOLP1.EDFAID1);
-                T1EDFAID1 = (int)(modelOLP1.EDFAID2);
-                T2EDFAID1 = (int)(modelOLP1.EDFAID3);
-                RXEDFAID1 = (int)(modelOLP1.EDFAID4);
-                R1EDFAID1 = (int)(modelOLP1.EDFAID5);
-                R2EDFAID1 = (int)(modelOLP1.EDFAID6);
+                TXEDFAID1 = modelOLP1.EDFAID1 ?? 0;
+                T1EDFAID1 = modelOLP1.EDFAID2 ?? 0;
+                T2EDFAID1 = modelOLP1.EDFAID3 ?? 0;
+                RXEDFAID1 = modelOLP1.EDFAID4 ?? 0;
+                R1EDFAID1 = modelOLP1.EDFAID5 ?? 0;
+                R2EDFAID1 = modelOLP1.EDFAID6 ?? 0;
             }
             if (modelOLP2 != null)
             {
-                TXEDFAID2 = (int)(modelOLP2.EDFAID1);
-                T1EDFAID2 = (int)(modelOLP2.EDFAID2);
-                T2EDFAID2 = (int)(modelOLP2.EDFAID3);
-                RXEDFAID2 = (int)(modelOLP2.EDFAID4);
-                R1EDFAID2 = (int)(modelOLP2.EDFAID5);
-                R2EDFAID2 = (int)(modelOLP2.EDFAID6);
+                TXEDFAID2 = modelOLP2.EDFAID1 ?? 0;
+                T1EDFAID2 = modelOLP2.EDFAID2 ?? 0;
+                T2EDFAID2 = modelOLP2.EDFAID3 ?? 0;
+                RXEDFAID2 = modelOLP2.EDFAID4 ?? 0;
+                R1EDFAID2 = modelOLP2.EDFAID5 ?? 0;
+                R2EDFAID2 = modelOLP2.EDFAID6 ?? 0;
             } 
             // An ID of 0 or less means no amplifier is attached at that position, so no lookup is
             // made and that model field keeps its previous value.

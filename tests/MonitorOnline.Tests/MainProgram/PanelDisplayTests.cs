@@ -19,8 +19,7 @@ namespace MonitorOnline.Tests.MainProgram
         {
             return new M_Board().Submit(new Model.M_Board
             {
-                MachineID = MachineID, SlotIndex = slot, BoardType = type, BoardCode = "", Description = "B" + slot, Online = 1,
-                EDFAID1 = txEdfa, EDFAID2 = 0, EDFAID3 = 0, EDFAID4 = 0, EDFAID5 = 0, EDFAID6 = 0
+                MachineID = MachineID, SlotIndex = slot, BoardType = type, BoardCode = "", Description = "B" + slot, Online = 1, EDFAID1 = txEdfa
             });
         }
 
