@@ -7,7 +7,7 @@ namespace MonitorOnline.F05设备监控
         /// <summary>
         /// 显示OSW的监控值. Each setting is refreshed only while its input is disabled (locked),
         /// so a value being edited is kept; the scan range and interval are shown two digits wide,
-        /// as the handlers send them.
+        /// as the handlers send them. The work mode list holds its values as text.
         /// </summary>
         void UpdateForm(ModelOSW OSW)
         {
@@ -25,7 +25,7 @@ namespace MonitorOnline.F05设备监控
             }
             if (!Workmode.Enabled)
             {
-                Workmode.SelectedValue = OSW.Workmode;
+                Workmode.SelectedValue = OSW.Workmode.ToString();
             }
             if (!Start.Enabled && !End.Enabled)
             {
