@@ -418,7 +418,7 @@ namespace MonitorOnline.F05设备监控
                     {
                         if (MessageBox.Show("Are you sure to turn off DEDFA pump2?" , "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                         {
-                            MainForm.Servers.双路EDFASwitch(model双路EDFA.MachineID.Value, model双路EDFA.SlotIndex.Value, status, 1);
+                            MainForm.Servers.双路EDFASwitch(model双路EDFA.MachineID.Value, model双路EDFA.SlotIndex.Value, status, 2);
                         }
                     }
                 }
@@ -430,7 +430,7 @@ namespace MonitorOnline.F05设备监控
                     {
                         if (MessageBox.Show("Are you sure to turn on DEDFA pump2?" , "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                         {
-                            MainForm.Servers.双路EDFASwitch(model双路EDFA.MachineID.Value, model双路EDFA.SlotIndex.Value, status, 1);
+                            MainForm.Servers.双路EDFASwitch(model双路EDFA.MachineID.Value, model双路EDFA.SlotIndex.Value, status, 2);
                         }
                     }
                 }

@@ -561,13 +561,13 @@ namespace MonitorOnline.F05设备监控
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    // "开" sends 0 and "关" sends 1. These must equal the enumFEC状态 names bound to
+                    // enumFEC状态.Open sends 0 and Close sends 1, the names bound to
                     // the box. The last argument 1 addresses L1; btnFEC2 passes 2.
-                    if (FEC.Text == "开")
+                    if (FEC.Text == enumFEC状态.Open.ToString())
                     {
                         MainForm.Servers.Transponder_100GSetFEC((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 0, 1);
                     }
-                    else if (FEC.Text == "关")
+                    else if (FEC.Text == enumFEC状态.Close.ToString())
                     {
                         MainForm.Servers.Transponder_100GSetFEC((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 1, 1);
                     }
@@ -592,11 +592,11 @@ namespace MonitorOnline.F05设备监控
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    if (FEC2.Text == "开")
+                    if (FEC2.Text == enumFEC状态.Open.ToString())
                     {
                         MainForm.Servers.Transponder_100GSetFEC((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 0, 2);
                     }
-                    else if (FEC2.Text == "关")
+                    else if (FEC2.Text == enumFEC状态.Close.ToString())
                     {
                         MainForm.Servers.Transponder_100GSetFEC((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 1, 2);
                     }
