@@ -204,7 +204,7 @@ namespace MonitorOnline.Tests.MainProgram
             MainForm.Servers.htMachine[ne1] = machine;
             using (MainForm form = OpenMainForm())
             {
-                foreach (var chassis in new[] { Tuple.Create(SlotCount.单槽位, "F0500机箱监控"), Tuple.Create(SlotCount.八槽位, "F0513机箱监控2U") })
+                foreach (var chassis in new[] { Tuple.Create(SlotCount.单槽位, "F0500机箱监控"), Tuple.Create(SlotCount.八槽位, "F0513机箱监控2U"), Tuple.Create(SlotCount.十六槽位, "F0500机箱监控4U") })
                 {
                     machine.nmu.SlotCount = (int)chassis.Item1;
                     Select(form, "M:" + ne1);
