@@ -26,18 +26,7 @@ namespace MonitorOnline.Tests.MainProgram
         /// </summary>
         protected static void Click(object form, string handler)
         {
-            MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                null, new[] { typeof(object), typeof(EventArgs) }, null);
-            if (method == null)
-                throw new MissingMethodException(form.GetType().Name, handler);
-            try
-            {
-                method.Invoke(form, new object[] { form, EventArgs.Empty });
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            Screens.Call(form, handler, form, EventArgs.Empty);
         }
 
         /// <summary>
