@@ -29,8 +29,9 @@ namespace MonitorOnline.Tests.MainProgram
         public void DatabaseConnectionCreatesAMissingDatabaseAndSavesIt()
         {
             string name = "Connect_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            // The dialog writes the running exe's config: here the test assembly's, whose key is put back.
-            KeyValueConfigurationElement saved = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["ConnectionString"];
+            // The dialog writes the running exe's config: here the test assembly's, whose text is put back.
+            string path = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
+            string before = File.ReadAllText(path);
             try
             {
                 using (F0209数据库连接 form = new F0209数据库连接())
@@ -51,11 +52,8 @@ namespace MonitorOnline.Tests.MainProgram
             }
             finally
             {
-                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-                config.AppSettings.Settings.Remove("ConnectionString");
-                if (saved != null)
-                    config.AppSettings.Settings.Add("ConnectionString", saved.Value);
-                config.Save();
+                File.WriteAllText(path, before);
+                ConfigurationManager.RefreshSection("appSettings");
                 DeleteDatabase(name);
             }
         }
