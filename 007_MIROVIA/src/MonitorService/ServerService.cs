@@ -52,12 +52,14 @@ namespace MonitorService
             // Machines are registered before the threads start, so the first backup and prune
             // cycle sees a populated table.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++) { UpdateMachine(ds.Tables[0].Rows[i]); }
-            // Both threads are foreground threads by default. They keep the process alive until
-            // switchGetInfo becomes false.
+            // The three threads are foreground threads by default. They keep the process alive
+            // until switchGetInfo becomes false.
             tRecord = new Thread(Record);
             tRecord.Start();
             tMoveRecord = new Thread(MoveRecord);
             tMoveRecord.Start();
+            Lossrecord = new Thread(lossrecord);
+            Lossrecord.Start();
         }
         //机箱初始化
         public void UpdateMachine(DataRow dr)

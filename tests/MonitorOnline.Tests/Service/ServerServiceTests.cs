@@ -35,6 +35,18 @@ namespace MonitorOnline.Tests.Service
             return (Thread)typeof(Machine).GetField("tGetInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(machine);
         }
 
+        /// <summary>
+        /// Ends the backup, prune and loss loops InitServer started and waits for them.
+        /// </summary>
+        private void StopLoops()
+        {
+            ServerService.switchGetInfo = false;
+            ServerService.tRecord.Join();
+            ServerService.tMoveRecord.Join();
+            service.Lossrecord.Join();
+            ServerService.switchGetInfo = true;
+        }
+
         [Fact]
         public void InitServerRegistersEachMachineWithItsOnlineBoardsButPollsNoChassisWithoutTheVendorIdentity()
         {
@@ -66,11 +78,47 @@ namespace MonitorOnline.Tests.Service
                 finally
                 {
                     service.CloseServer();
-                    ServerService.switchGetInfo = false;
-                    ServerService.tRecord.Join();
-                    ServerService.tMoveRecord.Join();
-                    ServerService.switchGetInfo = true;
+                    StopLoops();
                     ConstData.path = path;
+                }
+            }
+        }
+
+        [Fact]
+        public void InitServerRecordsTheLossOfEveryFibreEachRecordTimeLossWithoutAnAlarm()
+        {
+            // LSU channel 1 (slot 06, PT=01) to OPD channel 1 (slot 05, no threshold, so no alarm).
+            using (StandInChassis chassis = new StandInChassis(ChassisState("05", "06"), 4001))
+            {
+                int id = AddMachine(4001);
+                AddBoard(id, 5, 13, "OPD5", 1);
+                AddBoard(id, 6, 14, "LSU6", 1);
+                new M_Fiber().Submit(new Model.M_Fiber { FiberName = "F1", CableID = 1, MachineID1 = id, MachineID2 = id, SlotIndex1 = 6, SlotIndex2 = 5, Pass1 = 1, Pass2 = 1 });
+                string path = ConstData.path;
+                int interval = ConstData.RecordTimeLoss;
+                ConstData.path = "";
+                ConstData.RecordTimeLoss = 1;
+                service.InitServer();
+                Machine machine = (Machine)service.htMachine[id];
+                try
+                {
+                    machine.Start();
+                    DateTime end = DateTime.Now.AddSeconds(20);
+                    while (DateTime.Now < end && new M_LogLoss().GetRecordCount("") == 0)
+                        Thread.Sleep(200);
+
+                    DataRow row = new M_LogLoss().GetList("").Tables[0].Rows[0];
+                    Assert.Equal("F1", row["FiberName"]);
+                    Assert.Equal(1, Convert.ToInt32(row["State"]));
+                    // The LSU's -4.00 less the OPD's CH01_P -11.50.
+                    Assert.Equal(7.50m, Convert.ToDecimal(row["Sunhao"]));
+                }
+                finally
+                {
+                    StopAndWait(machine);
+                    StopLoops();
+                    ConstData.path = path;
+                    ConstData.RecordTimeLoss = interval;
                 }
             }
         }
