@@ -148,11 +148,12 @@ namespace Simple_Simple_management_tool
             SlotIndex = _slotindex;
             OEO = oeo;
 
-            // Shared two-column schema. "Value" holds the enum's integer as text and "Text" holds
+            // Shared two-column schema. "Value" holds the enum's integer as an int, the type of the
+            // polled values that select a row (Mono does not convert them), and "Text" holds
             // the enum name. Every list below is copied from this table so the column names match
             // DisplayMember and ValueMember.
             DataTable 列 = new DataTable();
-            列.Columns.Add("Value", typeof(string));
+            列.Columns.Add("Value", typeof(int));
             列.Columns.Add("Text", typeof(string));
 
             // Any designer-assigned source or items are dropped before binding. A ComboBox with a
@@ -346,7 +347,7 @@ namespace Simple_Simple_management_tool
             }
             else
             {
-                // The selected value is the "Value" column text, the enum integer. It is read
+                // The selected value is the "Value" column, the enum integer. It is read
                 // before the dialog, so the sent value is the one on screen at that moment.
                 int iValue = Convert.ToInt16(CA1.SelectedValue);
                 DialogResult result = MessageBox.Show("Are you sure you want to change the control mode of optical module?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);

@@ -28,7 +28,7 @@ namespace Simple_Simple_management_tool
 
 
             DataTable source_W1 = new System.Data.DataTable();
-            source_W1.Columns.Add("Value", typeof(string));
+            source_W1.Columns.Add("Value", typeof(int));
             source_W1.Columns.Add("Text", typeof(string));
 
             // DataSource is cleared before Items.Clear because Items cannot be changed while a
@@ -96,9 +96,10 @@ namespace Simple_Simple_management_tool
             W16.Items.Clear();
 
 
-            // source_All starts as a copy of source_W1's two string columns with no rows. The "No
-            // selected" row is inserted at index 0, so each list shows it first, then 1310 (Value
-            // "0") and 1550 (Value "1").
+            // source_All starts as a copy of source_W1's columns with no rows: Value is an int like
+            // the polled wavelength that selects a row (Mono does not convert it), Text a string.
+            // The "No selected" row is inserted at index 0, so each list shows it first, then 1310
+            // (Value 0) and 1550 (Value 1).
             DataTable source_All = source_W1.Copy();
             DataRow none = source_All.NewRow();
             none["Value"] = "-1";
@@ -469,7 +470,7 @@ namespace Simple_Simple_management_tool
             }
             else
             {
-                // SelectedValue holds the row's Value string, so this yields 0 for 1310, 1 for
+                // SelectedValue holds the row's Value, so this yields 0 for 1310, 1 for
                 // 1550 and -1 for "No selected". The value is read before the prompt, so it is the
                 // one shown when Send was pressed.
                 int wave = Convert.ToInt16(W1.SelectedValue);

@@ -22,12 +22,13 @@ namespace Simple_Simple_management_tool
             Workmode.DisplayMember = "Text";
             Workmode.ValueMember = "Value";
             DataTable dtType = new DataTable();
-            dtType.Columns.Add("Value", typeof(string));
+            dtType.Columns.Add("Value", typeof(int));
             dtType.Columns.Add("Text", typeof(string));
             DataTable dt = dtType.Copy();
             DataRow dr;
 
-            // Each enum member becomes one row: Value is its integer as text and Text is its name.
+            // Each enum member becomes one row: Value is its integer, an int like the polled
+            // OSW.Workmode that selects a row (Mono does not convert it), and Text is its name.
             // This replaces the designer's fixed items.
             foreach (int value in Enum.GetValues(typeof(DataDictionary.enumOSW工作模式)))
             {

@@ -196,6 +196,31 @@ namespace MonitorOnline.Tests
             }
         }
 
+        [Fact]
+        public void MonitorOeoListsShowThePolledModuleAndSendTheChosenControl()
+        {
+            using (StandInChassis chassis = new StandInChassis())
+            {
+                Machine m = new Machine("127.0.0.1", chassis.Port, StandInChassis.Password);
+                Form1.m = m;
+                m.getInfoNMU();
+                m.getInfoOEO(3);
+                ModelOEO oeo = (ModelOEO)m.htBoard[3];
+                using (MonitorOEO form = new MonitorOEO(3, oeo))
+                {
+                    form.GetType().GetMethod("UpdateForm", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { oeo });
+                    Assert.Equal("开启", Control(form, "CA1").Text);
+                    Assert.Equal("普通模式", Control(form, "MA1").Text);
+
+                    Click(form, "btn发光控制1");
+                    ((ComboBox)Control(form, "CA1")).SelectedValue = 2;
+                    AnswerMessageBoxes(() => Click(form, "btn发光控制1"));
+                    m.getInfoOEO(3);
+                    Assert.Equal(2, oeo.Value_C1);
+                }
+            }
+        }
+
         /// <summary>
         /// Runs action while a timer answers every message box it shows with OK; returns their texts.
         /// </summary>
