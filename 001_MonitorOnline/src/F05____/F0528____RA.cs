@@ -253,6 +253,8 @@ namespace MonitorOnline.F05设备监控
 
         /// <summary>
         /// Two-click setting of a list: the first click unlocks it, the second asks and sends.
+        /// The choice is noted before the box and put back for the send: under Mono the box
+        /// disables the list, so a refresh meanwhile shows the card's value in it.
         /// The list is locked again whether or not the user confirmed.
         /// </summary>
         private void SetChoice(ComboBox cb, Button btn, string askMsg, Action send)
@@ -263,8 +265,10 @@ namespace MonitorOnline.F05设备监控
                 btn.Text = DataDictionary.DataDefine.MSG_SEND;
                 return;
             }
+            int chosen = cb.SelectedIndex;
             if (MessageBox.Show(askMsg, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
+                cb.SelectedIndex = chosen;
                 send();
             }
             cb.Enabled = false;

@@ -135,6 +135,39 @@ namespace MonitorOnline.Tests.MainProgram
         }
 
         [Fact]
+        public void AListChoiceConfirmedAcrossARefreshIsSent()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("06")))
+            {
+                AddMachine(chassis.Port);
+                int board = AddBoard(6, 14);
+                MainForm.Servers.UpdateMachine(new M_Machine().GetList("M_Machine.MachineID=" + MachineID, "").Tables[0].Rows[0]);
+                Machine machine = (Machine)MainForm.Servers.htMachine[MachineID];
+                try
+                {
+                    machine.Start();
+                    using (Form panel = new F0518板卡监控LSU(board))
+                    using (Screens.Host(panel))
+                    using (System.Windows.Forms.Timer refresh = new System.Windows.Forms.Timer { Interval = 10 })
+                    {
+                        Assert.True(WaitFor(() => Find(panel, "tbW1").Text == "1550"));
+                        Press(panel, "btnS3");
+                        ((ComboBox)Find(panel, "cbS3")).SelectedValue = 0;
+                        // The panel's refresh comes while the confirm box is open, with the card's old 开.
+                        refresh.Tick += (s, e) => { refresh.Stop(); Screens.Call(panel, "UpdateForm", MainForm.Servers.GetBoard(MachineID, 6)); };
+                        refresh.Start();
+                        Answering(DialogResult.OK, () => Press(panel, "btnS3"));
+                        Assert.Contains("[CH03_S_0]", Held(chassis, 6, "CH03_S"));
+                    }
+                }
+                finally
+                {
+                    StopAndWait(machine);
+                }
+            }
+        }
+
+        [Fact]
         public void ValuesOutsideThePanelsRangeAreRefused()
         {
             AddMachine(4001);
