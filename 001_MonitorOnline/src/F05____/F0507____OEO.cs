@@ -97,6 +97,9 @@ namespace MonitorOnline.F05设备监控
             DataTable DTcb7 = SystemResources.ConstData.dtcbBase.Copy();
             DataTable DTcb8 = SystemResources.ConstData.dtcbBase.Copy();
 
+            // Value holds numbers: Mono's ListControl compares SelectedValue with the column's
+            // values unconverted, so the polled int finds its row only in an int column.
+            DTcb1.Columns["Value"].DataType = typeof(int);
             //为光模块发光控制控件设置数据源
             foreach (object item in Enum.GetValues(typeof(DataDictionary.enumOEO光模块发光控制)))
             {
@@ -137,6 +140,7 @@ namespace MonitorOnline.F05设备监控
             DataTable DTcb14 = SystemResources.ConstData.dtcbBase.Copy();
             DataTable DTcb15 = SystemResources.ConstData.dtcbBase.Copy();
             DataTable DTcb16 = SystemResources.ConstData.dtcbBase.Copy();
+            DTcb9.Columns["Value"].DataType = typeof(int);
             //为光模块工作模式控件设置数据源
             foreach (object item in Enum.GetValues(typeof(DataDictionary.enumOEO光模块工作模式)))
             {
@@ -486,7 +490,7 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
-                // SelectedValue is the row's Value string, converted to Int16. If the placeholder
+                // SelectedValue is the row's Value, converted to Int16. If the placeholder
                 // is still selected, the value passed is -1.
                 Int16 tempMode = Convert.ToInt16(CA1.SelectedValue);
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);

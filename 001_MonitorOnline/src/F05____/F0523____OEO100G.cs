@@ -51,6 +51,9 @@ namespace MonitorOnline.F05设备监控
             // Each combo box binds to its own copy of the table. Combo boxes bound to the same
             // list share one currency manager, so choosing a value in one would move them all.
             DataTable DT = ConstData.dtcbBase.Copy();
+            // Value holds numbers: Mono's ListControl compares SelectedValue with the column's
+            // values unconverted, so the polled int finds its row only in an int column.
+            DT.Columns["Value"].DataType = typeof(int);
             foreach (enumOEO100G光模块发光控制 enumValue in Enum.GetValues(typeof(enumOEO100G光模块发光控制)))
             {
                 int key = (int)enumValue;
@@ -85,6 +88,7 @@ namespace MonitorOnline.F05设备监控
             DataTable DT17 = DT.Copy();
 
             DataTable DT18 = ConstData.dtcbBase.Copy();
+            DT18.Columns["Value"].DataType = typeof(int);
             foreach (enumOEO100G光模块工作模式 enumValue in Enum.GetValues(typeof(enumOEO100G光模块工作模式)))
             {
                 int key = (int)enumValue;

@@ -69,6 +69,7 @@ namespace MonitorOnline.Tests.MainProgram
         [Theory]
         [InlineData("F0502板卡监控EDFA", 2, "02", "增益", "25.00")]
         [InlineData("F0502板卡监控EDFA", 3, "16 0303 B=16_MEDFA_0303_1.0_1.0 PWI=-9.50", "Input", "-9.50")]
+        [InlineData("F0507板卡监控OEO", 4, "03", "MA1", "普通模式")]
         [InlineData("F0522板卡监控YEDFA", 18, "07", "Input", "-5.00")]
         [InlineData("F0526板卡监控SOA2", 23, "08", "Input", "-15.00")]
         [InlineData("F0515板卡监控TAWG", 11, "11 1101 B=11_2_1101_1.0_1.0 DTP=40.5", "DTP", "40.5")]
