@@ -89,12 +89,12 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // The work mode is sent as 1 when automatic is checked and 0 otherwise, so
+                // manual or nothing checked both send 0.
+                int value = (rb工作模式自动1.Checked) ? 1 : 0;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_WORK_MODE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    // The work mode is sent as 1 when automatic is checked and 0 otherwise, so
-                    // manual or nothing checked both send 0.
-                    int value = (rb工作模式自动1.Checked) ? 1 : 0;
                     // The setting is sent only after OK. Cancel relocks the radio buttons without
                     // restoring the previous checked state.
                     MainForm.Servers.OLPSetWorkModel((int)modelOLP1.MachineID, (int)modelOLP1.SlotIndex, value);
@@ -126,12 +126,12 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // The working channel is encoded as 1 for the main path and 2 otherwise. It is
+                // not 1/0 like the two mode settings, so it must not be copied from them.
+                int value = (rb工作通道主路1.Checked) ? 1 : 2;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_WORK_LINE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    // The working channel is encoded as 1 for the main path and 2 otherwise. It is
-                    // not 1/0 like the two mode settings, so it must not be copied from them.
-                    int value = (rb工作通道主路1.Checked) ? 1 : 2;
                     MainForm.Servers.OLPSetWorkLine((int)modelOLP1.MachineID, (int)modelOLP1.SlotIndex, value);
                     rb工作通道主路1.Enabled = false;
                     rb工作通道备路1.Enabled = false;
@@ -161,12 +161,12 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // The switch-back mode is 1 for automatic and 0 otherwise, the same encoding
+                // as the work mode.
+                int value = (rb回切模式自动1.Checked) ? 1 : 0;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_CHANGEBACK_MODE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    // The switch-back mode is 1 for automatic and 0 otherwise, the same encoding
-                    // as the work mode.
-                    int value = (rb回切模式自动1.Checked) ? 1 : 0;
                     MainForm.Servers.OLPSetChangeBackModel((int)modelOLP1.MachineID, (int)modelOLP1.SlotIndex, value);
                     rb回切模式自动1.Enabled = false;
                     rb回切模式手动1.Enabled = false;
@@ -515,10 +515,10 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                int value = (rb工作模式自动2.Checked) ? 1 : 0;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_WORK_MODE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    int value = (rb工作模式自动2.Checked) ? 1 : 0;
                     MainForm.Servers.OLPSetWorkModel((int)modelOLP2.MachineID, (int)modelOLP2.SlotIndex, value);
                     rb工作模式自动2.Enabled = false;
                     rb工作模式手动2.Enabled = false;
@@ -546,12 +546,12 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // Only the main button is tested. If neither radio button is checked, 2 is
+                // still sent.
+                int value = (rb工作通道主路2.Checked) ? 1 : 2;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_WORK_LINE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    // Only the main button is tested. If neither radio button is checked, 2 is
-                    // still sent.
-                    int value = (rb工作通道主路2.Checked) ? 1 : 2;
                     MainForm.Servers.OLPSetWorkLine((int)modelOLP2.MachineID, (int)modelOLP2.SlotIndex, value);
                     rb工作通道主路2.Enabled = false;
                     rb工作通道备路2.Enabled = false;
@@ -579,10 +579,10 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                int value = (rb回切模式自动2.Checked) ? 1 : 0;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_SET_CHANGEBACK_MODE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (result == DialogResult.OK)
                 {
-                    int value = (rb回切模式自动2.Checked) ? 1 : 0;
                     MainForm.Servers.OLPSetChangeBackModel((int)modelOLP2.MachineID, (int)modelOLP2.SlotIndex, value);
                     rb回切模式自动2.Enabled = false;
                     rb回切模式手动2.Enabled = false;

@@ -483,13 +483,13 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // Auto sends 1 and anything else sends 0, so if neither button is checked the
+                // board is sent manual mode.
+                int mode = this.rb工作模式自动1.Checked ? 1 : 0;
                 DialogResult result=MessageBox.Show("确定要改变工作模式?","", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
 
-                    // Auto sends 1 and anything else sends 0, so if neither button is checked the
-                    // board is sent manual mode.
-                    int mode = this.rb工作模式自动1.Checked ? 1 : 0;                    
                     MainForm.Servers.OXCSetWorkModel(modelOXC.MachineID.Value, modelOXC.SlotIndex.Value, mode);
                    
                     this.rb工作模式自动1.Enabled = false;
@@ -515,13 +515,13 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // Main path sends 1 and anything else sends 2, so if neither button is checked
+                // the spare path is sent.
+                int path = this.rb工作通道主路1.Checked ? 1 : 2;
                 DialogResult result = MessageBox.Show("确定要改变工作路由?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
 
-                    // Main path sends 1 and anything else sends 2, so if neither button is checked
-                    // the spare path is sent.
-                    int path = this.rb工作通道主路1.Checked ? 1 : 2;
                     MainForm.Servers.OXCSetWorkLine(modelOXC.MachineID.Value, modelOXC.SlotIndex.Value, path);
                     
                     this.rb工作通道主路1.Enabled = false;
@@ -547,13 +547,13 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // Auto sends 1 and anything else sends 0, so if neither button is checked
+                // manual is sent.
+                int mode = this.rb回切模式自动1.Checked ? 1 : 0;
                 DialogResult result = MessageBox.Show("确定要改变回切模式?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
 
-                    // Auto sends 1 and anything else sends 0, so if neither button is checked
-                    // manual is sent.
-                    int mode = this.rb回切模式自动1.Checked ? 1 : 0;
                    
                     MainForm.Servers.OXCSetChangeBackModel(modelOXC.MachineID.Value, modelOXC.SlotIndex.Value,mode);
 

@@ -297,11 +297,11 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // If neither button is checked, 0 is sent.
+                int enable = rb无光关泵开启1.Checked ? 1 : 0;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_ARE_YOU_SURE_TO_DO_THIS_OPERATION, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
-                    // If neither button is checked, 0 is sent.
-                    int enable = rb无光关泵开启1.Checked ? 1 : 0;
                     MainForm.Servers.YEDFAEnable((int)modelYEDFA.MachineID, (int)modelYEDFA.SlotIndex, enable);
                     rb无光关泵开启1.Enabled = false;
                     rb无光关泵关闭1.Enabled = false;
@@ -326,12 +326,12 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                // The pump switch sends 0 when 开启 is checked and 1 otherwise, the reverse of
+                // the 0/1 mapping used for 无光关泵 above.
+                int switchMode = rb泵浦状态开启1.Checked ? 0 : 1;
                 DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_ARE_YOU_SURE_TO_DO_THIS_OPERATION, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK)
                 {
-                    // The pump switch sends 0 when 开启 is checked and 1 otherwise, the reverse of
-                    // the 0/1 mapping used for 无光关泵 above.
-                    int switchMode = rb泵浦状态开启1.Checked ? 0 : 1;
                     MainForm.Servers.YEDFASwitch((int)modelYEDFA.MachineID, (int)modelYEDFA.SlotIndex, switchMode);
                     rb泵浦状态开启1.Enabled = false;
                     rb泵浦状态关闭1.Enabled = false;

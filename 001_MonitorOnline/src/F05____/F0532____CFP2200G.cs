@@ -274,17 +274,18 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = CA1_t1.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change the lighting control mode of the optical module L1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
                     // Matches on display text, so the enum names must read exactly "Open" and
                     // "Close". Open sends 0, Close sends 1; the last argument 1 is port L1. Any
                     // other text, including the placeholder, sends nothing.
-                    if (CA1_t1.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 1);
                     }
-                    if (CA1_t1.Text == "Close")
+                    if (chosen == "Close")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 1);
                     }
@@ -310,14 +311,15 @@ namespace MonitorOnline.F05设备监控
                 // Read but not used; the command below is chosen from the combo text.
                 int i = Convert.ToInt16(CA2_t1.SelectedValue);
 
+                string chosen = CA2_t1.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change the lighting control mode of the optical module C1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
-                    if (CA2_t1.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 2);
                     }
-                    if (CA2_t1.Text == "Close")
+                    if (chosen == "Close")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 2);
                     }
@@ -340,14 +342,15 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = CA3_t1.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change the lighting control mode of the optical module C2?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
-                    if (CA3_t1.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 3);
                     }
-                    if (CA3_t1.Text == "Close")
+                    if (chosen == "Close")
                     {
                         MainForm.Servers.CFP2200GSetControl(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 3);
                     }
@@ -370,22 +373,23 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = MA1.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change the working mode of the optical module L1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
-                    if (MA1.Text == "Normal")
+                    if (chosen == "Normal")
                     {
                         MainForm.Servers.CFP2200GSetMode(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 1);
                     }
-                    if (MA1.Text == "Line_loopback")
+                    if (chosen == "Line_loopback")
                     {
                         MainForm.Servers.CFP2200GSetMode(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 1);
                     }
-                    if (MA1.Text == "Electric_loopback")
+                    if (chosen == "Electric_loopback")
                     {
                         MainForm.Servers.CFP2200GSetMode(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 2, 1);
                     }
-                    if (MA1.Text == "Double_loopback")
+                    if (chosen == "Double_loopback")
                     {
                         MainForm.Servers.CFP2200GSetMode(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 3, 1);
                     }
@@ -554,15 +558,16 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = FEC.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change FEC status?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
                     // Open sends 0, Close sends 1. The placeholder sends nothing.
-                    if (FEC.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.CFP2200GSetFEC(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 1);
                     }
-                    else if (FEC.Text == "Close")
+                    else if (chosen == "Close")
                     {
                         MainForm.Servers.CFP2200GSetFEC(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 1);
                     }
@@ -581,16 +586,17 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = OTGE.Text;
                 DialogResult res = MessageBox.Show("Are you sure you want to change the service mode of optical module L1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (res == DialogResult.OK)
                 {
                     // OTU4 sends 0 and 100GE sends 1. These strings must match the rows built in
                     // the constructor.
-                    if (OTGE.Text == "OTU4")
+                    if (chosen == "OTU4")
                     {
                         MainForm.Servers.CFP2200GSetOTGE(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 0, 1);
                     }
-                    else if (OTGE.Text == "100GE")
+                    else if (chosen == "100GE")
                     {
                         MainForm.Servers.CFP2200GSetOTGE(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, 1, 1);
                     }

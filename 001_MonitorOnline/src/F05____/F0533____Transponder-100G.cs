@@ -269,6 +269,7 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = CA1_t1.Text;
                 DialogResult dr = MessageBox.Show("Are you sure you want to change the lighting control mode of the optical module L1?", "",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
@@ -276,11 +277,11 @@ namespace MonitorOnline.F05设备监控
                     // The match is on the displayed enum name: "Open" sends 0 and "Close" sends 1.
                     // The last argument 1 addresses module L1, while the C1 handler passes 2. Any
                     // other text, including the placeholder, sends nothing.
-                    if (CA1_t1.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.Transponder_100GSetControl((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 0, 1);
                     }
-                    if (CA1_t1.Text == "Close")
+                    if (chosen == "Close")
                     {
                         MainForm.Servers.Transponder_100GSetControl((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 1, 1);
                     }
@@ -299,16 +300,17 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = CA2_t1.Text;
                 DialogResult dr = MessageBox.Show("Are you sure you want to change the lighting control mode of the optical module C1?", "",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
                     // Same mapping as L1 ("Open" 0, "Close" 1), but with module argument 2 for C1.
-                    if (CA2_t1.Text == "Open")
+                    if (chosen == "Open")
                     {
                         MainForm.Servers.Transponder_100GSetControl((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 0, 2);
                     }
-                    if (CA2_t1.Text == "Close")
+                    if (chosen == "Close")
                     {
                         MainForm.Servers.Transponder_100GSetControl((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 1, 2);
                     }
@@ -328,6 +330,7 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
+                string chosen = MA1.Text;
                 DialogResult dr = MessageBox.Show("Are you sure you want to change the working mode of the optical module L1?", "",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
@@ -335,19 +338,19 @@ namespace MonitorOnline.F05设备监控
                     // The loopback mode is sent by position: Normal 0, Line_loopback 1,
                     // Electric_loopback 2, Double_loopback 3. These strings must match the enum
                     // names bound to MA1.
-                    if (MA1.Text == "Normal")
+                    if (chosen == "Normal")
                     {
                         MainForm.Servers.Transponder_100GSetMode((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 0, 1);
                     }
-                    if (MA1.Text == "Line_loopback")
+                    if (chosen == "Line_loopback")
                     {
                         MainForm.Servers.Transponder_100GSetMode((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 1, 1);
                     }
-                    if (MA1.Text == "Electric_loopback")
+                    if (chosen == "Electric_loopback")
                     {
                         MainForm.Servers.Transponder_100GSetMode((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 2, 1);
                     }
-                    if (MA1.Text == "Double_loopback")
+                    if (chosen == "Double_loopback")
                     {
                         MainForm.Servers.Transponder_100GSetMode((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, 3, 1);
                     }

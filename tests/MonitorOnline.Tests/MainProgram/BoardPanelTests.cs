@@ -57,6 +57,8 @@ namespace MonitorOnline.Tests.MainProgram
                 ((ComboBox)target).SelectedValue = value;
             else if (target is NumericUpDown)
                 ((NumericUpDown)target).Value = Convert.ToDecimal(value);
+            else if (target is RadioButton)
+                ((RadioButton)target).Checked = (bool)value;
             else
                 target.Text = value.ToString();
             return Answering(DialogResult.OK, () => Press(form, button));
@@ -134,30 +136,32 @@ namespace MonitorOnline.Tests.MainProgram
             }
         }
 
-        [Fact]
-        public void AListChoiceConfirmedAcrossARefreshIsSent()
+        /// <summary>
+        /// Polls the one board into its panel, then sets the choice as Set does while the panel's
+        /// refresh comes with the card's old value when the confirm box is open; returns what the
+        /// chassis then holds for the key.
+        /// </summary>
+        private string SentAcrossARefresh(string slot, int type, Func<int, Form> newPanel, string shown, string text, Action<Form> refresh, string button, string control, object value, string key)
         {
-            using (StandInChassis chassis = new StandInChassis(ChassisState("06")))
+            using (StandInChassis chassis = new StandInChassis(ChassisState(slot)))
             {
                 AddMachine(chassis.Port);
-                int board = AddBoard(6, 14);
+                int board = AddBoard(int.Parse(slot), type);
                 MainForm.Servers.UpdateMachine(new M_Machine().GetList("M_Machine.MachineID=" + MachineID, "").Tables[0].Rows[0]);
                 Machine machine = (Machine)MainForm.Servers.htMachine[MachineID];
                 try
                 {
                     machine.Start();
-                    using (Form panel = new F0518板卡监控LSU(board))
+                    using (Form panel = newPanel(board))
                     using (Screens.Host(panel))
-                    using (System.Windows.Forms.Timer refresh = new System.Windows.Forms.Timer { Interval = 10 })
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 10 })
                     {
-                        Assert.True(WaitFor(() => Find(panel, "tbW1").Text == "1550"));
-                        Press(panel, "btnS3");
-                        ((ComboBox)Find(panel, "cbS3")).SelectedValue = 0;
-                        // The panel's refresh comes while the confirm box is open, with the card's old 开.
-                        refresh.Tick += (s, e) => { refresh.Stop(); Screens.Call(panel, "UpdateForm", MainForm.Servers.GetBoard(MachineID, 6)); };
-                        refresh.Start();
-                        Answering(DialogResult.OK, () => Press(panel, "btnS3"));
-                        Assert.Contains("[CH03_S_0]", Held(chassis, 6, "CH03_S"));
+                        Assert.True(WaitFor(() => Find(panel, shown).Text == text));
+                        // Messages are first pumped by the confirm box, so the refresh comes while it is open.
+                        timer.Tick += (s, e) => { timer.Stop(); refresh(panel); };
+                        timer.Start();
+                        Set(panel, button, control, value);
+                        return Held(chassis, int.Parse(slot), key);
                     }
                 }
                 finally
@@ -165,6 +169,22 @@ namespace MonitorOnline.Tests.MainProgram
                     StopAndWait(machine);
                 }
             }
+        }
+
+        [Fact]
+        public void AListChoiceConfirmedAcrossARefreshIsSent()
+        {
+            // The refresh brings the card's old 开 (CH03_S=1).
+            Assert.Contains("[CH03_S_0]", SentAcrossARefresh("06", 14, id => new F0518板卡监控LSU(id), "tbW1", "1550",
+                panel => Screens.Call(panel, "UpdateForm", MainForm.Servers.GetBoard(MachineID, 6)), "btnS3", "cbS3", 0, "CH03_S"));
+        }
+
+        [Fact]
+        public void ARadioChoiceConfirmedAcrossARefreshIsSent()
+        {
+            // The OLP work mode: the refresh brings the card's old 自动 (M=1).
+            Assert.Contains("[M_0]", SentAcrossARefresh("01", 1, id => new F0502板卡监控OLP(id), "tbR1功率值1", "-8.50",
+                panel => Screens.Call(panel, "UpdateForm1"), "btn工作模式1", "rb工作模式手动1", true, "M"));
         }
 
         [Fact]
