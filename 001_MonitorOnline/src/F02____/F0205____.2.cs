@@ -173,7 +173,6 @@ namespace MonitorOnline.F02系统配置
                         {
                             泵浦2输入门限.Text = dt.ToString();
                         }
-                        Rein = dt;
                     }
                     if (!mds.Tables[0].Rows[0].IsNull("Waveleth8"))
                     {
@@ -182,7 +181,6 @@ namespace MonitorOnline.F02系统配置
                         {
                             泵浦2输出门限.Text = dt.ToString();
                         }
-                        Rein = dt;
                     }
                     int EDFAID1 = 0,
                        EDFAID2 = 0,
