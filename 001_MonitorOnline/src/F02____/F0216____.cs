@@ -60,9 +60,13 @@ namespace MonitorOnline.F02系统配置
                                 ms.Port = 25;
                                 if (this.SMTPPort.Text.Trim() != "")
                                 {
-                                    // Non-numeric text makes Convert.ToInt32 throw a
-                                    // FormatException. The test button instead falls back to 25.
-                                    ms.Port = Convert.ToInt32(this.SMTPPort.Text.ToString());
+                                    // Non-numeric text keeps the default of 25, as the test
+                                    // button does.
+                                    int port;
+                                    if (int.TryParse(this.SMTPPort.Text.Trim(), out port))
+                                    {
+                                        ms.Port = port;
+                                    }
                                 }
                                 ms.SMTP = this.SMTP.Text.Trim();
                                 ms.Password = this.txtSendPassword.Text.Trim();
