@@ -61,7 +61,7 @@ namespace MonitorOnline.F05设备监控
                 if (modelBoard != null) //判断是否为null
                 {
                     // The raw BoardType numbers select the opener. Several numbers share one
-                    // opener: 2 and 3 both open EDFA, and 4 and 8 both open OEO. A number not
+                    // opener: 2 and 3 both open EDFA. A number not
                     // listed opens nothing, and pnlInfo stays empty.
                     switch (modelBoard.BoardType)
                     {
@@ -78,7 +78,7 @@ namespace MonitorOnline.F05设备监控
                             this.Open红蓝带(_BoardID);
                             break;
                         case 8:
-                            this.OpenOEO(_BoardID);
+                            this.OpenAWG(_BoardID);
                             break;
                         case 6:
                             this.OpenCWDM(_BoardID);
@@ -222,9 +222,9 @@ namespace MonitorOnline.F05设备监控
             htBoard = new Hashtable();
 
             //删除表格中所有板卡控件=======
-            foreach (Control c in this.tableLayoutPanel1.Controls)
+            for (int k = this.tableLayoutPanel1.Controls.Count - 1; k >= 0; k--)
             {
-                c.Dispose();
+                this.tableLayoutPanel1.Controls[k].Dispose();
             }
             int SlotIndex = 0;
             int BoardType = 0;
@@ -1142,7 +1142,7 @@ namespace MonitorOnline.F05设备监控
                                     this.Open红蓝带(BoardID);
                                     break;
                                 case (int)MonitorOnline.Public.ModelType.AWG:
-                                    this.OpenOEO(BoardID);
+                                    this.OpenAWG(BoardID);
                                     break;
                                 case (int)MonitorOnline.Public.ModelType.CWDM:
                                     this.OpenCWDM(BoardID);
@@ -1167,6 +1167,9 @@ namespace MonitorOnline.F05设备监控
                                     break;
                                 case (int)MonitorOnline.Public.ModelType.LSU:
                                     this.OpenLSU(BoardID);
+                                    break;
+                                case (int)MonitorOnline.Public.ModelType.Splitter:
+                                    this.Open分光器(BoardID);
                                     break;
                                 case (int)MonitorOnline.Public.ModelType.TAWG:
                                     this.OpenTAWG(BoardID);
