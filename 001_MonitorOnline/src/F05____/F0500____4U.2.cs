@@ -22,7 +22,9 @@ namespace MonitorOnline.F05设备监控
         private void InitBoard()
         {
             //清空原有板件
-            foreach (Control ctrl in tableLayoutPanel1.Controls)
+            Control[] oldControls = new Control[tableLayoutPanel1.Controls.Count];
+            tableLayoutPanel1.Controls.CopyTo(oldControls, 0);
+            foreach (Control ctrl in oldControls)
             {
                 // Old panels are disposed rather than only removed, because Controls.Clear takes
                 // controls out of the grid without disposing them. Every module and card below is
