@@ -325,25 +325,42 @@ namespace MonitorOnline.F05设备监控
 
         private void info(string gatewayStr, string sonStr, string ipStr)
         {
-
-            // This runs on a worker thread, so label updates must be marshalled to the UI thread.
-            this.Invoke(new MethodInvoker(() =>
+            try
             {
-                lbModify.Text = "Modifing...";
+                // This runs on a worker thread, so label updates must be marshalled to the UI thread.
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    lbModify.Text = "Modifing...";
 
-            }));
+                }));
 
-            // Gateway and mask are sent before the IP. All three target the same MachineID, and
-            // the IP change is the last call.
-            MainForm.Servers.NMUSetGateWay(MachineID, gatewayStr);
-            MainForm.Servers.NMUSetNetMask(MachineID, sonStr);
-            MainForm.Servers.NMUSetIP(MachineID, ipStr);
+                // Gateway and mask are sent before the IP. All three target the same MachineID, and
+                // the IP change is the last call.
+                MainForm.Servers.NMUSetGateWay(MachineID, gatewayStr);
+                MainForm.Servers.NMUSetNetMask(MachineID, sonStr);
+                MainForm.Servers.NMUSetIP(MachineID, ipStr);
 
-            this.Invoke(new MethodInvoker(() =>
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    lbModify.Text = "Modify complete";
+
+                }));
+            }
+            catch (Exception)
             {
-                lbModify.Text = "Modify complete";
+                // The form may be gone already; then there is no label left to tell.
+                try
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        lbModify.Text = "Modify failed";
 
-            }));
+                    }));
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
 
 
