@@ -280,8 +280,8 @@ namespace MonitorOnline.F05设备监控
             }
             else
             {
-                // With no stored model, the location fields stay blank. The Set handlers still
-                // read MachineID and SlotIndex from modelOEO.
+                // With no stored model, the location fields stay blank. The Set handlers then
+                // send nothing until a stored model is found.
                 tb槽位.Text = "";
                 tb所属城市.Text = "";
                 tb所属机房.Text = "";
@@ -500,7 +500,7 @@ namespace MonitorOnline.F05设备监控
                     // CA2 is 2, CB1 is 3, CB2 is 4, CC1 is 5, CC2 is 6, CD1 is 7, CD2 is 8. The
                     // headers A1, A2, B1 and so on label the same columns, so keep the handler,
                     // the list and this number in step.
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 1);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 1);//设置光模块发光控制
                 }
                 // The list is locked and the caption reset whether the operator confirmed or
                 // cancelled. The next poll then shows the device's current setting again.
@@ -526,7 +526,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 2);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 2);//设置光模块发光控制
                 }
                 CA2.Enabled = false;
                 btn发光控制2.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -545,7 +545,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 3);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 3);//设置光模块发光控制
                 }
                 CB1.Enabled = false;
                 btn发光控制3.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -564,7 +564,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 4);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 4);//设置光模块发光控制
                 }
                 CB2.Enabled = false;
                 btn发光控制4.Text = DataDictionary.DataDefine.MSG_SET;
@@ -583,7 +583,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 5);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 5);//设置光模块发光控制
                 }
                 CC1.Enabled = false;
                 btn发光控制5.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -602,7 +602,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 6);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 6);//设置光模块发光控制
                 }
                 CC2.Enabled = false;
                 btn发光控制6.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -621,7 +621,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 7);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 7);//设置光模块发光控制
                 }
                 CD1.Enabled = false;
                 btn发光控制7.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -640,7 +640,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 8);//设置光模块发光控制
+                    if (modelOEO != null) MainForm.Servers.OEOSetControl(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 8);//设置光模块发光控制
                 }
                 CD2.Enabled = false;
                 btn发光控制8.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -668,7 +668,7 @@ namespace MonitorOnline.F05设备监控
                 {
                     // Cancelling still relocks the list, so nothing is passed to OEOSetMode unless
                     // OK was pressed.
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 1);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 1);//设置光模块工作模式
                 }
                 MA1.Enabled = false;
                 btn工作模式1.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -688,7 +688,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 2);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 2);//设置光模块工作模式
                 }
                 MA2.Enabled = false;
                 btn工作模式2.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -707,7 +707,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 3);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 3);//设置光模块工作模式
                 }
                 MB1.Enabled = false;
                 btn工作模式3.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -726,7 +726,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 4);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 4);//设置光模块工作模式
                 }
                 MB2.Enabled = false;
                 btn工作模式4.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -745,7 +745,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 5);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 5);//设置光模块工作模式
                 }
                 MC1.Enabled = false;
                 btn工作模式5.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -764,7 +764,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 6);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 6);//设置光模块工作模式
                 }
                 MC2.Enabled = false;
                 btn工作模式6.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -783,7 +783,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 7);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 7);//设置光模块工作模式
                 }
                 MD1.Enabled = false;
                 btn工作模式7.Text = DataDictionary.DataDefine.MSG_SET;  
@@ -802,7 +802,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (mResult == DialogResult.OK)
                 {
-                    MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 8);//设置光模块工作模式
+                    if (modelOEO != null) MainForm.Servers.OEOSetMode(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempMode, 8);//设置光模块工作模式
                 }
                 MD2.Enabled = false;
                 btn工作模式8.Text = DataDictionary.DataDefine.MSG_SET; 
@@ -927,6 +927,10 @@ namespace MonitorOnline.F05设备监控
             // The production date is shown as year-month-day, without the time part.
             tb生产日期.Text = OEO.FactoryDate.ToString("yyyy-MM-dd");
             tb板卡型号.Text = OEO.DT;//板卡型号
+            if (dsBoard.Tables[0].Rows.Count == 0)
+            {
+                dsBoard.Tables[0].Rows.Add(dsBoard.Tables[0].NewRow());
+            }
 
             #region 业务备注的软件绑定
             // The business notes come only from the database row, not from the device. Each note
@@ -1483,7 +1487,7 @@ namespace MonitorOnline.F05设备监控
                         {
                             // The threshold is passed as a decimal together with the module
                             // number. Number 1 here matches RXA1 and the first column.
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 1); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 1); //光模块的收光告警门限
                         }
                         // The box is locked whether the operator confirmed or cancelled, so
                         // polling resumes for it either way.
@@ -1528,7 +1532,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 2); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 2); //光模块的收光告警门限
                         }
                         RXA2.ReadOnly = true;
                         btn收光功率告警门限2.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1568,7 +1572,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 3); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 3); //光模块的收光告警门限
                         }
                         RXA3.ReadOnly = true;
                         btn收光功率告警门限3.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1608,7 +1612,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 4); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 4); //光模块的收光告警门限
                         }
                         RXA4.ReadOnly = true;
                         btn收光功率告警门限4.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1648,7 +1652,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 5); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 5); //光模块的收光告警门限
                         }
                         RXA5.ReadOnly = true;
                         btn收光功率告警门限5.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1690,7 +1694,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 6); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 6); //光模块的收光告警门限
                         }
                         RXA6.ReadOnly = true;
                         btn收光功率告警门限6.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1730,7 +1734,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 7); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 7); //光模块的收光告警门限
                         }
                         RXA7.ReadOnly = true;
                         btn收光功率告警门限7.Text = DataDictionary.DataDefine.MSG_SET;
@@ -1768,7 +1772,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult mResult = MessageBox.Show(DataDictionary.DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (mResult == DialogResult.OK)
                         {
-                            MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 8); //光模块的收光告警门限
+                            if (modelOEO != null) MainForm.Servers.OEOSetRXA(modelOEO.MachineID.Value, modelOEO.SlotIndex.Value, tempRXA, 8); //光模块的收光告警门限
                         }
                         RXA8.ReadOnly = true;
                         btn收光功率告警门限8.Text = DataDictionary.DataDefine.MSG_SET;
