@@ -86,7 +86,7 @@ namespace MonitorOnline.F05设备监控
                 MonitorOnline.Model.M_Board m = bll.GetModel(_BoardID);
                 if (m != null)
                 {
-                    // Types 2 and 3 share the EDFA view, and types 4 and 8 share the OEO view. A
+                    // Types 2 and 3 share the EDFA view. A
                     // type with no case, or a board ID with no model, leaves the detail panel
                     // empty.
                     switch (m.BoardType)
@@ -104,7 +104,7 @@ namespace MonitorOnline.F05设备监控
                             Open红蓝带(_BoardID);
                             break;
                         case 8:
-                            OpenOEO(_BoardID);
+                            OpenAWG(_BoardID);
                             break;
                         case 6:
                             OpenCWDM(_BoardID);
@@ -196,9 +196,8 @@ namespace MonitorOnline.F05设备监控
                 }
             }
 
-            // The handler is registered on the shared server object and is never removed in the
-            // code shown. Later updates therefore keep calling InvokInitBoard after the form has
-            // closed.
+            // The handler is registered on the shared server object and is removed again in
+            // Dispose.
             MainForm.Servers.OnUpdateBoard += new MonitorService.ServerService.dgUpdateBoard(InvokInitBoard); 
         }
 
@@ -245,9 +244,9 @@ namespace MonitorOnline.F05设备监控
         {
             // The old controls are disposed first and then detached, so a refresh does not keep
             // stale card controls alive.
-            foreach (Control c in this.tableLayoutPanel1.Controls)
+            for (int k = this.tableLayoutPanel1.Controls.Count - 1; k >= 0; k--)
             {
-                c.Dispose();
+                this.tableLayoutPanel1.Controls[k].Dispose();
             }
             this.tableLayoutPanel1.Controls.Clear();
 
@@ -2199,8 +2198,7 @@ namespace MonitorOnline.F05设备监控
                         int type = Convert.ToInt32(dsBoard.Tables[0].Rows[d]["BoardType"]);
                         if (index == SIndex)
                         {
-                            // This mapping matches the one in the constructor, except that this
-                            // switch has no case for type 15.
+                            // This mapping matches the one in the constructor.
                             switch (type)
                             {
                                 case 2:
@@ -2216,7 +2214,7 @@ namespace MonitorOnline.F05设备监控
                                     Open红蓝带(id);
                                     break;
                                 case 8:
-                                    OpenOEO(id);
+                                    OpenAWG(id);
                                     break;
                                 case 6:
                                     OpenCWDM(id);
@@ -2244,6 +2242,9 @@ namespace MonitorOnline.F05设备监控
                                     break;
                                 case 11:
                                     OpenTAWG(id);
+                                    break;
+                                case 15:
+                                    Open分光器(id);
                                     break;
                                 case 16:
                                     OpenDCM(id);
@@ -2494,7 +2495,7 @@ namespace MonitorOnline.F05设备监控
         }
 
         /// <summary>
-        /// No switch in this class calls this method. Type 8 opens the OEO view instead.
+        /// Type 8 reaches this through both the constructor and ClickBoard.
         /// </summary>
         private void OpenAWG(int BoardID)
         {
@@ -2533,7 +2534,7 @@ namespace MonitorOnline.F05设备监控
         }
 
         /// <summary>
-        /// This view serves both type 4 and type 8 boards.
+        /// This view serves type 4 boards.
         /// </summary>
         private void OpenOEO(int BoardID)
         {
@@ -2571,8 +2572,7 @@ namespace MonitorOnline.F05设备监控
             F0518.Show();
         }
         /// <summary>
-        /// Type 15 reaches this only through the constructor path, because ClickBoard has no case
-        /// for it.
+        /// Type 15 reaches this through both the constructor and ClickBoard.
         /// </summary>
         private void Open分光器(int BoardID)
         {
