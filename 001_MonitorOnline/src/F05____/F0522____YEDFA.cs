@@ -267,7 +267,7 @@ namespace MonitorOnline.F05设备监控
                 decimal num = 0;
                 if (decimal.TryParse(无光关泵门限.Text, out num))
                 {
-                    DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_PLEASE_INPUT_CORRECT_CLOSE_PUMP_THRESHOLD_VALUE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                    DialogResult result = MessageBox.Show(DataDictionary.DataDefine.MSG_ARE_YOU_SURE_TO_CHANGE_CLOSE_PUMP_THRESHOLD, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                     if (result == DialogResult.OK)
                     {
                         MainForm.Servers.YEDFAINLOST((int)modelYEDFA.MachineID, (int)modelYEDFA.SlotIndex, num);
