@@ -250,8 +250,8 @@ namespace MonitorOnline.F05设备监控
 
         /// <summary>
         /// User types 2 and 3 enable the laser-control and working-mode buttons, and type 1
-        /// disables them. Any other value leaves the designer state, where they are enabled. The
-        /// receive-alarm buttons are not handled here.
+        /// disables them and the receive-alarm buttons. Any other value leaves the designer state,
+        /// where they are enabled.
         /// </summary>
         public void InitLoginerPower()
         {
@@ -286,6 +286,10 @@ namespace MonitorOnline.F05设备监控
                     btn工作模式2.Enabled = false;
                     btn工作模式3.Enabled = false;
                     btn工作模式4.Enabled = false;
+                    btn收光告警1.Enabled = false;
+                    btn收光告警2.Enabled = false;
+                    btn收光告警3.Enabled = false;
+                    btn收光告警4.Enabled = false;
                     break;
                 default:
                     break;
@@ -324,7 +328,7 @@ namespace MonitorOnline.F05设备监控
                 if (dr == DialogResult.OK)
                 {
                     // The fourth argument is the module number, 1 to 4, and matches the handler.
-                    MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 1, 1);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 1, 1);
                 }
                 CA1_t1.Enabled = false;
                 btn发光控制A1_t1.Text = DataDefine.MSG_SET;
@@ -345,7 +349,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 2, 1);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 2, 1);
                 }
                 CA2_t1.Enabled = false;
                 btn发光控制A2_t1.Text = DataDefine.MSG_SET;
@@ -366,7 +370,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 3, 1);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 3, 1);
                 }
                 CA3_t1.Enabled = false;
                 btn发光控制A3_t1.Text = DataDefine.MSG_SET;
@@ -388,7 +392,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_CONTROL_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 4, 1);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetControl((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 4, 1);
                 }
                 CA4_t1.Enabled = false;
                 btn发光控制A4_t1.Text = DataDefine.MSG_SET;
@@ -414,7 +418,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 1);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 1);
                 }
                 MA1.Enabled = false;
                 btn工作模式1.Text = DataDefine.MSG_SET;
@@ -435,7 +439,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 2);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 2);
                 }
                 MA2.Enabled = false;
                 btn工作模式2.Text = DataDefine.MSG_SET;
@@ -455,7 +459,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 3);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 3);
                 }
                 MA3.Enabled = false;
                 btn工作模式3.Text = DataDefine.MSG_SET;
@@ -475,7 +479,7 @@ namespace MonitorOnline.F05设备监控
                 DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_WORKING_MODE_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                 if (dr == DialogResult.OK)
                 {
-                    MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 4);
+                    if (modelOEO100G != null) MainForm.Servers.OEO100GSetMode((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, selectIndex, 4);
                 }
                 MA4.Enabled = false;
                 btn工作模式4.Text = DataDefine.MSG_SET;
@@ -659,8 +663,8 @@ namespace MonitorOnline.F05设备监控
                     // Mantissa and exponent are drawn as separate labels to fake a superscript. If
                     // the mantissa is 1.5 and the exponent is -12, the lower label shows "1.5*10"
                     // and the small upper label shows "-12".
-                    Downlb1.Text = OEO100G.Value_PowerIn43.ToString() + "*10";
-                    UPlb1.Text = OEO100G.Value_PowerIn44.ToString();
+                    Downlb1.Text = OEO100G.Value_PowerIn23.ToString() + "*10";
+                    UPlb1.Text = OEO100G.Value_PowerIn24.ToString();
                     // The exponent label is placed after its text is assigned, so the AutoSize
                     // width of the mantissa label is current. It sits 2 px in from the mantissa's
                     // right edge and 6 px higher.
@@ -883,7 +887,7 @@ namespace MonitorOnline.F05设备监控
                         {
                             // The last argument is the module number, 1 to 4. The decimal is
                             // passed on unchanged.
-                            MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 1);
+                            if (modelOEO100G != null) MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 1);
                         }
                         收光告警1.ReadOnly = true;
                         btn收光告警1.Text = DataDefine.MSG_SET;
@@ -925,7 +929,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (dr == DialogResult.OK)
                         {
-                            MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 2);
+                            if (modelOEO100G != null) MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 2);
                         }
                         收光告警2.ReadOnly = true;
                         btn收光告警2.Text = DataDefine.MSG_SET;
@@ -967,7 +971,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (dr == DialogResult.OK)
                         {
-                            MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 3);
+                            if (modelOEO100G != null) MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 3);
                         }
                         收光告警3.ReadOnly = true;
                         btn收光告警3.Text = DataDefine.MSG_SET;
@@ -1009,7 +1013,7 @@ namespace MonitorOnline.F05设备监控
                         DialogResult dr = MessageBox.Show(DataDefine.MSG_WANT_CHANGE_INPUT_ALARM_THRESHOLD_OF_OPTICAL_MODULE, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                         if (dr == DialogResult.OK)
                         {
-                            MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 4);
+                            if (modelOEO100G != null) MainForm.Servers.OEO100GSetRXA((int)modelOEO100G.MachineID, (int)modelOEO100G.SlotIndex, input, 4);
                         }
                         收光告警4.ReadOnly = true;
                         btn收光告警4.Text = DataDefine.MSG_SET;
