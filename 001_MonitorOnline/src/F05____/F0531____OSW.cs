@@ -351,7 +351,7 @@ namespace MonitorOnline.F05设备监控
             {
                 F00自定义控件.消息框 frm = new F00自定义控件.消息框("Are you sure you want to change current channel?", "warning", 2);
                 frm.ShowDialog();
-                if (frm.flag)
+                if (frm.flag && modelOSW != null)
                 {
                     // Current is a NumericUpDown limited to 1–32, so its text parses as an int. It
                     // is still read through Text, not Value.
@@ -383,7 +383,7 @@ namespace MonitorOnline.F05设备监控
                 int value = Convert.ToInt16(Workmode.SelectedValue);
                 F00自定义控件.消息框 frm = new F00自定义控件.消息框("Are you sure you want to change work mode?", "warning", 2);
                 frm.ShowDialog();
-                if (frm.flag)
+                if (frm.flag && modelOSW != null)
                 {
 
                     MainForm .Servers.OSWSetWork((int)modelOSW.MachineID, (int)modelOSW.SlotIndex, value);
@@ -415,7 +415,7 @@ namespace MonitorOnline.F05设备监控
                     {
                         F00自定义控件.消息框 frm = new F00自定义控件.消息框("Are you sure you want to change scan channel?", "warning",2);
                         frm.ShowDialog();
-                        if (frm.flag)
+                        if (frm.flag && modelOSW != null)
                         {
                             // Sent as a zero-padded "start-end" string, for example 3 and 12
                             // become "03-12". Values of 100 or more keep all their digits, and
@@ -455,7 +455,7 @@ namespace MonitorOnline.F05设备监控
                                                          
                             F00自定义控件.消息框 frm = new F00自定义控件.消息框("Are you sure you want to change scan interval","warning", 2);
                             frm.ShowDialog();
-                            if (frm.flag)
+                            if (frm.flag && modelOSW != null)
                             {
                                 // Sent as zero-padded "hh-mm-ss", for example 1, 5, 30 becomes
                                 // "01-05-30". The fields are not range-checked, so 75 minutes goes
