@@ -256,6 +256,16 @@ namespace MonitorOnline.F05设备监控
                     this.btn发光控制A2_t1.Enabled = false;
                     this.btn发光控制A3_t1.Enabled = false;
                     this.btn工作模式1.Enabled = false;
+                    this.btn收光告警门限1.Enabled = false;
+                    this.btn收光告警门限2.Enabled = false;
+                    this.btn收光告警门限3.Enabled = false;
+                    this.btn发光编码.Enabled = false;
+                    this.btn收光编码.Enabled = false;
+                    this.btnFEC.Enabled = false;
+                    this.btnOTGE.Enabled = false;
+                    this.btnREG.Enabled = false;
+                    this.btnWRI.Enabled = false;
+                    this.btnTX.Enabled = false;
                     break;
             }
 
@@ -406,7 +416,17 @@ namespace MonitorOnline.F05设备监控
         private void F0532板卡监控CFP2200G_Shown(object sender, EventArgs e)
         {
             tMonitor = new System.Threading.Thread(DoShowMonitor);
+            tMonitor.IsBackground = true;
             tMonitor.Start();
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (!this.RecreatingHandle)
+            {
+                switchShowMonitor = false;
+            }
+            base.OnHandleDestroyed(e);
         }
 
         /// <summary>
@@ -500,7 +520,8 @@ namespace MonitorOnline.F05设备监控
                 string str = System.Text.RegularExpressions.Regex.Replace(TXCD.Text.ToString(), "[a-z]", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 string s = System.Text.RegularExpressions.Regex.Replace(TXCD.Text.ToString(), "[0-9]", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase); if (s == "C")
                 {
-                    // Text that is neither C nor H, such as the placeholder, leaves i at 0.
+                    // Text that is neither C nor H, such as the placeholder, leaves i at 0, and
+                    // nothing is sent.
                     i = Convert.ToInt16(str);
                 }
                 else if (s == "H")
@@ -509,7 +530,7 @@ namespace MonitorOnline.F05设备监控
                 }
 
                 DialogResult res = MessageBox.Show("Are you sure you want to change the luminous code of the optical module L1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (res == DialogResult.OK)
+                if (res == DialogResult.OK && i != 0)
                 {
                     MainForm.Servers.CFP2200GSetTXCD(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, i, 1);
                 }
@@ -540,7 +561,7 @@ namespace MonitorOnline.F05设备监控
                     i = Convert.ToInt32(str + "5");
                 }
                 DialogResult res = MessageBox.Show("Are you sure you want to change the receiving code of the optical module L1?", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (res == DialogResult.OK)
+                if (res == DialogResult.OK && i != 0)
                 {
                     MainForm.Servers.CFP2200GSetRXCD(modelCFP2200G.MachineID.Value, modelCFP2200G.SlotIndex.Value, i, 1);
                 }
