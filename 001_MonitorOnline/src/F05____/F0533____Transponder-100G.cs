@@ -233,7 +233,7 @@ namespace MonitorOnline.F05设备监控
         public void InitLoginerPower()
         {
             // A UserType outside these three cases keeps the designer state of the buttons, which
-            // is enabled. Only these three buttons are switched here.
+            // is enabled. The Monitor case disables every setting button.
             switch (SystemResources.LoginInfo.Loginer.UserType)
             {
                 case (int)enum用户类型.管理员:
@@ -251,8 +251,17 @@ namespace MonitorOnline.F05设备监控
                 case (int)enum用户类型.浏览员:
                     btn发光控制A1_t1.Enabled = false;
                     btn发光控制A2_t1.Enabled = false;
-                    btn发光控制A2_t1.Enabled = false;
+                    btn工作模式2.Enabled = false;
                     btn工作模式1.Enabled = false;
+                    btnFEC.Enabled = false;
+                    btnFEC2.Enabled = false;
+                    btnTX.Enabled = false;
+                    btn收光告警门限1.Enabled = false;
+                    btn收光告警门限2.Enabled = false;
+                    btnREG.Enabled = false;
+                    btnWRI.Enabled = false;
+                    btn发光编码.Enabled = false;
+                    btn收光编码.Enabled = false;
                     break;
             }
         }
@@ -449,7 +458,17 @@ namespace MonitorOnline.F05设备监控
             // The thread starts on Shown rather than in the constructor, so the window handle
             // exists before the first Invoke.
             tMonitor = new Thread(new ThreadStart(DoShowMonitor));
+            tMonitor.IsBackground = true;
             tMonitor.Start();
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (!this.RecreatingHandle)
+            {
+                switchShowMonitor = false;
+            }
+            base.OnHandleDestroyed(e);
         }
 
         private void btn收光告警门限1_Click(object sender, EventArgs e)
@@ -494,8 +513,8 @@ namespace MonitorOnline.F05设备监控
                 // change to the Text format in the constructor changes what is sent.
                 string Numerical = Regex.Replace(TXCD.Text.ToString(), @"[a-z]", "", RegexOptions.IgnoreCase);
                 string Language = Regex.Replace(TXCD.Text.ToString(), @"[0-9]", "", RegexOptions.IgnoreCase);
-                // If the text has neither prefix, as with the "—No Select—" row, tt stays 0. That
-                // 0 is what goes out if the user confirms.
+                // If the text has neither prefix, as with the "—No Select—" row, tt stays 0 and
+                // nothing is sent.
                 if (Language == "C")
                 {
                     tt = System.Convert.ToInt16(Numerical);
@@ -509,7 +528,7 @@ namespace MonitorOnline.F05设备监控
                 }
                 DialogResult dr = MessageBox.Show("Are you sure you want to change the luminous code of the optical module L1?", "",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
+                if (dr == DialogResult.OK && tt != 0)
                 {
                     MainForm.Servers.Transponder_100GSetTXCD((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, tt, 1);
                 }
@@ -542,7 +561,7 @@ namespace MonitorOnline.F05设备监控
                 }
                 DialogResult dr = MessageBox.Show("Are you sure you want to change the receiving code of the optical module L1?", "",
                                 MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
-                if (dr == DialogResult.OK)
+                if (dr == DialogResult.OK && tt != 0)
                 {
                     MainForm.Servers.Transponder_100GSetRXCD((int)ModelTransponder_100G.MachineID, (int)ModelTransponder_100G.SlotIndex, tt, 1);
                 }
