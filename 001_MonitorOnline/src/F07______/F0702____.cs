@@ -126,14 +126,28 @@ namespace MonitorOnline.F07光缆资源配置
             m_Cable.RoomID2 = Convert.ToInt32(cb所属机房2.SelectedValue.ToString());
             m_Cable.CableName = CableName.Text;
             // A blank length or fibre count leaves the model property at its default instead of
-            // failing the conversion; non-numeric text still throws here.
+            // failing the conversion; non-numeric text is rejected with a message.
             if (Length.Text != "")
             {
-                m_Cable.Length = Convert.ToDecimal(Length.Text);
+                decimal len;
+                if (!decimal.TryParse(Length.Text, out len))
+                {
+                    MessageBox.Show(DataDictionary.DataDefine.ERRMSG_ISNOT_NUMBER, "工程长度", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    Length.Focus();
+                    return;
+                }
+                m_Cable.Length = len;
             }
             if (Xinshu.Text != "")
             {
-                m_Cable.NumberXin = Convert.ToInt32(Xinshu.Text);
+                int xin;
+                if (!int.TryParse(Xinshu.Text, out xin))
+                {
+                    MessageBox.Show(DataDictionary.DataDefine.ERRMSG_ISNOT_NUMBER, "芯数", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    Xinshu.Focus();
+                    return;
+                }
+                m_Cable.NumberXin = xin;
             }
        
             // A positive result counts as success; setting DialogResult closes the modal dialog,
