@@ -351,9 +351,9 @@ namespace MonitorOnline.F07光缆资源配置
                 //提交数据到后台
                 M_Fiber bll_M_Fiber = new M_Fiber();
                 MonitorOnline.Model.M_Fiber M_Fiber = new MonitorOnline.Model.M_Fiber();
-                // CableID is the value passed into the form, not the cable chosen in cb所属光缆, so
-                // changing the combo box does not move the fiber.
-                M_Fiber.CableID = CableID;
+                // CableID is the cable chosen in cb所属光缆, so changing the combo box moves the
+                // fiber.
+                M_Fiber.CableID = Convert.ToInt32(cb所属光缆.SelectedValue);
                 M_Fiber.FiberID = FiberID;
                 M_Fiber.FiberName = FiberName.Text;
                 M_Fiber.CityID1 = Convert.ToInt32(cb所属城市1.SelectedValue);
