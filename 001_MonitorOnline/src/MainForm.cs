@@ -2099,7 +2099,7 @@ namespace MonitorOnline
         {
             if (e.Button == MouseButtons.Right)
             {
-                tnSelect1 = tv树.SelectedNode;
+                tnSelect1 = e.Node;
                 if (tnSelect1 != null)
                 {
                     string name = tnSelect1.Name.Split(':')[0];
