@@ -28,19 +28,22 @@ namespace NetSDK
             // L keeps the index of the most recent '[' and each ']' cuts out the text between
             // them. Every bracketed field is handed to the parser in reply order. For example,
             // "<C03_[STA_1][B_2]>" yields "STA_1" and then "B_2".
-            for (int i = 0; i < strExOrder.Length; i++)
+            if (strExOrder.Length > 0 && strExOrder != "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
             {
+                for (int i = 0; i < strExOrder.Length; i++)
+                {
 
-                if (strExOrder[i] == '[')
-                {
-                    L = i;
-                }
-                if (strExOrder[i] == ']')
-                {
-                    isDone = true;
-                    R = i;
-                    string tmpBack = strExOrder.Substring(L + 1, R - L - 1);
-                    exOrderOEO(SlotIndex, tmpBack);
+                    if (strExOrder[i] == '[')
+                    {
+                        L = i;
+                    }
+                    if (strExOrder[i] == ']')
+                    {
+                        isDone = true;
+                        R = i;
+                        string tmpBack = strExOrder.Substring(L + 1, R - L - 1);
+                        exOrderOEO(SlotIndex, tmpBack);
+                    }
                 }
             }
             // isDone is true once at least one ']' was seen, so a reply with no bracketed field
