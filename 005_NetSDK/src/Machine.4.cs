@@ -181,6 +181,10 @@ namespace NetSDK
             // Each ']' closes the text after the most recent '['. For example,
             // "<C03_[STA_1][B_2]>" yields "STA_1" and then "B_2", and each is handed to
             // exOrderTDCM in reply order.
+            if (str == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                str = "";
+            }
             for (i = 0; i < str.Length; i++)
             {
                 if (str[i] == '[')
@@ -276,6 +280,10 @@ namespace NetSDK
             int index1 = 0;
             int index2 = 0;
             bool bSucc = false;
+            if (str == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                str = "";
+            }
             for (i = 0; i < str.Length; i++)
             {
                 if (str[i] == '[')
@@ -597,6 +605,10 @@ namespace NetSDK
             int index1 = 0;
             int index2 = 0;
             bool bSucc = false;
+            if (str == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                str = "";
+            }
             for (i = 0; i < str.Length; i++)
             {
                 if (str[i] == '[')
@@ -995,6 +1007,7 @@ namespace NetSDK
             string strOrder = enum指令EDFA.RESET.ToString();
             string ss = "";
             ss = "<C" + SlotIndex.ToString("00") + "_[PSWD_" + Passwd + "][" + strOrder + "]>";
+            string str = Send(ss);
             return 0;
         }
         #endregion
