@@ -906,6 +906,7 @@ namespace NetSDK
                                 {
                                     if (modelCFP2200G.State != 5)
                                     {
+                                         Boolean recordedCFP2200G = false;
                                          if (modelCFP2200G.hasoptical1 == 1)
                                         {
                                             // Every row carries all ports' lanes, temperatures and
@@ -913,6 +914,7 @@ namespace NetSDK
                                             // only decide which trigger conditions apply.
                                             if (modelCFP2200G.PowerIn1 != null && modelCFP2200G.PowerOut1 != null && modelCFP2200G.W1_max != null && modelCFP2200G.W1_min != null && modelCFP2200G.TD1 != null && modelCFP2200G.Line_Rate1 != null && modelCFP2200G.Etc_Rate1 != null && modelCFP2200G.MTV1 != null && modelCFP2200G.C1 != null && modelCFP2200G.M1 != null)
                                             {
+                                                recordedCFP2200G = true;
                                                 ComFun.RecordHistroyCFP2200G(nmu.MachineID, modelCFP2200G.Description,
                                                 modelCFP2200G.Value_PowerIn1, modelCFP2200G.Value_PowerIn21, modelCFP2200G.Value_PowerIn22, modelCFP2200G.Value_PowerIn23, modelCFP2200G.Value_PowerIn24, modelCFP2200G.Value_PowerIn31, modelCFP2200G.Value_PowerIn32, modelCFP2200G.Value_PowerIn33, modelCFP2200G.Value_PowerIn34,
                                                 modelCFP2200G.Value_PowerOut1, modelCFP2200G.Value_PowerOut21, modelCFP2200G.Value_PowerOut22, modelCFP2200G.Value_PowerOut23, modelCFP2200G.Value_PowerOut24, modelCFP2200G.Value_PowerOut31, modelCFP2200G.Value_PowerOut32, modelCFP2200G.Value_PowerOut33, modelCFP2200G.Value_PowerOut34,
@@ -921,8 +923,9 @@ namespace NetSDK
                                         }
                                          if (modelCFP2200G.hasoptical2 == 1)
                                          {
-                                             if (modelCFP2200G.PowerIn21 != null && modelCFP2200G.PowerOut21 != null && modelCFP2200G.W2_max != null && modelCFP2200G.W2_min != null && modelCFP2200G.TD2 != null && modelCFP2200G.Model_Rate2 != null && modelCFP2200G.MTV2 != null && modelCFP2200G.C2 != null)
+                                             if (!recordedCFP2200G && modelCFP2200G.PowerIn21 != null && modelCFP2200G.PowerOut21 != null && modelCFP2200G.W2_max != null && modelCFP2200G.W2_min != null && modelCFP2200G.TD2 != null && modelCFP2200G.Model_Rate2 != null && modelCFP2200G.MTV2 != null && modelCFP2200G.C2 != null)
                                              {
+                                                 recordedCFP2200G = true;
                                                  ComFun.RecordHistroyCFP2200G(nmu.MachineID, modelCFP2200G.Description,
                                                 modelCFP2200G.Value_PowerIn1, modelCFP2200G.Value_PowerIn21, modelCFP2200G.Value_PowerIn22, modelCFP2200G.Value_PowerIn23, modelCFP2200G.Value_PowerIn24, modelCFP2200G.Value_PowerIn31, modelCFP2200G.Value_PowerIn32, modelCFP2200G.Value_PowerIn33, modelCFP2200G.Value_PowerIn34,
                                                 modelCFP2200G.Value_PowerOut1, modelCFP2200G.Value_PowerOut21, modelCFP2200G.Value_PowerOut22, modelCFP2200G.Value_PowerOut23, modelCFP2200G.Value_PowerOut24, modelCFP2200G.Value_PowerOut31, modelCFP2200G.Value_PowerOut32, modelCFP2200G.Value_PowerOut33, modelCFP2200G.Value_PowerOut34,
@@ -931,7 +934,7 @@ namespace NetSDK
                                          }
                                          if (modelCFP2200G.hasoptical3 == 1)
                                          {
-                                             if (modelCFP2200G.PowerIn31 != null && modelCFP2200G.PowerOut31 != null && modelCFP2200G.W3_max != null && modelCFP2200G.W3_min != null && modelCFP2200G.TD3 != null && modelCFP2200G.Model_Rate3 != null && modelCFP2200G.MTV3 != null && modelCFP2200G.C3 != null)
+                                             if (!recordedCFP2200G && modelCFP2200G.PowerIn31 != null && modelCFP2200G.PowerOut31 != null && modelCFP2200G.W3_max != null && modelCFP2200G.W3_min != null && modelCFP2200G.TD3 != null && modelCFP2200G.Model_Rate3 != null && modelCFP2200G.MTV3 != null && modelCFP2200G.C3 != null)
                                              {
                                                  ComFun.RecordHistroyCFP2200G(nmu.MachineID, modelCFP2200G.Description,
                                                 modelCFP2200G.Value_PowerIn1, modelCFP2200G.Value_PowerIn21, modelCFP2200G.Value_PowerIn22, modelCFP2200G.Value_PowerIn23, modelCFP2200G.Value_PowerIn24, modelCFP2200G.Value_PowerIn31, modelCFP2200G.Value_PowerIn32, modelCFP2200G.Value_PowerIn33, modelCFP2200G.Value_PowerIn34,
