@@ -403,8 +403,9 @@ namespace NetSDK
                 if (board == null || board.BoardType != iBoardType)
                 {
                     // "0300" is the reply for an empty slot, so nothing is recorded for it. An
-                    // existing record of another type is also left untouched in that case.
-                    if (strTemp != "0300")//没有板卡返回0300
+                    // existing record of another type is also left untouched in that case, and
+                    // when any other unrecognised reply (type 0) comes.
+                    if (strTemp != "0300" && (iBoardType != 0 || board == null))//没有板卡返回0300
                     {
                         if (board != null && board.BoardType != iBoardType) //板类型发生改变
                         {
@@ -434,13 +435,15 @@ namespace NetSDK
                     // Online at 0. That is treated as offline, so the record is resubmitted as
                     // online.
                     Int32.TryParse(board.Online.ToString(),out Online);
+                    Int32.TryParse(board.BoardID.ToString(), out  BoardID);
                     // When the stored type matches, the row is only rewritten if the card was
                     // offline. In this branch the stored type already equals iBoardType, so only
                     // the Online test can pass.
                     if (Online == 0 || (board.BoardType != iBoardType && switchGetInfo))
                     {
-                        // BoardID keeps its default of 0 when neither branch submits. An in-memory
-                        // model created below in that case is built with BoardID 0.
+                        // BoardID keeps its default of 0 when no record exists and none is
+                        // submitted. An in-memory model created below in that case is built with
+                        // BoardID 0.
                         Int32.TryParse(board.BoardID.ToString(), out  BoardID);
                         board.BoardID = BoardID;
                         board.Online = 1;
