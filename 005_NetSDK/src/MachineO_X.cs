@@ -437,6 +437,10 @@ namespace NetSDK
             int Endingdex = 0;
             bool ok = false;  //判断是否有返回值
 
+            if (recvInfo == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                recvInfo = "";
+            }
             for (int i = 0; i < recvInfo.Length; i++)
             {
                 // Each bracket pair is handed to exOrderYEDFA in reply order. The AS_ fields read
@@ -646,6 +650,10 @@ namespace NetSDK
             int Endingdex = 0;
             bool ok = false;  //判断是否有返回值
 
+            if (recvInfo == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                recvInfo = "";
+            }
             for (int i = 0; i < recvInfo.Length; i++)
             {
                 // Each bracket pair is handed to exOrderOEO100G in reply order, so the hasoptical
@@ -672,15 +680,15 @@ namespace NetSDK
                     // && binds tighter than ||, so each "hasopticalN == 1 && alarm == 4" pair is
                     // one term. A channel whose hasoptical flag is not 1 never raises State,
                     // whatever its alarm value.
-                    if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 4 || model.hasoptical2 == 1 && model.AS_PowerInAlm1 == 4 || model.hasoptical3 == 1 && model.AS_PowerInAlm1 == 4 || model.hasoptical4 == 1 && model.AS_PowerInAlm1 == 4 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 4 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 4 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 4 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 4)
+                    if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 4 || model.hasoptical2 == 1 && model.AS_PowerInAlm2 == 4 || model.hasoptical3 == 1 && model.AS_PowerInAlm3 == 4 || model.hasoptical4 == 1 && model.AS_PowerInAlm4 == 4 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 4 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 4 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 4 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 4)
                     {
                         model.State = 4;
                     }
-                    else if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 3 || model.hasoptical2 == 1 && model.AS_PowerInAlm1 == 3 || model.hasoptical3 == 1 && model.AS_PowerInAlm1 == 3 || model.hasoptical4 == 1 && model.AS_PowerInAlm1 == 3 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 3 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 3 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 3 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 3)
+                    else if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 3 || model.hasoptical2 == 1 && model.AS_PowerInAlm2 == 3 || model.hasoptical3 == 1 && model.AS_PowerInAlm3 == 3 || model.hasoptical4 == 1 && model.AS_PowerInAlm4 == 3 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 3 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 3 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 3 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 3)
                     {
                         model.State = 3;
                     }
-                    else if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 2 || model.hasoptical2 == 1 && model.AS_PowerInAlm1 == 2 || model.hasoptical3 == 1 && model.AS_PowerInAlm1 == 2 || model.hasoptical4 == 1 && model.AS_PowerInAlm1 == 2 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 2 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 2 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 2 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 2)
+                    else if (model.hasoptical1 == 1 && model.AS_PowerInAlm1 == 2 || model.hasoptical2 == 1 && model.AS_PowerInAlm2 == 2 || model.hasoptical3 == 1 && model.AS_PowerInAlm3 == 2 || model.hasoptical4 == 1 && model.AS_PowerInAlm4 == 2 || model.hasoptical1 == 1 && model.AS_PowerOutAlm1 == 2 || model.hasoptical2 == 1 && model.AS_PowerOutAlm2 == 2 || model.hasoptical3 == 1 && model.AS_PowerOutAlm3 == 2 || model.hasoptical4 == 1 && model.AS_PowerOutAlm4 == 2)
                     {
                         model.State = 2;
                     }
@@ -864,6 +872,10 @@ namespace NetSDK
             int Endingdex = 0;
             bool ok = false;  //判断是否有返回值
 
+            if (recvInfo == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                recvInfo = "";
+            }
             for (int i = 0; i < recvInfo.Length; i++)
             {
                 if (recvInfo[i] == '[') Begindex = i;    //如果是先关于括号较!重新则进行赋值  
@@ -953,6 +965,10 @@ namespace NetSDK
             int Endingdex = 0;
             bool ok = false;  //判断是否有返回值
 
+            if (recvInfo == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                recvInfo = "";
+            }
             for (int i = 0; i < recvInfo.Length; i++)
             {
                 if (recvInfo[i] == '[') Begindex = i;    //如果是先关于括号较!重新则进行赋值  
