@@ -923,9 +923,9 @@ namespace NetSDK
                         // A snapshot is written on every 0 reading, not only on transitions. The
                         // Value_ getters for all nine inputs, nine outputs, three temperatures, C1
                         // to C3 and M1 unwrap with .Value, so any of them still null throws
-                        // InvalidOperationException, even though this guard checks only the
-                        // channel 1 fields.
-                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        // InvalidOperationException, so this guard checks all of them as well as
+                        // the channel 1 fields.
+                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && SnapshotReady())
                         {
                             // The final argument is always 0 in every call in this class.
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1,0);
@@ -1032,10 +1032,9 @@ namespace NetSDK
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        // The guard checks channel 2 fields, but the snapshot call reads every
-                        // channel's Value_ getter. Channel 1 or 3 values that are still null will
-                        // throw here.
-                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && C2 != null)
+                        // The guard checks channel 2 fields and, since the snapshot call reads every
+                        // channel's Value_ getter, that none of those values is still null.
+                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && C2 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1129,7 +1128,7 @@ namespace NetSDK
                     {
                         // The guard checks channel 3 fields, and the snapshot still reads all
                         // channels.
-                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && C3 != null)
+                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && C3 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1,0);
                         }
@@ -1224,7 +1223,7 @@ namespace NetSDK
                     {
                         // The repeated terms reduce to the channel 1 check, PowerIn1, PowerOut1,
                         // W1, MTV1, M1 and C1.
-                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1314,7 +1313,7 @@ namespace NetSDK
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && C2 != null)
+                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && C2 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1403,7 +1402,7 @@ namespace NetSDK
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && C3 != null)
+                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && C3 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1496,7 +1495,7 @@ namespace NetSDK
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1578,14 +1577,14 @@ namespace NetSDK
 
             set
             {
-                // The laser 2 temperature alarm is gated on hasoptical2, but its snapshot guard
-                // checks channel 1 fields.
+                // The laser 2 temperature alarm is gated on hasoptical2; its snapshot guard
+                // checks channel 1 fields and every field the snapshot reads.
                 if (hasoptical2 == 1)
                 {
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1674,7 +1673,7 @@ namespace NetSDK
                     ComFun c = new ComFun();
                     if (value == 0)
                     {
-                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && SnapshotReady())
                         {
                             ComFun.RecordHistroyCFP2200G(MachineID, Description, Value_PowerIn1, Value_PowerIn21, Value_PowerIn22, Value_PowerIn23, Value_PowerIn24, Value_PowerIn31, Value_PowerIn32, Value_PowerIn33, Value_PowerIn34, Value_PowerOut1, Value_PowerOut21, Value_PowerOut22, Value_PowerOut23, Value_PowerOut24, Value_PowerOut31, Value_PowerOut32, Value_PowerOut33, Value_PowerOut34, Value_MTV1, Value_MTV2, Value_MTV3, Value_C1, Value_C2, Value_C3, Value_M1, 0);
                         }
@@ -1910,6 +1909,13 @@ namespace NetSDK
         /// </summary>
         public int State = 5;
         public string FactoryDate = "";
+
+        private bool SnapshotReady()
+        {
+            return PowerIn1 != null && PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null
+                && PowerOut1 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null
+                && MTV1 != null && MTV2 != null && MTV3 != null && C1 != null && C2 != null && C3 != null && M1 != null;
+        }
 
         /// <summary>
         /// 构造函数
