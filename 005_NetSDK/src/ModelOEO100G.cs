@@ -836,7 +836,7 @@ namespace NetSDK
                         // nullable and throws if the field is still null. History is written on
                         // every write of 0, not only on the first one, so a lasting alarm adds a
                         // row per update.
-                        if (PowerIn11 != null && PowerIn12 != null && PowerIn13 != null && PowerIn14 != null && PowerOut11 != null && PowerOut12 != null && PowerOut13 != null && PowerOut14 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn11 != null && PowerIn12 != null && PowerIn13 != null && PowerIn14 != null && PowerOut11 != null && PowerOut12 != null && PowerOut13 != null && PowerOut14 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && R1 != null && TD1 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -935,7 +935,7 @@ namespace NetSDK
                     {
                         // These are all the fields whose Value_ getters are read below. A null
                         // here would make the getter throw.
-                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && M2 != null && C2 != null)
+                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && M2 != null && C2 != null && R2 != null && TD2 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1021,7 +1021,7 @@ namespace NetSDK
                     if (value == 0)
                     {
                         // Guard against null fields, because the Value_ getters below would throw.
-                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && M3 != null && C3 != null)
+                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && M3 != null && C3 != null && R3 != null && TD3 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1108,7 +1108,7 @@ namespace NetSDK
                     if (value == 0)
                     {
                         // Guard against null fields, because the Value_ getters below would throw.
-                        if (PowerIn41 != null && PowerIn42 != null && PowerIn43 != null && PowerIn44 != null && PowerOut41 != null && PowerOut42 != null && PowerOut43 != null && PowerOut44 != null && W4_max != null && W4_min != null && MTV4 != null && M4 != null && C4 != null)
+                        if (PowerIn41 != null && PowerIn42 != null && PowerIn43 != null && PowerIn44 != null && PowerOut41 != null && PowerOut42 != null && PowerOut43 != null && PowerOut44 != null && W4_max != null && W4_min != null && MTV4 != null && M4 != null && C4 != null && R4 != null && TD4 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1196,7 +1196,7 @@ namespace NetSDK
                     if (value == 0)
                     {
                         // Guard against null fields, because the Value_ getters below would throw.
-                        if (PowerIn11 != null && PowerIn12 != null && PowerIn13 != null && PowerIn14 != null && PowerOut11 != null && PowerOut12 != null && PowerOut13 != null && PowerOut14 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn11 != null && PowerIn12 != null && PowerIn13 != null && PowerIn14 != null && PowerOut11 != null && PowerOut12 != null && PowerOut13 != null && PowerOut14 != null && W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null && R1 != null && TD1 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1282,7 +1282,7 @@ namespace NetSDK
                     //电平监测2
                     if (value == 0)
                     {
-                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && M2 != null && C2 != null)
+                        if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null && W2_max != null && W2_min != null && MTV2 != null && M2 != null && C2 != null && R2 != null && TD2 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1367,7 +1367,7 @@ namespace NetSDK
                     //电平监测3
                     if (value == 0)
                     {
-                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && M3 != null && C3 != null)
+                        if (PowerIn31 != null && PowerIn32 != null && PowerIn33 != null && PowerIn34 != null && PowerOut31 != null && PowerOut32 != null && PowerOut33 != null && PowerOut34 != null && W3_max != null && W3_min != null && MTV3 != null && M3 != null && C3 != null && R3 != null && TD3 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
@@ -1449,7 +1449,7 @@ namespace NetSDK
                     //电平监测4
                     if (value == 0)
                     {
-                        if (PowerIn41 != null && PowerIn42 != null && PowerIn43 != null && PowerIn44 != null && PowerOut41 != null && PowerOut42 != null && PowerOut43 != null && PowerOut44 != null && W4_max != null && W4_min != null && MTV4 != null && M4 != null && C4 != null)
+                        if (PowerIn41 != null && PowerIn42 != null && PowerIn43 != null && PowerIn44 != null && PowerOut41 != null && PowerOut42 != null && PowerOut43 != null && PowerOut44 != null && W4_max != null && W4_min != null && MTV4 != null && M4 != null && C4 != null && R4 != null && TD4 != null)
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
