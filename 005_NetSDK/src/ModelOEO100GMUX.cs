@@ -1084,8 +1084,7 @@ namespace NetSDK
                     NetSDK.ComFun cf = new NetSDK.ComFun();
 
                     // The history check here requires all four input and all four output lanes.
-                    // The PowerOutAlmA1 and PowerInAlmA1 setters check only lane 1, yet they pass
-                    // all eight lanes.
+                    // The PowerOutAlmA1 and PowerInAlmA1 setters check the same eight lanes.
                     if ((((value == 0)) && this.PowerInA1.HasValue && this.PowerInA2.HasValue && this.PowerInA3.HasValue && this.PowerInA4.HasValue && this.PowerOutA1.HasValue && this.PowerOutA2.HasValue && this.PowerOutA3.HasValue && this.PowerOutA4.HasValue && this.W5_max.HasValue && this.W5_min.HasValue && this.D5.HasValue && this.R5.HasValue && this.MTV5.HasValue && this.C5.HasValue && this.M5.HasValue))
                     {
                         NetSDK.ComFun.RecordHistroyOEO100GMUX(this.MachineID, this.Description, Value_PowerInA1, Value_PowerInA2, Value_PowerInA3, Value_PowerInA4, Value_PowerOutA1, Value_PowerOutA2, Value_PowerOutA3, Value_PowerOutA4, Value_W5_max, Value_W5_min, Value_D5, Value_R5, Value_MTV5, Value_C5, Value_M5, 5, 1);
@@ -1535,10 +1534,10 @@ namespace NetSDK
                 {
                     NetSDK.ComFun cf = new NetSDK.ComFun();
 
-                    // Only lane 1 of input and output is checked, but the call reads all four
-                    // lanes. If PowerInA2..A4 or PowerOutA2..A4 is null, Value_* throws before the
-                    // history row is written and before the alarm checks below run.
-                    if ((((value == 0)) && this.PowerInA1.HasValue && this.PowerOutA1.HasValue && this.W5_max.HasValue && this.W5_min.HasValue && this.D5.HasValue && this.R5.HasValue && this.MTV5.HasValue && this.C5.HasValue && this.M5.HasValue))
+                    // All four lanes of input and output are checked, because the call reads all
+                    // four lanes. If any lane is null, the history row is skipped and the alarm
+                    // checks below still run.
+                    if ((((value == 0)) && this.PowerInA1.HasValue && this.PowerInA2.HasValue && this.PowerInA3.HasValue && this.PowerInA4.HasValue && this.PowerOutA1.HasValue && this.PowerOutA2.HasValue && this.PowerOutA3.HasValue && this.PowerOutA4.HasValue && this.W5_max.HasValue && this.W5_min.HasValue && this.D5.HasValue && this.R5.HasValue && this.MTV5.HasValue && this.C5.HasValue && this.M5.HasValue))
                     {
                         NetSDK.ComFun.RecordHistroyOEO100GMUX(this.MachineID, this.Description, Value_PowerInA1, Value_PowerInA2, Value_PowerInA3, Value_PowerInA4, Value_PowerOutA1, Value_PowerOutA2, Value_PowerOutA3, Value_PowerOutA4, Value_W5_max, Value_W5_min, Value_D5, Value_R5, Value_MTV5, Value_C5, Value_M5, 5, 1);
                     }
@@ -1851,7 +1850,7 @@ namespace NetSDK
         }
         /// <summary>
         /// Input power alarm for the aggregate side: events 312/317, column Name5. It has the same
-        /// lane-1-only precondition as PowerOutAlmA1.
+        /// all-lane precondition as PowerOutAlmA1.
         /// </summary>
         public int Value_PowerInAlmA1
         {
@@ -1865,9 +1864,9 @@ namespace NetSDK
                 {
                     NetSDK.ComFun cf = new NetSDK.ComFun();
 
-                    // Lanes A2..A4 are read without a HasValue check. Any of them being null
-                    // throws from the getter inside the call.
-                    if ((((value == 0)) && this.PowerInA1.HasValue && this.PowerOutA1.HasValue && this.W5_max.HasValue && this.W5_min.HasValue && this.D5.HasValue && this.R5.HasValue && this.MTV5.HasValue && this.C5.HasValue && this.M5.HasValue))
+                    // Lanes A2..A4 are checked as well, since the call reads them through the
+                    // Value_* getters.
+                    if ((((value == 0)) && this.PowerInA1.HasValue && this.PowerInA2.HasValue && this.PowerInA3.HasValue && this.PowerInA4.HasValue && this.PowerOutA1.HasValue && this.PowerOutA2.HasValue && this.PowerOutA3.HasValue && this.PowerOutA4.HasValue && this.W5_max.HasValue && this.W5_min.HasValue && this.D5.HasValue && this.R5.HasValue && this.MTV5.HasValue && this.C5.HasValue && this.M5.HasValue))
                     {
                         NetSDK.ComFun.RecordHistroyOEO100GMUX(this.MachineID, this.Description, Value_PowerInA1, Value_PowerInA2, Value_PowerInA3, Value_PowerInA4, Value_PowerOutA1, Value_PowerOutA2, Value_PowerOutA3, Value_PowerOutA4, Value_W5_max, Value_W5_min, Value_D5, Value_R5, Value_MTV5, Value_C5, Value_M5, 5, 1);
                     }
