@@ -339,10 +339,10 @@ namespace NetSDK
         public int Value_AlarmPutIn1 { get { return (int)AlarmPutIn1; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        // INLOS, DIR, PSW1, PSW2, PIAD, POAD and PILM are not in this check, yet
-                        // the history call reads their getters. A report that arrives before those
-                        // are known therefore throws here.
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        // INLOS, DIR, PSW1, PSW2, PIAD, POAD and PILM are part of this check too,
+                        // because the history call reads their getters. A report that arrives
+                        // before those are known writes no history.
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             // Gain from the current stored readings. For example, out 16 and in -5
                             // give 21.
@@ -381,7 +381,7 @@ namespace NetSDK
         public int Value_AlarmPutIn2 { get { return (int)AlarmPutIn2; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -413,7 +413,7 @@ namespace NetSDK
         public int Value_AlarmPutOut1 { get { return (int)AlarmPutOut1; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -444,7 +444,7 @@ namespace NetSDK
         public int Value_AlarmPutOut2 { get { return (int)AlarmPutOut2; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -476,7 +476,7 @@ namespace NetSDK
         public int Value_AlarmTModule { get { return (int)AlarmTModule; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -518,7 +518,7 @@ namespace NetSDK
         public int Value_AlarmTPump1 { get { return (int)AlarmTPump1; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -539,14 +539,13 @@ namespace NetSDK
                         }
                     }
 
-                    // The closed level is set only while the account is "admin". For any other
-                    // account AS_AlarmTPump1 keeps the open level after recovery, while
-                    // AlarmTPump1 still becomes 1 below.
+                    // The closed level is set for every account. The close event is logged only
+                    // while the account is "admin".
                     if (AlarmTPump1 == 0 && AlarmTPump1 != null && value == 1)
                     {
+                        AS_AlarmTPump1 = (int)SystemResources.ConstData.htEventLevel[DataDefine.DataAlarm.泵浦LD温度告警关闭];
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            AS_AlarmTPump1 = (int)SystemResources.ConstData.htEventLevel[DataDefine.DataAlarm.泵浦LD温度告警关闭];
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                             {
                                 comrepeater.RecordEvent(MachineID, BoardID, Description, DataDefine.DataAlarm.泵浦LD温度告警关闭, DataDefine.ht事件类型[DataDefine.DataAlarm.泵浦LD温度告警关闭].ToString());
@@ -562,7 +561,7 @@ namespace NetSDK
         public int Value_AlarmTPump2 { get { return (int)AlarmTPump2; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -598,7 +597,7 @@ namespace NetSDK
         public int Value_AlarmEPump1 { get { return (int)AlarmEPump1; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -635,7 +634,7 @@ namespace NetSDK
         public int Value_AlarmEPump2 { get { return (int)AlarmEPump2; } set { ComFun comrepeater = new ComFun(); if (value == 0) {
                         #region 光1中断后,即使光功率正常上报也不报事件，只记录历史
 
-                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null)
+                        if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
                             decimal? Gain = PowerOut - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
