@@ -212,16 +212,18 @@ namespace NetSDK
                     ComFun comfun = new ComFun();
 
                     // Every 0 saves a history row, even when the alarm was already active, but
-                    // only once all the port 1 readings it checks are present; otherwise the
+                    // only once all the readings it checks are present; otherwise the
                     // Value_ getters in the call would throw. Readings must therefore be set
                     // before the alarm flags in each poll.
                     if (value == 0)
                     {
-                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && MTV1 != null && M1 != null && C1 != null &&
+                           PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null &&
+                           PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
+                           MTV2 != null && C2 != null)
                         {
                             // The snapshot carries both ports' readings through Value_ getters, so
-                            // port 2 fields that are still null also throw here despite passing
-                            // only the port 1 check.
+                            // the port 2 fields it reads are checked as well.
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
                                         Value_PowerIn21, Value_PowerIn22, Value_PowerIn23,
@@ -308,11 +310,12 @@ namespace NetSDK
 
                     if (value == 0)
                     {
-                        // Checks only the port 2 readings, while the snapshot also reads port 1
-                        // values such as Value_PowerIn1 and Value_M1, which throw if still null.
+                        // Checks the port 2 readings and the port 1 values the snapshot also
+                        // reads, such as Value_PowerIn1 and Value_M1, which throw if still null.
                         if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null &&
                            PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
-                           W2_max != null && W2_min != null && MTV2 != null && C2 != null)
+                           W2_max != null && W2_min != null && MTV2 != null && C2 != null &&
+                           PowerIn1 != null && PowerOut1 != null && MTV1 != null && M1 != null && C1 != null)
                         {
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
@@ -390,7 +393,10 @@ namespace NetSDK
 
                     if (value == 0)
                     {
-                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && MTV1 != null && M1 != null && C1 != null)
+                        if (PowerIn1 != null && PowerOut1 != null && W1_max != null && MTV1 != null && M1 != null && C1 != null &&
+                           PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null &&
+                           PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
+                           MTV2 != null && C2 != null)
                         {
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
@@ -468,7 +474,8 @@ namespace NetSDK
                     {
                         if (PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null &&
                            PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
-                           W2_max != null && W2_min != null && MTV2 != null && C2 != null)
+                           W2_max != null && W2_min != null && MTV2 != null && C2 != null &&
+                           PowerIn1 != null && PowerOut1 != null && MTV1 != null && M1 != null && C1 != null)
                         {
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
@@ -547,7 +554,10 @@ namespace NetSDK
                         // This check also requires W1_min, unlike the input and output alarms of
                         // port 1.
                         if (PowerIn1 != null && PowerOut1 != null &&
-                           W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                           W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null &&
+                           PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null &&
+                           PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
+                           MTV2 != null && C2 != null)
                         {
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
@@ -610,8 +620,8 @@ namespace NetSDK
         }
 
         /// <summary>
-        /// Gated on hasoptical2 with codes 406 and 408, but both the snapshot check and the name
-        /// lookup use port 1 fields (PowerIn1, W1_max, Name1).
+        /// Gated on hasoptical2 with codes 406 and 408, but the name lookup uses Name1 and the
+        /// snapshot check also requires the port 1 W1_max and W1_min.
         /// </summary>
         public int Value_MTVAlm2
         {
@@ -624,11 +634,10 @@ namespace NetSDK
 
                     if (value == 0)
                     {
-                        // The repeated conditions check the same port 1 fields; no port 2 reading
-                        // is checked before the snapshot reads them.
-                        if (PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && PowerIn1 != null && 
-                            PowerOut1 != null && PowerOut1 != null && PowerOut1 != null && PowerOut1 != null &&
-                            W1_max != null && W1_min != null && MTV1 != null && M1 != null && C1 != null)
+                        // Every port 1 and port 2 reading the snapshot reads is checked first.
+                        if (PowerIn1 != null && PowerIn21 != null && PowerIn22 != null && PowerIn23 != null && PowerIn24 != null && 
+                            PowerOut1 != null && PowerOut21 != null && PowerOut22 != null && PowerOut23 != null && PowerOut24 != null &&
+                            W1_max != null && W1_min != null && MTV1 != null && MTV2 != null && M1 != null && C1 != null && C2 != null)
                         {
                             ComFun.RecordHistroyTransponder_100G(
                                         MachineID, Description, Value_PowerIn1,
