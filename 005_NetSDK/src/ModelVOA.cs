@@ -136,8 +136,7 @@ namespace NetSDK
             get { return CP1.Value; }
             set
             {
-                // CP and CV points are stored without raising events. CV1 and CV2 also gate the
-                // events for V1 and V2.
+                // CP and CV points are stored without raising events.
                 CP1 = value;
             }
         }
@@ -218,10 +217,8 @@ namespace NetSDK
             set
             {
                 ComFun common = new ComFun();
-                // This compares against V1 but checks CV1 for null, not V1. While CV1 is still
-                // null no event is raised, even when V1 changes; once CV1 is set, the first write
-                // to V1 (null to a value) counts as a change and raises event 155.
-                if (V1 != value && CV1 != null)
+                // Any change in V1 raises event 155, but the first write after null does not.
+                if (V1 != value && V1 != null)
                 {
                     AS_V1 = (int)ConstData.htEventLevel[155];
                     if (LoginInfo.Loginer.UserAccount == "admin")
@@ -255,9 +252,9 @@ namespace NetSDK
             set
             {
                 ComFun common = new ComFun();
-                // The same rule as V1: the null check is on CV2, so the first V2 write after CV2
-                // is set raises event 156.
-                if (V2 != value && CV2 != null)
+                // The same rule as V1: any change in V2 raises event 156, but the first write
+                // after null does not.
+                if (V2 != value && V2 != null)
                 {
                     AS_V2 = (int)ConstData.htEventLevel[156];
                     if (LoginInfo.Loginer.UserAccount == "admin")
