@@ -687,16 +687,10 @@ namespace NetSDK
                     AS_AlarmTPump1 = (int)SystemResources.ConstData.htEventLevel[(int)SystemResources.HT事件类型.泵浦1温度报警];
                 }
                 // Unlike the other alarms, a first reading of 1 with no previous value also counts
-                // as recovery here, and the recovery severity is applied only when the logged-in
-                // account is admin, so for other users the alarm severity stays after the pump
-                // recovers.
+                // as recovery here.
                 if ((AlarmTPump1 == 0 || AlarmTPump1 == null) && value == 1)
                 {
-                    if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
-                    {
-                        AS_AlarmTPump1 = (int)SystemResources.ConstData.htEventLevel[(int)SystemResources.HT事件类型.泵浦1温度恢复];
-                    }
-
+                    AS_AlarmTPump1 = (int)SystemResources.ConstData.htEventLevel[(int)SystemResources.HT事件类型.泵浦1温度恢复];
                 }
                 this.AlarmTPump1 = value;
             }
@@ -855,8 +849,8 @@ namespace NetSDK
         public int? Online = null;
         /// <summary>
         /// Only a drop to 0 from a known non-zero value is handled: the first reading never alarms,
-        /// and coming back online changes neither the severity nor the event log, so AS_Online
-        /// keeps the offline level.
+        /// and coming back online restores AS_Online to its initial level without logging an
+        /// event.
         /// </summary>
         public int Value_Online
         {
@@ -877,6 +871,10 @@ namespace NetSDK
                         ComFun comfun = new ComFun();
                         comfun.RecordEvent(MachineID, BoardID, Description, 192, DataDefine.ht事件类型[192].ToString());
                     }
+                }
+                else if (Online == 0 && value != 0)
+                {
+                    AS_Online = 1;
                 }
                 this.Online = value;
             }
