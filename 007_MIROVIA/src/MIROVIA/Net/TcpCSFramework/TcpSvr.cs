@@ -206,8 +206,11 @@ namespace MIROVIA.Net.TcpCSFramework
             if (closeClient != null)
             {
                 closeClient.Datagram = null;
-                this._sessionTable.Remove(closeClient.ID);
-                this._clientCount = (ushort) (this._clientCount - 1);
+                lock (this)
+                {
+                    this._sessionTable.Remove(closeClient.ID);
+                    this._clientCount = (ushort) (this._clientCount - 1);
+                }
                 if(ClientClose != null)
                     ClientClose(this, new NetEventArgs(closeClient));
                 closeClient.Close();
@@ -293,16 +296,21 @@ namespace MIROVIA.Net.TcpCSFramework
                         {
                             this.ServerFull(this, new NetEventArgs(new Session(socket)));
                         }
+                        socket.Close();
                     }
                     else
                     {
                         flag = 4;
                         Session be = new Session(socket);
-                        this._sessionTable.Add(be.ID, be);
-                        flag = 5;
-                        this._clientCount = (ushort) (this._clientCount + 1);
+                        lock (this)
+                        {
+                            this._sessionTable.Add(be.ID, be);
+                            flag = 5;
+                            this._clientCount = (ushort) (this._clientCount + 1);
+                        }
                         flag = 6;
-                        socket.BeginReceive(this._recvDataBuffer, 0, this._recvDataBuffer.Length, SocketFlags.None, new AsyncCallback(this.ReceiveData), socket);
+                        byte[] recvDataBuffer = new byte[DefaultBufferSize];
+                        socket.BeginReceive(recvDataBuffer, 0, recvDataBuffer.Length, SocketFlags.None, new AsyncCallback(this.ReceiveData), new object[] { socket, recvDataBuffer });
                         flag = 7;
                         if (this.ClientConn != null)
                         {
@@ -315,6 +323,10 @@ namespace MIROVIA.Net.TcpCSFramework
                 catch (SocketException e)
                 {
                     System.Console.WriteLine("11:step" + flag + e.Message);
+                    if (this._isRun)
+                    {
+                        this._svrSock.BeginAccept(new AsyncCallback(this.AcceptConn), this._svrSock);
+                    }
                 }
                 catch (ObjectDisposedException e2)
                 {
@@ -340,7 +352,9 @@ namespace MIROVIA.Net.TcpCSFramework
         //异步的接受数据报
         protected virtual void ReceiveData(IAsyncResult iar)
         {
-            Socket client = (Socket)iar.AsyncState;
+            object[] state = (object[])iar.AsyncState;
+            Socket client = (Socket)state[0];
+            byte[] recvDataBuffer = (byte[])state[1];
             try
             {
                 int count = client.EndReceive(iar);
@@ -362,7 +376,7 @@ namespace MIROVIA.Net.TcpCSFramework
                                 Debug.Assert(!(parent == null));
                                 if (!(parent.DatagramBytesRecvLength < parent.DatagramHeadBytes.Length + 4))
                                 {
-                                    parent.DatagramBytes[parent.DatagramBytesRecvLength] = this._recvDataBuffer[i];
+                                    parent.DatagramBytes[parent.DatagramBytesRecvLength] = recvDataBuffer[i];
                                     parent.DatagramBytesRecvLength = (ushort) (parent.DatagramBytesRecvLength + 1);
                                     if (parent.DatagramBytesRecvLength == parent.DatagramBytes.Length)
                                     {
@@ -392,19 +406,19 @@ namespace MIROVIA.Net.TcpCSFramework
                                 else
                                 {
                                     if (((parent.DatagramBytesRecvLength >= 0) && (parent.DatagramBytesRecvLength < parent.DatagramHeadBytes.Length)) &&
-                                        (this._recvDataBuffer[i] == parent.DatagramHeadBytes[parent.DatagramBytesRecvLength]))
+                                        (recvDataBuffer[i] == parent.DatagramHeadBytes[parent.DatagramBytesRecvLength]))
                                     {
                                         if (parent.DatagramBytes == null)
                                         {
                                             parent.DatagramBytes = new byte[6];
                                         }
-                                        parent.DatagramBytes[parent.DatagramBytesRecvLength] = this._recvDataBuffer[i];
+                                        parent.DatagramBytes[parent.DatagramBytesRecvLength] = recvDataBuffer[i];
                                         parent.DatagramBytesRecvLength = (ushort) (parent.DatagramBytesRecvLength + 1);
                                     }
                                     else if (((parent.DatagramBytesRecvLength >= parent.DatagramHeadBytes.Length) && 
                                         (parent.DatagramBytesRecvLength < parent.DatagramHeadBytes.Length + 4)))
                                     {
-                                        parent.DatagramBytes[parent.DatagramBytesRecvLength] = this._recvDataBuffer[i];
+                                        parent.DatagramBytes[parent.DatagramBytesRecvLength] = recvDataBuffer[i];
                                         parent.DatagramBytesRecvLength = (ushort) (parent.DatagramBytesRecvLength + 1);
                                         if (parent.DatagramBytesRecvLength == parent.DatagramHeadBytes.Length + 4)
                                         {
@@ -434,7 +448,7 @@ namespace MIROVIA.Net.TcpCSFramework
                         }
                     else
                     {
-                        string str = this._coder.GetEncodingString(this._recvDataBuffer, count);
+                        string str = this._coder.GetEncodingString(recvDataBuffer, count);
                         if (this.RecvData != null)
                         {
                             Session session1 = this.FindSession(client);
@@ -464,7 +478,7 @@ namespace MIROVIA.Net.TcpCSFramework
                             }
                         }
                     }
-                    client.BeginReceive(this._recvDataBuffer, 0, this._recvDataBuffer.Length, SocketFlags.None, new AsyncCallback(this.ReceiveData), client);
+                    client.BeginReceive(recvDataBuffer, 0, recvDataBuffer.Length, SocketFlags.None, new AsyncCallback(this.ReceiveData), state);
                 }
             }
             catch (SocketException e)
