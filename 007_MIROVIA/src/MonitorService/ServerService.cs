@@ -1335,10 +1335,21 @@ namespace MonitorService
                 String path = SystemResources.ConstData.path;
                 if (path != "")
                 {
-                    string[] filesarray =  Directory.GetFiles(path);
-                    // icount is taken once per scan. With imoverecordcount at 0, every file in the
-                    // snapshot passes the test whenever at least two files exist.
+                    string[] filesarray;
+                    try
+                    {
+                        filesarray = Directory.GetFiles(path);
+                    }
+                    catch (Exception ex)
+                    {
+                        filesarray = new string[0];
+                    }
+                    // GetFiles gives no order; sorted, the last yyyyMMddHHmmss name is the newest.
+                    Array.Sort(filesarray, StringComparer.Ordinal);
+                    // icount is taken once per scan. imoverecordcount counts the files passed in
+                    // this scan, so every file in the snapshot except the last one passes the test.
                     int icount = filesarray.Length;
+                    imoverecordcount = 0;
                     DirectoryInfo pathdir = new DirectoryInfo(path);
                     foreach (string currentfile in filesarray)
                     {
@@ -1359,6 +1370,7 @@ namespace MonitorService
                             {
                             }
                         }
+                        imoverecordcount++;
 
 
                     }
@@ -1420,7 +1432,7 @@ namespace MonitorService
                         for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                         {
                             // Any missing or non-numeric fiber column throws here. That exception
-                            // reaches the outer catch, which ends this thread.
+                            // reaches the outer catch, which logs it and the loop carries on.
                             machineid1 = Convert.ToInt32(ds.Tables[0].Rows[j]["MachineID1"].ToString());
                             machineid2 = Convert.ToInt32(ds.Tables[0].Rows[j]["MachineID2"].ToString());
                             slotindex1 = Convert.ToInt32(ds.Tables[0].Rows[j]["SlotIndex1"].ToString());
@@ -1432,14 +1444,14 @@ namespace MonitorService
 
                             Object ItemMachine1 = htMachine[machineid1];
                             Object ItemMachine2 = htMachine[machineid2];
-                            // GetNMU returns null for an unregistered machine. Reading State on
-                            // null then throws, and the outer catch ends the loop.
+                            // GetNMU returns null for an unregistered machine. Such fibers are
+                            // skipped.
                             NetSDK.ModelNMU model1 = GetNMU(machineid1);
                             NetSDK.ModelNMU model2 = GetNMU(machineid2);
 
                             // Fibers whose end machines carry State 5 are skipped, so offline
                             // chassis produce no loss rows.
-                            if (model1.State != 5 && model2.State != 5)
+                            if (model1 != null && model2 != null && model1.State != 5 && model2.State != 5)
                             {
                                 if (ItemMachine1 is NetSDK.Machine && ItemMachine2 is NetSDK.Machine)
                                 {
@@ -1865,9 +1877,10 @@ namespace MonitorService
                     }
                     System.Threading.Thread.Sleep(500);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    return;
+                    Log.LogManage.WriteLog(ex.ToString());
+                    System.Threading.Thread.Sleep(500);
                 }
             }
         }
