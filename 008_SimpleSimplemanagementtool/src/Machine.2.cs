@@ -441,10 +441,11 @@ namespace Simple_Simple_management_tool
         /// <returns>true 更新机箱 false不更新机箱</returns>
         public bool UpdateNMUBoard(string strTemp, int SlotIndex)
         {
-            // This flag is never set to true, so callers never see a board change and
-            // OnUpdateBoard is not raised from this path. Every exception, including a code
+            // The result is true when the board table gained or lost a model, so callers can
+            // raise OnUpdateBoard. Every exception, including a code
             // shorter than four characters, is swallowed.
             bool Updata = false;
+            int boardCount = htBoard.Count;
             try
             {
                 int iType = 0;
@@ -666,6 +667,7 @@ namespace Simple_Simple_management_tool
                             }
                         }
                         break;
+                    case 12:
                     case 18: //VOA----4VOA
                         if (!htBoard.ContainsKey(SlotIndex))
                         {
@@ -810,7 +812,7 @@ namespace Simple_Simple_management_tool
             catch (Exception)
             {
             }
-            return Updata;
+            return Updata || htBoard.Count != boardCount;
         }
 
         /// <summary>
