@@ -540,6 +540,7 @@ namespace Simple_Simple_management_tool
         private void MonitorOEO_Shown(object sender, EventArgs e)
         {
             tMonitor = new Thread(new ThreadStart(DoShowMonitor));
+            this.FormClosed += (s, args) => { switchShowMonitor = false; };
             tMonitor.Start();
         }
 
