@@ -113,6 +113,12 @@ namespace Simple_Simple_management_tool
 			this.InitializeComponent();
 			this.SlotIndex = _SlotIndex;
 			this.olp = _olp;
+			base.FormClosed += new FormClosedEventHandler(this.MonitorOLP_FormClosed);
+		}
+
+		private void MonitorOLP_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			this.switchShowMonitor = false;
 		}
 
 		private void MonitorOLP_Shown(object sender, EventArgs e)
