@@ -240,8 +240,9 @@ namespace Simple_Simple_management_tool
         /// </summary>
         private void MonitorOPD_Shown(object sender, EventArgs e)
         {
-            // The thread runs until switchShowMonitor is false. Nothing in this class sets it
+            // The thread runs until switchShowMonitor is false. Closing the form sets it
             // false.
+            this.FormClosed += (s, args) => switchShowMonitor = false;
             tMonitor = new Thread(DoShowMonitor);
             tMonitor.Start();
         }
