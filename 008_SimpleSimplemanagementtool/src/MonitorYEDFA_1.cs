@@ -160,6 +160,7 @@ namespace Simple_Simple_management_tool
         private void MonitorYEDFA_Shown(object sender, EventArgs e)
         {
             tMonitor = new System.Threading.Thread(DoShowMonitor);
+            this.FormClosed += (s, args) => { switchShowMonitor = false; };
             tMonitor.Start();
         }
 
@@ -220,10 +221,10 @@ namespace Simple_Simple_management_tool
             泵浦电流2.Text = YEDFA.PC2.ToString();
             泵浦温度1.Text = YEDFA.PT1.ToString();
             泵浦温度2.Text = YEDFA.PT2.ToString();
-            泵浦1温度上限.Text = YEDFA.PTHT1.Value.ToString();
-            泵浦2温度上限.Text = YEDFA.PTHT2.Value.ToString();
-            泵浦1温度下限.Text = YEDFA.PTLT1.Value.ToString();
-            泵浦2温度下限.Text = YEDFA.PTLT2.Value.ToString();
+            泵浦1温度上限.Text = YEDFA.PTHT1.ToString();
+            泵浦2温度上限.Text = YEDFA.PTHT2.ToString();
+            泵浦1温度下限.Text = YEDFA.PTLT1.ToString();
+            泵浦2温度下限.Text = YEDFA.PTLT2.ToString();
             // Enum.GetName returns null for a value outside 0 to 2, which leaves the status box
             // empty.
             模块状态.Text = Enum.GetName(typeof(enumMODULE), YEDFA.STATUS);
