@@ -332,8 +332,8 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the same transition pattern. The comparison uses AlarmPutOut1 as
-        /// written below, and the codes are 234 for normal and 227 for alarm.
+        /// This reading follows the same transition pattern. It alarms while the module
+        /// temperature flag AlarmTModule1 reads 0, and the codes are 234 for normal and 227 for alarm.
         /// </summary>
         public Decimal? MTV1 = null;
         public Int32 State_MTV1 = 234;
@@ -342,7 +342,7 @@ namespace Simple_Simple_management_tool
             get { return this.MTV1.Value; }
             set
             {
-                if (value <= this.AlarmPutOut1 && this.AlarmPutOut1 != null && this.MTV1 != null)
+                if (this.AlarmTModule1 == 0 && this.MTV1 != null)
                 {
                     if (this.State_MTV1 != 227)
                     {
@@ -383,7 +383,7 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the same pattern with AlarmPutOut2, using 248 for normal and 241
+        /// This reading follows the same pattern with the flag AlarmTModule2 (0 alarms), using 248 for normal and 241
         /// for alarm.
         /// </summary>
         public Decimal? MTV2 = null;
@@ -393,7 +393,7 @@ namespace Simple_Simple_management_tool
             get { return this.MTV2.Value; }
             set
             {
-                if (value <= this.AlarmPutOut2 && this.AlarmPutOut2 != null && this.MTV2 != null)
+                if (this.AlarmTModule2 == 0 && this.MTV2 != null)
                 {
                     if (this.State_MTV2 != 241)
                     {
@@ -433,7 +433,7 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the same pattern with AlarmPutOut1, using 235 for normal and 228
+        /// This reading follows the same pattern with the flag AlarmTPump1 (0 alarms), using 235 for normal and 228
         /// for alarm. Its record text matches that of MTV1, so a handler cannot tell the two apart
         /// by description alone.
         /// </summary>
@@ -444,7 +444,7 @@ namespace Simple_Simple_management_tool
             get { return this.PTV1.Value; }
             set
             {
-                if (value <= this.AlarmPutOut1 && this.AlarmPutOut1 != null && this.PTV1 != null)
+                if (this.AlarmTPump1 == 0 && this.PTV1 != null)
                 {
                     if (this.State_PTV1 != 228)
                     {
@@ -484,7 +484,7 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the same pattern with AlarmPutOut2, using 249 for normal and 242
+        /// This reading follows the same pattern with the flag AlarmTPump2 (0 alarms), using 249 for normal and 242
         /// for alarm. Its record text matches that of MTV2.
         /// </summary>
         public Decimal? PTV2 = null;
@@ -494,7 +494,7 @@ namespace Simple_Simple_management_tool
             get { return this.PTV2.Value; }
             set
             {
-                if (value <= this.AlarmPutOut2 && this.AlarmPutOut2 != null && this.PTV2 != null)
+                if (this.AlarmTPump2 == 0 && this.PTV2 != null)
                 {
                     if (this.State_PTV2 != 242)
                     {
@@ -552,7 +552,7 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the transition pattern with AlarmPutOut1. Its initial code is 236,
+        /// This reading follows the transition pattern with the flag AlarmEPump1 (0 alarms). Its initial code is 236,
         /// the alarm code is 228, and recovery sets 235, so its codes overlap those of PTV1.
         /// </summary>
         public Decimal? PIV1 = null;
@@ -562,7 +562,7 @@ namespace Simple_Simple_management_tool
             get { return this.PIV1.Value; }
             set
             {
-                if (value <= this.AlarmPutOut1 && this.AlarmPutOut1 != null && this.PIV1 != null)
+                if (this.AlarmEPump1 == 0 && this.PIV1 != null)
                 {
                     if (this.State_PIV1 != 228)
                     {
@@ -602,7 +602,7 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// This reading follows the transition pattern with AlarmPutOut2. Its initial code is 250,
+        /// This reading follows the transition pattern with the flag AlarmEPump2 (0 alarms). Its initial code is 250,
         /// the alarm code is 242, and recovery sets 249.
         /// </summary>
         public Decimal? PIV2 = null;
@@ -612,7 +612,7 @@ namespace Simple_Simple_management_tool
             get { return this.PIV2.Value; }
             set
             {
-                if (value <= this.AlarmPutOut2 && this.AlarmPutOut2 != null && this.PIV2 != null)
+                if (this.AlarmEPump2 == 0 && this.PIV2 != null)
                 {
                     if (this.State_PIV2 != 242)
                     {
@@ -714,8 +714,8 @@ namespace Simple_Simple_management_tool
             }
         }
         /// <summary>
-        /// The remaining thresholds are stored here, but none of the setters in this class compares
-        /// a reading against them.
+        /// The remaining fields are the device's temperature and current alarm flags (1 normal,
+        /// 0 alarm); the temperature and current setters in this class alarm while they read 0.
         /// </summary>
         public Int32? AlarmTModule1 = null;
         public Int32 Value_AlarmTModule1
