@@ -53,6 +53,7 @@ namespace SystemResources
                     using (SqlCommand cmd = new SqlCommand(SqlCreateDatabase, conn))
                     {
                         if (conn.State != ConnectionState.Open) conn.Open();
+                        conn.ChangeDatabase(DatabaseName);
                         cmd.ExecuteNonQuery();
                         TF = true;
                         conn.Close();
