@@ -64,6 +64,11 @@ namespace SystemResources
                 {
                     IRow row = sheet.GetRow(i);
                     DataRow dataRow = dt.NewRow();
+                    if (row == null)
+                    {
+                        dt.Rows.Add(dataRow);
+                        continue;
+                    }
 
                     for (int j = row.FirstCellNum; j < cellCount; j++)
                     {
@@ -142,6 +147,11 @@ namespace SystemResources
                 {
                     IRow row = sheet.GetRow(i);
                     DataRow dataRow = dt.NewRow();
+                    if (row == null)
+                    {
+                        dt.Rows.Add(dataRow);
+                        continue;
+                    }
 
                     for (int j = row.FirstCellNum; j < cellCount; j++)
                     {
@@ -211,7 +221,13 @@ namespace SystemResources
             DataSet ds = new DataSet();
             ds.Tables.Add(tableSource);
             // Base writes into _workbook, so the workbook must be created before this call.
+            msg = null;
             ExportExcelFromDataSetBase(ds, ref msg, fWorkProgress);
+            if (msg != null)
+            {
+                this._workbook = null;
+                return;
+            }
             this._workbook.Write(fs);
             this._workbook = null;
             msg = "导出成功！";
@@ -229,7 +245,13 @@ namespace SystemResources
                 return;
             }
             this._workbook = new HSSFWorkbook();
+            msg = null;
             ExportExcelFromDataSetBase(ds, ref msg);
+            if (msg != null)
+            {
+                this._workbook = null;
+                return;
+            }
             this._workbook.Write(fs);
             this._workbook = null;
             msg = "导出成功！";
@@ -433,6 +455,7 @@ namespace SystemResources
                 }
                 //创建文本样式
                 short HeadStyle = 0;
+                Dictionary<int, ICellStyle> colStyles = new Dictionary<int, ICellStyle>();
                 ICellStyle dateStyle = workbook.CreateCellStyle();
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
@@ -446,14 +469,20 @@ namespace SystemResources
                             cell2.SetCellValue(dgv.Rows[i].Cells[j].FormattedValue != null ? dgv.Rows[i].Cells[j].FormattedValue.ToString() : "");
                             if (dgv.Columns[j].DefaultCellStyle.Font != null)
                             {
-                                IFont font = workbook.CreateFont();
-                                font.FontName = dgv.Columns[j].DefaultCellStyle.Font.Name;
-                                // The point size is truncated to a whole number, so 10.5 becomes
-                                // 10.
-                                font.FontHeightInPoints = (short)dgv.Columns[j].DefaultCellStyle.Font.SizeInPoints;
-                                font.Color = GetXLColour(workbook, dgv.Columns[j].DefaultCellStyle.ForeColor);
-                                dateStyle.SetFont(font);
-                                cell2.CellStyle = dateStyle;
+                                ICellStyle colStyle;
+                                if (!colStyles.TryGetValue(j, out colStyle))
+                                {
+                                    IFont font = workbook.CreateFont();
+                                    font.FontName = dgv.Columns[j].DefaultCellStyle.Font.Name;
+                                    // The point size is truncated to a whole number, so 10.5 becomes
+                                    // 10.
+                                    font.FontHeightInPoints = (short)dgv.Columns[j].DefaultCellStyle.Font.SizeInPoints;
+                                    font.Color = GetXLColour(workbook, dgv.Columns[j].DefaultCellStyle.ForeColor);
+                                    colStyle = workbook.CreateCellStyle();
+                                    colStyle.SetFont(font);
+                                    colStyles[j] = colStyle;
+                                }
+                                cell2.CellStyle = colStyle;
                             }
                             nColIndex++;
                         }
