@@ -13,6 +13,10 @@ namespace MonitorOnline.F05设备监控
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MainForm.Servers.OnUpdateBoard = (MonitorService.ServerService.dgUpdateBoard)System.Delegate.Remove(MainForm.Servers.OnUpdateBoard, new MonitorService.ServerService.dgUpdateBoard(this.InvokInitBoard));
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
