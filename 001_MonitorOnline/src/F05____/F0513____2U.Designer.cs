@@ -6,6 +6,10 @@ namespace MonitorOnline.F05设备监控
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MainForm.Servers.OnUpdateBoard -= new MonitorService.ServerService.dgUpdateBoard(InvokInitBoard);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
