@@ -42,8 +42,7 @@ namespace MonitorOnline.F05设备监控
                         if (SlotIndex == SIndex)
                         {
                             // A BoardType with no case here opens nothing. Types 2 and 3 both open
-                            // the EDFA panel, and types 4 and 8 both open the OEO panel, so each
-                            // pair shares one panel field.
+                            // the EDFA panel, so the pair shares one panel field.
                             switch (type)
                             {
                                 case 2://EDFA
@@ -58,8 +57,8 @@ namespace MonitorOnline.F05设备监控
                                 case 5://红蓝带
                                     Open红蓝带(BoardID);
                                     break;
-                                case 8://OEO2.5G
-                                    OpenOEO(BoardID);
+                                case 8://AWG
+                                    OpenAWG(BoardID);
                                     break;
                                 case 6://CWDM
                                     OpenCWDM(BoardID);
@@ -87,6 +86,9 @@ namespace MonitorOnline.F05设备监控
                                     break;
                                 case 11://TAWG
                                     OpenTAWG(BoardID);
+                                    break;
+                                case 15://分光器
+                                    Open分光器(BoardID);
                                     break;
                                 case 16://DCM
                                     OpenDCM(BoardID);
@@ -388,7 +390,7 @@ namespace MonitorOnline.F05设备监控
         /// <param name="BoardID"></param>
         private void OpenOEO(int BoardID)
         {
-            // Reached for BoardType 4 and 8, which share the F0507 field.
+            // Reached for BoardType 4.
             pnlInfo.Controls.Clear();
             pnlInfo.AutoSize = true;
             btnUpOrDown.Image = Resources.展开;
@@ -998,6 +1000,10 @@ namespace MonitorOnline.F05设备监控
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MainForm.Servers.OnUpdateBoard = (MonitorService.ServerService.dgUpdateBoard)System.Delegate.Remove(MainForm.Servers.OnUpdateBoard, new MonitorService.ServerService.dgUpdateBoard(InvokInitBoard));
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
