@@ -113,8 +113,7 @@ namespace MonitorOnline.F05设备监控
                 {
                     switch (m.BoardType)
                     {
-                        // Types 2 and 3 both open the EDFA view, and types 4 and 8 both open the
-                        // OEO view.
+                        // Types 2 and 3 both open the EDFA view.
                         case 2:
                             OpenEDFA(_BoardID);
                             break;
@@ -128,7 +127,7 @@ namespace MonitorOnline.F05设备监控
                             Open红蓝带(_BoardID);
                             break;
                         case 8:
-                            OpenOEO(_BoardID);
+                            OpenAWG(_BoardID);
                             break;
                         case 6:
                             OpenCWDM(_BoardID);
