@@ -80,6 +80,24 @@ namespace MonitorOnline.Tests.MainProgram
         }
 
         [Fact]
+        public void AwgAndSplitterCardsOpenTheirOwnPanels()
+        {
+            AddMachine(4001);
+            AddBoard(1, 8);
+            AddBoard(2, 15);
+            LoadMachine(SlotCount.二槽位);
+
+            using (F0500机箱监控 form = new F0500机箱监控(MachineID, 0))
+            {
+                form.Show();
+                ClickOn(Card(form, 1));
+                Assert.IsType<F0509板卡监控AWG>(Panel(form));
+                ClickOn(Card(form, 2));
+                Assert.IsType<F0519板卡监控Splitter>(Panel(form));
+            }
+        }
+
+        [Fact]
         public void EightSlotChassisSpansADoubleCardOverTwoSlots()
         {
             AddMachine(4001);

@@ -55,6 +55,15 @@ namespace MonitorOnline.Tests.MainProgram
         }
 
         [Fact]
+        public void ConfirmWithANonNumericPortStoresTheSenderOnPort25()
+        {
+            Screens.Find<TextBox>(form, "SMTPPort").Text = "smtp";
+            Assert.Equal(new[] { DataDefine.MSG_SENDER_INFORMATION_SUBMIT_SUCCESS, DataDefine.MSG_RECIPIENT_INFORMATION_SUBMIT_SUCCESS },
+                Answering(DialogResult.OK, () => Click(form, "btn确定_Click")));
+            Assert.Equal(25, Convert.ToInt32(new M_Sender().GetList().Tables[0].Rows[0]["Port"]));
+        }
+
+        [Fact]
         public void SenderWithoutAtSignIsRefused()
         {
             Screens.Find<TextBox>(form, "txtSendName").Text = "alarm.example.com";
