@@ -124,6 +124,44 @@ namespace MonitorOnline.Tests.Service
         }
 
         [Fact]
+        public void LossRecordingGoesOnPastAFibreWhoseMachineIsNotRegistered()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("05", "06"), 4001))
+            {
+                int id = AddMachine(4001);
+                AddBoard(id, 5, 13, "OPD5", 1);
+                AddBoard(id, 6, 14, "LSU6", 1);
+                // The first fibre ends on a machine that was deleted.
+                new M_Fiber().Submit(new Model.M_Fiber { FiberName = "F0", CableID = 1, MachineID1 = id + 100, MachineID2 = id, SlotIndex1 = 6, SlotIndex2 = 5, Pass1 = 1, Pass2 = 1 });
+                new M_Fiber().Submit(new Model.M_Fiber { FiberName = "F1", CableID = 1, MachineID1 = id, MachineID2 = id, SlotIndex1 = 6, SlotIndex2 = 5, Pass1 = 1, Pass2 = 1 });
+                string path = ConstData.path;
+                int interval = ConstData.RecordTimeLoss;
+                ConstData.path = "";
+                ConstData.RecordTimeLoss = 1;
+                service.InitServer();
+                Machine machine = (Machine)service.htMachine[id];
+                try
+                {
+                    machine.Start();
+                    DateTime end = DateTime.Now.AddSeconds(20);
+                    while (DateTime.Now < end && new M_LogLoss().GetRecordCount("") == 0)
+                        Thread.Sleep(200);
+
+                    DataTable rows = new M_LogLoss().GetList("").Tables[0];
+                    Assert.NotEmpty(rows.Rows);
+                    Assert.Equal("F1", rows.Rows[0]["FiberName"]);
+                }
+                finally
+                {
+                    StopAndWait(machine);
+                    StopLoops();
+                    ConstData.path = path;
+                    ConstData.RecordTimeLoss = interval;
+                }
+            }
+        }
+
+        [Fact]
         public void StartedMachineShowsItsValuesAndTheSettersReachTheChassis()
         {
             using (StandInChassis chassis = new StandInChassis(ChassisState("01", "02")))
