@@ -25,6 +25,7 @@ namespace Simple_Simple_management_tool
             // The poll runs on its own thread so the five-second sleep never blocks the UI;
             // UpdateForm is marshalled back through Invoke.
             tMonitor = new System.Threading.Thread(new System.Threading.ThreadStart(DoShowMonitor));
+            this.FormClosed += (s, args) => { switchShowMonitor = false; };
             tMonitor.Start();
         }
 
