@@ -29,6 +29,7 @@ namespace MonitorOnline.Tests
                 Assert.IsType<ModelOEO>(m.htBoard[3]);
                 Assert.IsType<ModelSOA>(m.htBoard[8]);
                 Assert.IsType<ModelOSW>(m.htBoard[9]);
+                Assert.IsType<ModelVOA>(m.htBoard[4]);
                 Assert.IsType<ModelVOA>(m.htBoard[10]);
 
                 m.getInfoOLP(1);
@@ -137,6 +138,42 @@ namespace MonitorOnline.Tests
                 m.Send("<C08_[PSWD_" + m.Passwd + "][PIN_" + flag + "]>");
                 m.getInfoSOA(8);
             }
+        }
+
+        /// <summary>
+        /// A dual SOA's module 1 temperature record follows its MT flag (1 normal, 0 alarm): none while
+        /// the flag is 1, the alarm when it drops to 0, the recovery when it is back to 1. Runs in its own
+        /// AppDomain whose configuration file is the tool's App.config (the records are numbered from it).
+        /// </summary>
+        [Fact]
+        public void DualSoaTemperatureRecordsFollowTheTemperatureFlag()
+        {
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
+            setup.ConfigurationFile = Path.Combine(setup.ApplicationBase, "SimpleManagementTool.exe.config");
+            AppDomain domain = AppDomain.CreateDomain("SimpleTool", null, setup);
+            try
+            {
+                domain.DoCallBack(ToggleDualSoaTemperatureFlag);
+                Assert.Equal("|Double SOA pump1 temperature alarm|Double SOA pump1 temperature recovery", (string)domain.GetData("records"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void ToggleDualSoaTemperatureFlag()
+        {
+            Model双路SOA soa = new Model双路SOA(2);
+            string records = "";
+            soa.OnUpdateRecord = (clear, number, description, time) => records += "|" + description;
+            foreach (int flag in new[] { 1, 1, 0, 1 })
+            {
+                soa.Value_AlarmTModule1 = flag;
+                soa.Value_MTV1 = 35.0m;
+            }
+            AppDomain.CurrentDomain.SetData("records", records);
         }
 
         private static XElement Setting(XDocument doc, string key)
