@@ -167,6 +167,10 @@ namespace NetSDK
             // before it reads from index 0.
             int starIndex = 0, endIndex = 0;
             bool flag = false;
+            if (strResult == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                strResult = "";
+            }
             for (int i = 0; i < strResult.Length; i++)
             {
                 if (strResult[i] == '[')
@@ -615,6 +619,10 @@ namespace NetSDK
             #region 截取数据
             int starIndex = 0, endIndex = 0;
             bool flag = false;
+            if (strResult == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                strResult = "";
+            }
             for (int i = 0; i < strResult.Length; i++)
             {
                 if (strResult[i] == '[')
