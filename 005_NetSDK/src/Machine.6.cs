@@ -617,6 +617,10 @@ namespace NetSDK
       int num1=0;
       int num2=0;
       bool hasStr=false;
+      if(s=="<C"+SlotIndex.ToString("00")+"_[PSWD_ERROR]>")
+      {
+        s="";
+      }
       for(int i=0;i<s.Length;i++)
       {
         if(s[i]=='[')
