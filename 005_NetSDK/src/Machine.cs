@@ -1016,8 +1016,12 @@ namespace NetSDK
             int iBegin = 0;
             int iEnd = 0;
             bool isRevBoardInfo = false;
-            // No password-rejection check is made here. A rejection reply's bracketed field is
-            // handed to exOrderEDFA like any other field.
+            // The password-rejection reply for this slot is not parsed, so it never marks the
+            // board online.
+            if (strIn == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                strIn = "";
+            }
             for (int H = 0; H < strIn.Length; H++)
             {
                 if (strIn[H] == '[')
@@ -1227,7 +1231,11 @@ namespace NetSDK
             int iBegin = 0;
             int iEnd = 0;
             bool isRevBoardInfo = false;
-            // As with the EDFA board, no rejection check is made, so any bracketed text is parsed.
+            // As with the EDFA board, the password-rejection reply is not parsed.
+            if (strIn == "<C" + SlotIndex.ToString("00") + "_[PSWD_ERROR]>")
+            {
+                strIn = "";
+            }
             for (int H = 0; H < strIn.Length; H++)
             {
                 if (strIn[H] == '[')
