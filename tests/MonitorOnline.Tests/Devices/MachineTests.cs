@@ -178,6 +178,43 @@ namespace MonitorOnline.Tests.Devices
                 Assert.Equal(0, new M_EventLog().GetList(0, "M_EventLog.MachineID=" + MachineID, "").Tables[0].Rows.Count);
             }
         }
+
+        [Fact]
+        public void PasswordErrorReplyToABoardPollLeavesTheBoardAsItWas()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("03").Replace("password " + StandInChassis.Password, "password another")))
+            {
+                Machine machine = NewMachine(chassis);
+                // The chassis has answered before, so the board is polled.
+                machine.nmu.State = 1;
+                ModelOEO oeo = new ModelOEO(MachineID, 0, 3, "", "OEO3");
+                machine.htBoard.Add(3, oeo);
+
+                machine.getInfoOEO(3);
+
+                Assert.Null(oeo.Online);
+                Assert.Equal(5, oeo.State);
+            }
+        }
+
+        [Fact]
+        public void ChassisPollGivesAnOnlineStoredBoardItsId()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01")))
+            {
+                AllowBoardsBut();
+                Machine first = NewMachine(chassis);
+                first.getInfoNMU();
+                first.getInfoNMU();
+
+                // As after a restart: the board's row is online, the new machine has no model for it.
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                int stored = Convert.ToInt32(new M_Board().GetList("M_Board.MachineID=" + MachineID, "").Tables[0].Rows[0]["BoardID"]);
+                Assert.Equal(stored, ((ModelOLP)machine.htBoard[1]).BoardID);
+            }
+        }
     }
 
     /// <summary>
