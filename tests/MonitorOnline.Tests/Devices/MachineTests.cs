@@ -163,6 +163,24 @@ namespace MonitorOnline.Tests.Devices
         }
 
         [Fact]
+        public void Transponder100GPortOneAlarmIsRecordedWhilePortTwoHasNoReadings()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState() + "\n01 3201 B=01_T100G_3201_1.0_1.0 S1=1 TXC1=1 M1=1 WAVE1=1550.12_1550.12 T1=35.0 RX1=-5.00 TX1=-2.00 RXPA1=0"))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                machine.getInfoTransponder_100G(1);
+
+                ModelTransponder_100G board = (ModelTransponder_100G)machine.htBoard[1];
+                Assert.Equal(0, board.PowerInAlm1);
+                Assert.Equal(409, board.State_PowerInAlm1);
+                Assert.Equal(1, new M_EventLog().GetList(0, "M_EventLog.MachineID=" + MachineID + " and M_EventLog.EventType=409", "").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void PasswordErrorReplyCountsAsNoAnswer()
         {
             using (StandInChassis chassis = new StandInChassis(ChassisState("01").Replace("password " + StandInChassis.Password, "password another")))
