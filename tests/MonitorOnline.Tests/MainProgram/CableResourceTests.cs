@@ -71,6 +71,28 @@ namespace MonitorOnline.Tests.MainProgram
         }
 
         [Fact]
+        public void EditedFibreKeepsItsCoreCountAndMovesToTheChosenCable()
+        {
+            int room = Screens.AddRoom("Wuhan", "Room A");
+            int city = Convert.ToInt32(new M_Room().GetList("M_Room.RoomID=" + room, "").Tables[0].Rows[0]["CityID"]);
+            int ne = Screens.AddMachine(room, "01", "NE1", "127.0.0.1");
+            int lsu = Screens.AddBoard(ne, 1, (int)enum板卡类型.LSU, "LSU1");
+            int opd = Screens.AddBoard(ne, 3, (int)enum板卡类型.OPD, "OPD1");
+            int[] cables = new[] { "Cable1", "Cable2" }.Select(name => new M_Cable().Submit(new Model.M_Cable { CableName = name, CityID1 = city, CityID2 = city, RoomID1 = room, RoomID2 = room })).ToArray();
+            int fibre = new M_Fiber().Submit(new Model.M_Fiber { CableID = cables[0], FiberName = "Fibre1", Xin = 3, CityID1 = city, CityID2 = city, RoomID1 = room, RoomID2 = room,
+                MachineID1 = ne, MachineID2 = ne, BoardID1 = lsu, BoardID2 = opd, SlotIndex1 = 1, SlotIndex2 = 3, Pass1 = 0, Pass2 = 0, Name = "", Phone = "" });
+
+            using (F0703光纤编辑 form = new F0703光纤编辑(fibre, cables[0]))
+            {
+                form.Show();
+                Screens.Find<ComboBox>(form, "cb所属光缆").SelectedValue = cables[1];
+                Assert.Equal(new[] { "提交成功" }, Answering(DialogResult.OK, () => Click(form, "btn确定_Click")));
+            }
+            DataRow row = new M_Fiber().GetList("").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { cables[1], 3 }, new[] { row["CableID"], row["Xin"] });
+        }
+
+        [Fact]
         public void CableWithoutNameIsRefused()
         {
             using (F0702光缆编辑 form = new F0702光缆编辑(0))
