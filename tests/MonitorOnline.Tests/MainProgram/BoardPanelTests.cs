@@ -205,5 +205,30 @@ namespace MonitorOnline.Tests.MainProgram
                 Assert.True(((TextBox)Find(voa, "tbP1")).ReadOnly);
             }
         }
+
+        [Theory]
+        [InlineData("F0523板卡监控OEO100G", 21)]
+        [InlineData("F0532板卡监控CFP2200G", 28)]
+        [InlineData("F0533板卡监控Transponder_100G", 29)]
+        public void AReadOnlyUserGetsNoSettingButton(string panel, int type)
+        {
+            // Every button on these panels sends a setting.
+            AddMachine(4001);
+            SystemResources.LoginInfo.Loginer.UserType = (int)enum用户类型.浏览员;
+            using (Form form = (Form)Activator.CreateInstance(typeof(F0534板卡监控DOSW).Assembly.GetType("MonitorOnline.F05设备监控." + panel), AddBoard(5, type)))
+            {
+                List<string> enabled = new List<string>();
+                Queue<Control> controls = new Queue<Control>(new Control[] { form });
+                while (controls.Count > 0)
+                {
+                    Control c = controls.Dequeue();
+                    if (c is Button && c.Enabled)
+                        enabled.Add(c.Name);
+                    foreach (Control child in c.Controls)
+                        controls.Enqueue(child);
+                }
+                Assert.Empty(enabled);
+            }
+        }
     }
 }
