@@ -163,6 +163,24 @@ namespace MonitorOnline.Tests.Devices
         }
 
         [Fact]
+        public void Transponder100GPortOneAlarmIsRecordedWhilePortTwoHasNoReadings()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState() + "\n01 3201 B=01_T100G_3201_1.0_1.0 S1=1 TXC1=1 M1=1 WAVE1=1550.12_1550.12 T1=35.0 RX1=-5.00 TX1=-2.00 RXPA1=0"))
+            {
+                AllowBoardsBut();
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                machine.getInfoTransponder_100G(1);
+
+                ModelTransponder_100G board = (ModelTransponder_100G)machine.htBoard[1];
+                Assert.Equal(0, board.PowerInAlm1);
+                Assert.Equal(409, board.State_PowerInAlm1);
+                Assert.Equal(1, new M_EventLog().GetList(0, "M_EventLog.MachineID=" + MachineID + " and M_EventLog.EventType=409", "").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void PasswordErrorReplyCountsAsNoAnswer()
         {
             using (StandInChassis chassis = new StandInChassis(ChassisState("01").Replace("password " + StandInChassis.Password, "password another")))
@@ -176,6 +194,43 @@ namespace MonitorOnline.Tests.Devices
                 Assert.Equal("", machine.nmu.SN);
                 Assert.Empty(machine.htBoard);
                 Assert.Equal(0, new M_EventLog().GetList(0, "M_EventLog.MachineID=" + MachineID, "").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PasswordErrorReplyToABoardPollLeavesTheBoardAsItWas()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("03").Replace("password " + StandInChassis.Password, "password another")))
+            {
+                Machine machine = NewMachine(chassis);
+                // The chassis has answered before, so the board is polled.
+                machine.nmu.State = 1;
+                ModelOEO oeo = new ModelOEO(MachineID, 0, 3, "", "OEO3");
+                machine.htBoard.Add(3, oeo);
+
+                machine.getInfoOEO(3);
+
+                Assert.Null(oeo.Online);
+                Assert.Equal(5, oeo.State);
+            }
+        }
+
+        [Fact]
+        public void ChassisPollGivesAnOnlineStoredBoardItsId()
+        {
+            using (StandInChassis chassis = new StandInChassis(ChassisState("01")))
+            {
+                AllowBoardsBut();
+                Machine first = NewMachine(chassis);
+                first.getInfoNMU();
+                first.getInfoNMU();
+
+                // As after a restart: the board's row is online, the new machine has no model for it.
+                Machine machine = NewMachine(chassis);
+                machine.getInfoNMU();
+
+                int stored = Convert.ToInt32(new M_Board().GetList("M_Board.MachineID=" + MachineID, "").Tables[0].Rows[0]["BoardID"]);
+                Assert.Equal(stored, ((ModelOLP)machine.htBoard[1]).BoardID);
             }
         }
     }
