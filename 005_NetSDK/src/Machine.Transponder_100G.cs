@@ -257,7 +257,7 @@ namespace NetSDK
                         // Integer division drops the last digit, so 135 to 139 all give H13 and
                         // 605 gives H60. For example, Control 237 becomes H23 and logs type 506.
                         // Each H key logs its number plus 483.
-                        string con = "H" + (int)(Control / 10);
+                        string con = "H" + (Control / 10);
                         int operatetype;
                         switch (con)
                         {

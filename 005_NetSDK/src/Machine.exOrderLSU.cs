@@ -121,7 +121,7 @@ namespace NetSDK
                                                 // added, so a repeated report replaces the value
                                                 // instead of adding a second entry under the same
                                                 // key.
-                                                if (!lsu.Has.Contains((int)1)) lsu.Has.Add(1, 0);
+                                                if (!lsu.Has.Contains(1)) lsu.Has.Add(1, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(1);
@@ -135,7 +135,7 @@ namespace NetSDK
                                                 // 01 means light at 1550 on channel 1; 02 below
                                                 // means 1310. Both set presence to 1.
                                                 lsu.hasoptical1 = 1;
-                                                if (!lsu.Has.Contains((int)1)) lsu.Has.Add(1, 1);
+                                                if (!lsu.Has.Contains(1)) lsu.Has.Add(1, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(1);
@@ -153,7 +153,7 @@ namespace NetSDK
                                             case "02":
                                                 // Same as code 01 except for the wavelength string.
                                                 lsu.hasoptical1 = 1;
-                                                if (!lsu.Has.Contains((int)1)) lsu.Has.Add(1, 1);
+                                                if (!lsu.Has.Contains(1)) lsu.Has.Add(1, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(1);
@@ -196,7 +196,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical2 = 0;
-                                                if (!lsu.Has.Contains((int)2)) lsu.Has.Add(2, 0);
+                                                if (!lsu.Has.Contains(2)) lsu.Has.Add(2, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(2);
@@ -208,7 +208,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical2 = 1;
 
-                                                if (!lsu.Has.Contains((int)2)) lsu.Has.Add(2, 1);
+                                                if (!lsu.Has.Contains(2)) lsu.Has.Add(2, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(2);
@@ -223,7 +223,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical2 = 1;
 
-                                                if (!lsu.Has.Contains((int)2)) lsu.Has.Add(2, 1);
+                                                if (!lsu.Has.Contains(2)) lsu.Has.Add(2, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(2);
@@ -261,7 +261,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical3 = 0;
-                                                if (!lsu.Has.Contains((int)3)) lsu.Has.Add(3, 0);
+                                                if (!lsu.Has.Contains(3)) lsu.Has.Add(3, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(3);
@@ -273,7 +273,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical3 = 1;
 
-                                                if (!lsu.Has.Contains((int)3)) lsu.Has.Add(3, 1);
+                                                if (!lsu.Has.Contains(3)) lsu.Has.Add(3, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(3);
@@ -288,7 +288,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical3 = 1;
 
-                                                if (!lsu.Has.Contains((int)3)) lsu.Has.Add(3, 1);
+                                                if (!lsu.Has.Contains(3)) lsu.Has.Add(3, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(3);
@@ -326,7 +326,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical4 = 0;
-                                                if (!lsu.Has.Contains((int)4)) lsu.Has.Add(4, 0);
+                                                if (!lsu.Has.Contains(4)) lsu.Has.Add(4, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(4);
@@ -338,7 +338,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical4 = 1;
 
-                                                if (!lsu.Has.Contains((int)4)) lsu.Has.Add(4, 1);
+                                                if (!lsu.Has.Contains(4)) lsu.Has.Add(4, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(4);
@@ -353,7 +353,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical4 = 1;
 
-                                                if (!lsu.Has.Contains((int)4)) lsu.Has.Add(4, 1);
+                                                if (!lsu.Has.Contains(4)) lsu.Has.Add(4, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(4);
@@ -390,7 +390,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical5 = 0;
-                                                if (!lsu.Has.Contains((int)5)) lsu.Has.Add(5, 0);
+                                                if (!lsu.Has.Contains(5)) lsu.Has.Add(5, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(5);
@@ -402,7 +402,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical5 = 1;
 
-                                                if (!lsu.Has.Contains((int)5)) lsu.Has.Add(5, 1);
+                                                if (!lsu.Has.Contains(5)) lsu.Has.Add(5, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(5);
@@ -417,7 +417,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical5 = 1;
 
-                                                if (!lsu.Has.Contains((int)5)) lsu.Has.Add(5, 1);
+                                                if (!lsu.Has.Contains(5)) lsu.Has.Add(5, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(5);
@@ -455,7 +455,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical6 = 0;
-                                                if (!lsu.Has.Contains((int)6)) lsu.Has.Add(6, 0);
+                                                if (!lsu.Has.Contains(6)) lsu.Has.Add(6, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(6);
@@ -467,7 +467,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical6 = 1;
 
-                                                if (!lsu.Has.Contains((int)6)) lsu.Has.Add(6, 1);
+                                                if (!lsu.Has.Contains(6)) lsu.Has.Add(6, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(6);
@@ -482,7 +482,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical6 = 1;
 
-                                                if (!lsu.Has.Contains((int)6)) lsu.Has.Add(6, 1);
+                                                if (!lsu.Has.Contains(6)) lsu.Has.Add(6, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(6);
@@ -520,7 +520,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical7 = 0;
-                                                if (!lsu.Has.Contains((int)7)) lsu.Has.Add(7, 0);
+                                                if (!lsu.Has.Contains(7)) lsu.Has.Add(7, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(7);
@@ -532,7 +532,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical7 = 1;
 
-                                                if (!lsu.Has.Contains((int)7)) lsu.Has.Add(7, 1);
+                                                if (!lsu.Has.Contains(7)) lsu.Has.Add(7, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(7);
@@ -547,7 +547,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical7 = 1;
 
-                                                if (!lsu.Has.Contains((int)7)) lsu.Has.Add(7, 1);
+                                                if (!lsu.Has.Contains(7)) lsu.Has.Add(7, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(7);
@@ -585,7 +585,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical8 = 0;
-                                                if (!lsu.Has.Contains((int)8)) lsu.Has.Add(8, 0);
+                                                if (!lsu.Has.Contains(8)) lsu.Has.Add(8, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(8);
@@ -597,7 +597,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical8 = 1;
 
-                                                if (!lsu.Has.Contains((int)8)) lsu.Has.Add(8, 1);
+                                                if (!lsu.Has.Contains(8)) lsu.Has.Add(8, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(8);
@@ -612,7 +612,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical8 = 1;
 
-                                                if (!lsu.Has.Contains((int)8)) lsu.Has.Add(8, 1);
+                                                if (!lsu.Has.Contains(8)) lsu.Has.Add(8, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(8);
@@ -650,7 +650,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical9 = 0;
-                                                if (!lsu.Has.Contains((int)9)) lsu.Has.Add(9, 0);
+                                                if (!lsu.Has.Contains(9)) lsu.Has.Add(9, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(9);
@@ -662,7 +662,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical9 = 1;
 
-                                                if (!lsu.Has.Contains((int)9)) lsu.Has.Add(9, 1);
+                                                if (!lsu.Has.Contains(9)) lsu.Has.Add(9, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(9);
@@ -677,7 +677,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical9 = 1;
 
-                                                if (!lsu.Has.Contains((int)9)) lsu.Has.Add(9, 1);
+                                                if (!lsu.Has.Contains(9)) lsu.Has.Add(9, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(9);
@@ -715,7 +715,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical10 = 0;
-                                                if (!lsu.Has.Contains((int)10)) lsu.Has.Add(10, 0);
+                                                if (!lsu.Has.Contains(10)) lsu.Has.Add(10, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(10);
@@ -727,7 +727,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical10 = 1;
 
-                                                if (!lsu.Has.Contains((int)10)) lsu.Has.Add(10, 1);
+                                                if (!lsu.Has.Contains(10)) lsu.Has.Add(10, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(10);
@@ -742,7 +742,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical10 = 1;
 
-                                                if (!lsu.Has.Contains((int)10)) lsu.Has.Add(10, 1);
+                                                if (!lsu.Has.Contains(10)) lsu.Has.Add(10, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(10);
@@ -780,7 +780,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical11 = 0;
-                                                if (!lsu.Has.Contains((int)11)) lsu.Has.Add(11, 0);
+                                                if (!lsu.Has.Contains(11)) lsu.Has.Add(11, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(11);
@@ -792,7 +792,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical11 = 1;
 
-                                                if (!lsu.Has.Contains((int)11)) lsu.Has.Add(11, 1);
+                                                if (!lsu.Has.Contains(11)) lsu.Has.Add(11, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(11);
@@ -807,7 +807,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical11 = 1;
 
-                                                if (!lsu.Has.Contains((int)11)) lsu.Has.Add(11, 1);
+                                                if (!lsu.Has.Contains(11)) lsu.Has.Add(11, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(11);
@@ -845,7 +845,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical12 = 0;
-                                                if (!lsu.Has.Contains((int)12)) lsu.Has.Add(12, 0);
+                                                if (!lsu.Has.Contains(12)) lsu.Has.Add(12, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(12);
@@ -857,7 +857,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical12 = 1;
 
-                                                if (!lsu.Has.Contains((int)12)) lsu.Has.Add(12, 1);
+                                                if (!lsu.Has.Contains(12)) lsu.Has.Add(12, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(12);
@@ -872,7 +872,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical12 = 1;
 
-                                                if (!lsu.Has.Contains((int)12)) lsu.Has.Add(12, 1);
+                                                if (!lsu.Has.Contains(12)) lsu.Has.Add(12, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(12);
@@ -909,7 +909,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical13 = 0;
-                                                if (!lsu.Has.Contains((int)13)) lsu.Has.Add(13, 0);
+                                                if (!lsu.Has.Contains(13)) lsu.Has.Add(13, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(13);
@@ -921,7 +921,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical13 = 1;
 
-                                                if (!lsu.Has.Contains((int)13)) lsu.Has.Add(13, 1);
+                                                if (!lsu.Has.Contains(13)) lsu.Has.Add(13, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(13);
@@ -936,7 +936,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical13 = 1;
 
-                                                if (!lsu.Has.Contains((int)13)) lsu.Has.Add(13, 1);
+                                                if (!lsu.Has.Contains(13)) lsu.Has.Add(13, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(13);
@@ -974,7 +974,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical14 = 0;
-                                                if (!lsu.Has.Contains((int)14)) lsu.Has.Add(14, 0);
+                                                if (!lsu.Has.Contains(14)) lsu.Has.Add(14, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(14);
@@ -986,7 +986,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical14 = 1;
 
-                                                if (!lsu.Has.Contains((int)14)) lsu.Has.Add(14, 1);
+                                                if (!lsu.Has.Contains(14)) lsu.Has.Add(14, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(14);
@@ -1001,7 +1001,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical14 = 1;
 
-                                                if (!lsu.Has.Contains((int)14)) lsu.Has.Add(14, 1);
+                                                if (!lsu.Has.Contains(14)) lsu.Has.Add(14, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(14);
@@ -1039,7 +1039,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical15 = 0;
-                                                if (!lsu.Has.Contains((int)15)) lsu.Has.Add(15, 0);
+                                                if (!lsu.Has.Contains(15)) lsu.Has.Add(15, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(15);
@@ -1051,7 +1051,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical15 = 1;
 
-                                                if (!lsu.Has.Contains((int)15)) lsu.Has.Add(15, 1);
+                                                if (!lsu.Has.Contains(15)) lsu.Has.Add(15, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(15);
@@ -1066,7 +1066,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical15 = 1;
 
-                                                if (!lsu.Has.Contains((int)15)) lsu.Has.Add(15, 1);
+                                                if (!lsu.Has.Contains(15)) lsu.Has.Add(15, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(15);
@@ -1104,7 +1104,7 @@ namespace NetSDK
                                         {
                                             case "00":
                                                 lsu.hasoptical16 = 0;
-                                                if (!lsu.Has.Contains((int)16)) lsu.Has.Add(16, 0);
+                                                if (!lsu.Has.Contains(16)) lsu.Has.Add(16, 0);
                                                 else
                                                 {
                                                     lsu.Has.Remove(16);
@@ -1116,7 +1116,7 @@ namespace NetSDK
                                             case "01":
                                                 lsu.hasoptical16 = 1;
 
-                                                if (!lsu.Has.Contains((int)16)) lsu.Has.Add(16, 1);
+                                                if (!lsu.Has.Contains(16)) lsu.Has.Add(16, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(16);
@@ -1131,7 +1131,7 @@ namespace NetSDK
                                             case "02":
                                                 lsu.hasoptical16 = 1;
 
-                                                if (!lsu.Has.Contains((int)16)) lsu.Has.Add(16, 1);
+                                                if (!lsu.Has.Contains(16)) lsu.Has.Add(16, 1);
                                                 else
                                                 {
                                                     lsu.Has.Remove(16);
