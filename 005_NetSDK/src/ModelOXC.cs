@@ -258,14 +258,14 @@ namespace NetSDK
                                 {
                                     // 1000 is written in the TX column when no TX reading exists
                                     // yet.
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)value, (decimal)this.R2Value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, value, (decimal)this.R2Value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                             else
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)value, (decimal)this.R2Value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, value, (decimal)this.R2Value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                         } 
@@ -294,14 +294,14 @@ namespace NetSDK
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)value, (decimal)this.R2Value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, value, (decimal)this.R2Value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                             else
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)value, (decimal)this.R2Value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, value, (decimal)this.R2Value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                         }
@@ -439,14 +439,14 @@ namespace NetSDK
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, (decimal)value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                             else
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, (decimal)value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                         }
@@ -474,14 +474,14 @@ namespace NetSDK
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, (decimal)value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, value, 1000, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                             else
                             {
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, (decimal)value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
+                                    cf.RecordHistroyOXC(this.MachineID, this.Description, (decimal)this.R1Value, value, (decimal)this.TXValue, (decimal)this.R1Change, (decimal)this.R2Change, (int)this.WorkModel, (int)this.WorkLine, 1);
                                 }
                             }
                         }

@@ -48,7 +48,7 @@ namespace NetSDK
                     {
                         // htEventLevel holds boxed ints. The value is unboxed to int first,
                         // because unboxing straight to decimal would throw.
-                        AS_PowerIn1 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.光衰输入严重过低];
+                        AS_PowerIn1 = (int)ConstData.htEventLevel[(int)事件类型.光衰输入严重过低];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -63,7 +63,7 @@ namespace NetSDK
                     // already normal just keep the normal code.
                     if (State_PowerIn1 == (int)事件类型.光衰输入严重过低)
                     {
-                        AS_PowerIn1 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.正常];
+                        AS_PowerIn1 = (int)ConstData.htEventLevel[(int)事件类型.正常];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -94,7 +94,7 @@ namespace NetSDK
                 {
                     if (State_PowerIn2 != (int)事件类型.光衰1输入严重过低)
                     {
-                        AS_PowerIn2 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.光衰1输入严重过低];
+                        AS_PowerIn2 = (int)ConstData.htEventLevel[(int)事件类型.光衰1输入严重过低];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -109,7 +109,7 @@ namespace NetSDK
                     {
                         // The recovery severity uses 正常1, the normal code paired with the
                         // channel-2 input alarm.
-                        AS_PowerIn2 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.正常1];
+                        AS_PowerIn2 = (int)ConstData.htEventLevel[(int)事件类型.正常1];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -136,7 +136,7 @@ namespace NetSDK
                 {
                     if (State_PowerOut1 != (int)事件类型.光放输出严重过低)
                     {
-                        AS_PowerOut1 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.光放输出严重过低];
+                        AS_PowerOut1 = (int)ConstData.htEventLevel[(int)事件类型.光放输出严重过低];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -149,7 +149,7 @@ namespace NetSDK
                 {
                     if (State_PowerOut1 == (int)事件类型.光放输出严重过低)
                     {
-                        AS_PowerOut1 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.正常2];
+                        AS_PowerOut1 = (int)ConstData.htEventLevel[(int)事件类型.正常2];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -177,7 +177,7 @@ namespace NetSDK
                 {
                     if (State_PowerOut2 != (int)事件类型.光放1输出严重过低)
                     {
-                        AS_PowerOut2 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.光放1输出严重过低];
+                        AS_PowerOut2 = (int)ConstData.htEventLevel[(int)事件类型.光放1输出严重过低];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -190,7 +190,7 @@ namespace NetSDK
                 {
                     if (State_PowerOut2 == (int)事件类型.光放1输出严重过低)
                     {
-                        AS_PowerOut2 = (decimal)(int)ConstData.htEventLevel[(int)事件类型.正常3];
+                        AS_PowerOut2 = (int)ConstData.htEventLevel[(int)事件类型.正常3];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -491,11 +491,11 @@ namespace NetSDK
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
-                                com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                                   (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                                   (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                                   (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                                   (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                                com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                                   Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                                   Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                                   Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                                   Value_MTV2, Value_Gain2, M2.Value, 1);
                             }
                         }
                     }
@@ -539,11 +539,11 @@ namespace NetSDK
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
-                                com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                                   (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                                   (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                                   (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                                   (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                                com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                                   Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                                   Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                                   Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                                   Value_MTV2, Value_Gain2, M2.Value, 1);
                             }
                         }
                     }
@@ -581,11 +581,11 @@ namespace NetSDK
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
-                                com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                                   (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                                   (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                                   (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                                   (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                                com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                                   Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                                   Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                                   Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                                   Value_MTV2, Value_Gain2, M2.Value, 1);
                             }
                         }
                     }
@@ -623,11 +623,11 @@ namespace NetSDK
                         {
                             if (LoginInfo.Loginer.UserAccount == "admin")
                             {
-                                com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                                   (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                                   (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                                   (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                                   (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                                com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                                   Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                                   Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                                   Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                                   Value_MTV2, Value_Gain2, M2.Value, 1);
                             }
                         }
                     }
@@ -665,11 +665,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
@@ -716,11 +716,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
@@ -764,11 +764,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
@@ -816,11 +816,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
@@ -869,11 +869,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
@@ -916,11 +916,11 @@ namespace NetSDK
                     {
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
-                            com.RecordHistroy双路SOA(MachineID, Description, (decimal)Value_PowerIn1,
-                               (decimal)Value_PowerOut1, (decimal)Value_PIV1, (decimal)Value_PTV1, (decimal)Value_PPV1,
-                               (decimal)Value_TEC1, (decimal)Value_MTV1, (decimal)Value_Gain1, M1.Value, (decimal)Value_PowerIn2,
-                               (decimal)Value_PowerOut2, (decimal)Value_PIV2, (decimal)Value_PTV2, (decimal)Value_PPV2, (decimal)Value_TEC2,
-                               (decimal)Value_MTV2, (decimal)Value_Gain2, M2.Value, 1);
+                            com.RecordHistroy双路SOA(MachineID, Description, Value_PowerIn1,
+                               Value_PowerOut1, Value_PIV1, Value_PTV1, Value_PPV1,
+                               Value_TEC1, Value_MTV1, Value_Gain1, M1.Value, Value_PowerIn2,
+                               Value_PowerOut2, Value_PIV2, Value_PTV2, Value_PPV2, Value_TEC2,
+                               Value_MTV2, Value_Gain2, M2.Value, 1);
                         }
                     }
                 }
