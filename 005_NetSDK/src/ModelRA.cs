@@ -97,7 +97,7 @@ namespace NetSDK
                                 decimal Gain = (decimal)(PowerOut - PowerIn);
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
-                                    comrepeater.RecordHistroyRA(MachineID, Description, value, Value_PowerOut, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, (decimal)Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);
+                                    comrepeater.RecordHistroyRA(MachineID, Description, value, Value_PowerOut, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);
                                 }
                             }
 
