@@ -138,7 +138,7 @@ namespace NetSDK
                 if (hasoptical1 != value && value == 0 && hasoptical1 != null)
                 {
                     AS_hasoptical1 = (int)ConstData.htEventLevel[403];
-                    comfun.RecordEvent(MachineID, BoardID, Description, 403, DataDefine.ht事件类型[(Int32)403].ToString());
+                    comfun.RecordEvent(MachineID, BoardID, Description, 403, DataDefine.ht事件类型[403].ToString());
                     // With no light the port 1 alarm flags are reset to null, so when light
                     // returns the next 0 counts as a new alarm (the null branch below) rather than
                     // a repeat.
@@ -158,7 +158,7 @@ namespace NetSDK
                 if (hasoptical2 != value && value == 0 && hasoptical2 != null)
                 {
                     AS_hasoptical2 = (int)ConstData.htEventLevel[404];
-                    comfun.RecordEvent(MachineID, BoardID, Description, 404, DataDefine.ht事件类型[(Int32)404].ToString());
+                    comfun.RecordEvent(MachineID, BoardID, Description, 404, DataDefine.ht事件类型[404].ToString());
                     // Clears the port 2 alarm flags so they re-arm once light returns.
                     PowerInAlm2 = null;
                     PowerOutAlm2 = null;
@@ -253,7 +253,7 @@ namespace NetSDK
                         // Name1, in which case that name is prefixed to the message.
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 409, DataDefine.ht事件类型[(Int32)409].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 409, DataDefine.ht事件类型[409].ToString());
                         }
                         else
                         {
@@ -278,7 +278,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 411, DataDefine.ht事件类型[(Int32)411].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 411, DataDefine.ht事件类型[411].ToString());
                         }
                         else
                         {
@@ -339,7 +339,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 410, DataDefine.ht事件类型[(Int32)410].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 410, DataDefine.ht事件类型[410].ToString());
                         }
                         else
                         {
@@ -364,7 +364,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 412, DataDefine.ht事件类型[(Int32)412].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 412, DataDefine.ht事件类型[412].ToString());
                         }
                         else
                         {
@@ -420,7 +420,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 413, DataDefine.ht事件类型[(Int32)413].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 413, DataDefine.ht事件类型[413].ToString());
                         }
                         else
                         {
@@ -443,7 +443,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 415, DataDefine.ht事件类型[(Int32)415].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 415, DataDefine.ht事件类型[415].ToString());
                         }
                         else
                         {
@@ -499,7 +499,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 414, DataDefine.ht事件类型[(Int32)414].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 414, DataDefine.ht事件类型[414].ToString());
                         }
                         else
                         {
@@ -522,7 +522,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 416, DataDefine.ht事件类型[(Int32)416].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 416, DataDefine.ht事件类型[416].ToString());
                         }
                         else
                         {
@@ -581,7 +581,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 405, DataDefine.ht事件类型[(Int32)405].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 405, DataDefine.ht事件类型[405].ToString());
                         }
                         else
                         {
@@ -604,7 +604,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 407, DataDefine.ht事件类型[(Int32)407].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 407, DataDefine.ht事件类型[407].ToString());
                         }
                         else
                         {
@@ -662,7 +662,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 406, DataDefine.ht事件类型[(Int32)406].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 406, DataDefine.ht事件类型[406].ToString());
                         }
                         else
                         {
@@ -685,7 +685,7 @@ namespace NetSDK
                         }
                         if (name == "")
                         {
-                            comfun.RecordEvent(MachineID, BoardID, Description, 408, DataDefine.ht事件类型[(Int32)408].ToString());
+                            comfun.RecordEvent(MachineID, BoardID, Description, 408, DataDefine.ht事件类型[408].ToString());
                         }
                         else
                         {
@@ -717,7 +717,7 @@ namespace NetSDK
                 if (Online != value && value == 0 && Online != null)
                 {
                     AS_Online = (int)ConstData.htEventLevel[417];
-                    comfun.RecordEvent(MachineID, BoardID, Description, 417, DataDefine.ht事件类型[(Int32)417].ToString());
+                    comfun.RecordEvent(MachineID, BoardID, Description, 417, DataDefine.ht事件类型[417].ToString());
                 }
                 Online = value;
             }
