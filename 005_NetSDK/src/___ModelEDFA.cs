@@ -531,7 +531,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                  this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
 
                     }
@@ -587,7 +587,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                  this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
                     }
                 }
@@ -633,7 +633,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                 this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
 
                         }
                     }
@@ -678,7 +678,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                 this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
                     }
                 }
@@ -720,7 +720,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                 this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
                     }
                 }
@@ -761,7 +761,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                  this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                 this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
 
                     }
@@ -815,7 +815,7 @@ namespace NetSDK
                             ComFun comfun = new ComFun();
                             comfun.RecordHistroy中间级EDFA(MachineID, Description, this.Value_PowerIn, this.Value_PowerOut,
                                 this.Value_PIV1, this.Value_PIV2, this.Value_PTV1, this.Value_PTV2, this.Value_PPV1, this.Value_PPV2,
-                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, (int)this.M.Value, 1);
+                                this.Value_TEC1, this.Value_TEC2, this.Value_MTV, powerGain, this.M.Value, 1);
                         }
 
                     }
