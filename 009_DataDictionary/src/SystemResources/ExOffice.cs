@@ -561,7 +561,7 @@ namespace SystemResources
 
                 IFont fontHead = workbook.CreateFont();
                 fontHead.FontName = "宋体";
-                fontHead.FontHeightInPoints = (short)10;
+                fontHead.FontHeightInPoints = 10;
                 ICellStyle styCnt = workbook.CreateCellStyle();
                 styCnt.SetFont(fontHead);
                 styCnt.WrapText = true;
