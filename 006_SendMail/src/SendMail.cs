@@ -188,19 +188,19 @@ namespace SendMail
             for (int i = 0; i < DataSender.Rows.Count; i++)
             {
                 string emailFrom = DataSender.Rows[i]["Sender"].ToString();
-                string neckname = DataSender.Rows[i]["Name"].ToString();
+                string nickname = DataSender.Rows[i]["Name"].ToString();
                 string passwordFrom = DataSender.Rows[i]["Password"].ToString();
-                string stmp = DataSender.Rows[i]["SMTP"].ToString();
-                int stmpPort = 25;
+                string smtpHost = DataSender.Rows[i]["SMTP"].ToString();
+                int smtpPort = 25;
                 int port = 25;
-                // If Port does not parse, the out parameter is set to 0 and stmpPort stays at 25.
+                // If Port does not parse, the out parameter is set to 0 and smtpPort stays at 25.
                 if (int.TryParse(DataSender.Rows[i]["Port"].ToString(), out port))
                 {
-                    stmpPort = port;
+                    smtpPort = port;
                 }
 
                 MimeMessage message = new MimeMessage();//信体
-                message.From.Add(new MailboxAddress(neckname, emailFrom));
+                message.From.Add(new MailboxAddress(nickname, emailFrom));
 
                 int sslvalue = 0;
                 // Only the value 1 gives an SSL-on-connect session. Anything else, including an
@@ -209,7 +209,7 @@ namespace SendMail
 
                 // When any sender field is empty or the port is 0, no recipients are added, but
                 // the message is still sent. It then has no To addresses.
-                if (emailFrom != "" && neckname != "" && passwordFrom != "" && stmp != "" && stmpPort != 0)
+                if (emailFrom != "" && nickname != "" && passwordFrom != "" && smtpHost != "" && smtpPort != 0)
                 {
 
                     for (int j = 0; j < DataReceiver.Rows.Count; j++)
@@ -249,11 +249,11 @@ delegate(object s, System.Security.Cryptography.X509Certificates.X509Certificate
                     {
 
 
-                        smtp.Connect(stmp, stmpPort, true);//发件人的信箱类型，端口
+                        smtp.Connect(smtpHost, smtpPort, true);//发件人的信箱类型，端口
                     }
                     else
                     {
-                        smtp.Connect(stmp, stmpPort, false);
+                        smtp.Connect(smtpHost, smtpPort, false);
                     }
                     // Removing XOAUTH2 makes Authenticate use a username/password mechanism with
                     // the stored password.
