@@ -126,8 +126,8 @@ namespace MonitorOnline.F05设备监控
                         // ModelAWG updates the panel, otherwise the fields keep their last values.
                         if (dynObj is ModelAWG)
                         {
-                            ModelAWG ngmslModel = (ModelAWG)dynObj;
-                            InvokeShowMonitor(ngmslModel);
+                            ModelAWG board = (ModelAWG)dynObj;
+                            InvokeShowMonitor(board);
                         }
                     }
                 }
