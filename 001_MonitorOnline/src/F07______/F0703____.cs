@@ -185,10 +185,10 @@ namespace MonitorOnline.F07光缆资源配置
                     // The channel count comes from the live board on the monitoring server, found
                     // by machine and slot, not from the database. If the board is not an LSU,
                     // channelNum stays 0.
-                    var tnbrd = Servers.GetBoard((int)newBrd.MachineID, (int)newBrd.SlotIndex);
-                    if (tnbrd is ModelLSU)
+                    var board = Servers.GetBoard((int)newBrd.MachineID, (int)newBrd.SlotIndex);
+                    if (board is ModelLSU)
                     {
-                        LSU = (ModelLSU)tnbrd;
+                        LSU = (ModelLSU)board;
                         // A board whose State is 5 is given no channels, so only the rows from
                         // dtcbBase are listed.
                         if (LSU.State != 5)
@@ -267,12 +267,12 @@ namespace MonitorOnline.F07光缆资源配置
                     //读取板卡类型
                     ServerService Servers = MainForm.Servers;
 
-                    var  tnbrd = Servers.GetBoard((int)newBrd.MachineID, (int)newBrd.SlotIndex);
+                    var  board = Servers.GetBoard((int)newBrd.MachineID, (int)newBrd.SlotIndex);
                     // The end board must be an ODP on the server for its channels to be listed.
                     // Any other board type leaves the list with only the dtcbBase rows.
-                    if (tnbrd is ModelOPD)
+                    if (board is ModelOPD)
                     {
-                        OPD = (ModelOPD)tnbrd;
+                        OPD = (ModelOPD)board;
                         if (OPD.State != 5)
                         {
                             // Same counting rule as the start end: the run of ones in Has from
