@@ -259,12 +259,12 @@ namespace MonitorOnline.F05设备监控
             {
                 intEvenelogID = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件ID"].Value);
                 intst = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件状态"].Value);
-                if (intst == 1)
+                if (intst == (int)enum事件状态.未处理)
                 {
                     MonitorOnline.BLL.M_EventLog c = new MonitorOnline.BLL.M_EventLog();
                     // setEventState must return a positive count for success. Zero or less is
                     // treated as a failure and the grid is not reloaded.
-                    intresult = c.setEventState(intEvenelogID, 2);
+                    intresult = c.setEventState(intEvenelogID, (int)enum事件状态.已确认);
                     if (intresult > 0)
                     {
                         MessageBox.Show(DataDefine.SUCCESS_REGISTER, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -277,7 +277,7 @@ namespace MonitorOnline.F05设备监控
                         MessageBox.Show(DataDefine.ERRMSG_REGISTER_FAIL);
                     }
                 }
-                else if (intst == 4)
+                else if (intst == (int)enum事件状态.不需处理)
                 {
                     MessageBox.Show(DataDefine.MSG_NO_NEED_HANDEL, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -301,10 +301,10 @@ namespace MonitorOnline.F05设备监控
             {
                 intEvenelogID = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件ID"].Value);
                 intst = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件状态"].Value);
-                if (intst == 2)
+                if (intst == (int)enum事件状态.已确认)
                 {
                     MonitorOnline.BLL.M_EventLog c = new MonitorOnline.BLL.M_EventLog();
-                    intresult = c.setEventState(intEvenelogID, 3);
+                    intresult = c.setEventState(intEvenelogID, (int)enum事件状态.已处理);
                     if (intresult > 0)
                     {
                         MessageBox.Show(DataDefine.SUCCESS_REGISTER, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -315,7 +315,7 @@ namespace MonitorOnline.F05设备监控
                         MessageBox.Show("事件清除失败！", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
-                else if (intst == 4)
+                else if (intst == (int)enum事件状态.不需处理)
                 {
                     MessageBox.Show(DataDefine.MSG_NO_NEED_HANDEL, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -338,10 +338,10 @@ namespace MonitorOnline.F05设备监控
             {
                 intEvenelogID = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件ID"].Value);
                 intst = Convert.ToInt32(dgv.SelectedRows[0].Cells["dgvtbc事件状态"].Value);
-                if (intst == 1 || intst == 2)
+                if (intst == (int)enum事件状态.未处理 || intst == (int)enum事件状态.已确认)
                 {
                     MonitorOnline.BLL.M_EventLog c = new MonitorOnline.BLL.M_EventLog();
-                    intresult = c.setEventState(intEvenelogID, 4);
+                    intresult = c.setEventState(intEvenelogID, (int)enum事件状态.不需处理);
                     if (intresult > 0)
                     {
                         MessageBox.Show(DataDefine.SUCCESS_REGISTER, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
