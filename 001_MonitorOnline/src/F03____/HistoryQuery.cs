@@ -135,7 +135,7 @@ namespace MonitorOnline.F03统计查询
 
         private static bool IsReadOnly()
         {
-            return LoginInfo.Loginer == null || LoginInfo.Loginer.UserType == 1;
+            return LoginInfo.Loginer == null || LoginInfo.Loginer.UserType == (int)enum用户类型.浏览员;
         }
 
         /// <summary>
