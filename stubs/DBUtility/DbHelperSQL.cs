@@ -1,4 +1,4 @@
-// Stand-in for Maticsoft.DBUtility.DbHelperSQL, the SQL Server helper that the data layer (003)
+// Stand-in for Maticsoft.DBUtility.DbHelperSQL, the SQL Server helper that the data layer (MonitorOnline.DAL)
 // calls. SQL Server cannot run here, so every statement runs on SQLite through Mono.Data.Sqlite:
 // - connectionString keeps the SQL Server form "server=...;database=NAME;uid=...;pwd=..." (read
 //   at start from App.config appSettings "ConnectionString"). Database NAME is the SQLite file

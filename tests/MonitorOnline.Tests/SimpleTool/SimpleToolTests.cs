@@ -11,7 +11,7 @@ using Xunit;
 namespace MonitorOnline.Tests
 {
     /// <summary>
-    /// The 008 tool against the chassis stand-in (slots: 1 OLP, 3 OEO, 5 OPD, 8 SOA, 9 OSW ...).
+    /// The simple tool (Simple_Simple_management_tool) against the chassis stand-in (slots: 1 OLP, 3 OEO, 5 OPD, 8 SOA, 9 OSW ...).
     /// One class, so the tests that set the static Form1.m never run side by side.
     /// </summary>
     public class SimpleToolTests
