@@ -57,9 +57,17 @@ namespace MIROVIA.Net.TcpCSFramework
                 Debug.Assert(!(this._session == null));
                 this.Close();
             }
-            Socket clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-            IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(ip), port);
-            clientSocket.BeginConnect(remoteEP, new AsyncCallback(this.Connected), clientSocket);
+            try
+            {
+                Socket clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(ip), port);
+                clientSocket.BeginConnect(remoteEP, new AsyncCallback(this.Connected), clientSocket);
+            }
+            catch
+            {
+                IsConnecting = false;
+                throw;
+            }
         }
 
         /// <summary>
@@ -143,9 +151,15 @@ namespace MIROVIA.Net.TcpCSFramework
         {
             if (iar != null)
             {
-                Socket asyncState = (Socket) iar.AsyncState;
-                int num = asyncState.EndSend(iar);//必须用这个方法处理异步结束才是正常的结束，否则将发生异常
-                Debug.Assert(!(num == 0));
+                try
+                {
+                    Socket asyncState = (Socket) iar.AsyncState;
+                    int num = asyncState.EndSend(iar);//必须用这个方法处理异步结束才是正常的结束，否则将发生异常
+                    Debug.Assert(!(num == 0));
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -214,7 +228,7 @@ namespace MIROVIA.Net.TcpCSFramework
                                 if (!(ClientSession.DatagramBytesRecvLength < ClientSession.DatagramHeadBytes.Length + 4))
                                 {
                                     ClientSession.DatagramBytes[ClientSession.DatagramBytesRecvLength] = this._recvDataBuffer[i];
-                                    ClientSession.DatagramBytesRecvLength = (ushort) (ClientSession.DatagramBytesRecvLength + 1);
+                                    ClientSession.DatagramBytesRecvLength++;
                                     if (ClientSession.DatagramBytesRecvLength == ClientSession.DatagramBytes.Length)
                                     {
 
@@ -317,9 +331,10 @@ namespace MIROVIA.Net.TcpCSFramework
                     this._session.ClientSocket.BeginReceive(this._recvDataBuffer, 0, DefaultBufferSize, SocketFlags.None, new AsyncCallback(this.RecvData), this._session.ClientSocket);
                 }
             }
-            catch (SocketException e)
+            catch (SocketException)
             {
-                if (10054 == e.ErrorCode)
+                // Any receive error ends a live connection (10054, reset by the server, is the usual one).
+                if (this._isConnected)
                 {
                     this._session.TypeOfExit = Session.ExitType.ExceptionExit;
                     this._isConnected = false;
@@ -338,6 +353,10 @@ namespace MIROVIA.Net.TcpCSFramework
                 {
                     e2 = null;
                 }
+            }
+            catch (NullReferenceException)
+            {
+                // Close() on another thread cleared the session; the receive ends as for a closed socket.
             }
         }
 

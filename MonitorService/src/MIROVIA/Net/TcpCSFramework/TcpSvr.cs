@@ -377,7 +377,7 @@ namespace MIROVIA.Net.TcpCSFramework
                                 if (!(parent.DatagramBytesRecvLength < parent.DatagramHeadBytes.Length + 4))
                                 {
                                     parent.DatagramBytes[parent.DatagramBytesRecvLength] = recvDataBuffer[i];
-                                    parent.DatagramBytesRecvLength = (ushort) (parent.DatagramBytesRecvLength + 1);
+                                    parent.DatagramBytesRecvLength++;
                                     if (parent.DatagramBytesRecvLength == parent.DatagramBytes.Length)
                                     {
 
