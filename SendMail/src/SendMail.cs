@@ -124,9 +124,8 @@ namespace SendMail
                             {
                                 //邮件提醒
                                 InvokeShowMonitor(dstl);
-                                // This is set only after InvokeShowMonitor returns, so a send
-                                // failure leaves it unchanged and the same batch is tried again on
-                                // the next pass.
+                                // A send failure for one sender is logged inside InvokeShowMonitor,
+                                // so this still advances and the batch is not resent.
                                 MaxTimemail = MaxTime;
                             }
                         }
@@ -134,8 +133,8 @@ namespace SendMail
                 }
                 catch (Exception ex)
                 {
-                    // Any failure, including a send error for one sender, ends this pass; later
-                    // senders are skipped until the next pass.
+                    // A query or message-building failure ends this pass; send errors for one
+                    // sender are caught per sender and do not reach here.
                     LogManage.WriteLog(ex.Message);
                 }
                 // The interval is counted after each pass, so a slow query or send stretches the
@@ -261,6 +260,10 @@ delegate(object s, System.Security.Cryptography.X509Certificates.X509Certificate
                     smtp.Authenticate(emailFrom, passwordFrom,new CancellationToken());//发件人的邮箱和密码
                     smtp.Send(message);
                     smtp.Disconnect(true);
+                }
+                catch (Exception ex)
+                {
+                    LogManage.WriteLog(ex.Message);
                 }
                 finally
                 {

@@ -82,6 +82,25 @@ namespace MonitorOnline.Tests.Service
         }
 
         [Fact]
+        public void MailerDoesNotResendWhenALaterSenderFails()
+        {
+            new M_Sender().SubmitSender(new Model.M_Sender { Sender = "spare@example.com", Name = "Spare", Password = "secret", SMTP = "127.0.0.1", Port = 1, SSL = 0, Qishi = "", Zhongzhi = "" });
+            MailLevels(3);
+            Sendmail mailer = new Sendmail();
+            try
+            {
+                mailer.Start();
+                Thread.Sleep(7500);
+            }
+            finally
+            {
+                Stop(mailer);
+            }
+
+            Assert.Single(Directory.GetFiles(folder, "*.eml"));
+        }
+
+        [Fact]
         public void MailerSendsNothingWhenNoLevelIsOn()
         {
             MailLevels();
