@@ -113,10 +113,9 @@ namespace NetSDK
                     // Value_ getter below would throw on a null.
                     if (PowerIn != null && PowerOut != null && PIV != null && PTV != null && PPV != null && TEC != null && MTV != null && MPV != null && M != null)
                     {
-                        // PowerIn is assigned only at the end of the setter, so the gain comes
-                        // from the previous input reading while the row logs the new value. For
-                        // example, old in 3, out 20 and new in 1 give a gain of 17.
-                        decimal 增益 = PowerOut - PowerIn ?? 0;
+                        // The gain comes from the new input reading the row logs. For example,
+                        // out 20 and new in 1 give a gain of 19.
+                        decimal 增益 = PowerOut - value ?? 0;
                         // History rows and events are written only for the admin login. The alarm
                         // level and state still change for every user.
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
@@ -137,7 +136,7 @@ namespace NetSDK
                 {
                     if (PowerIn != null && PowerOut != null && PIV != null && PTV != null && PPV != null && TEC != null && MTV != null && MPV != null && M != null)
                     {
-                        decimal 增益 = PowerOut - PowerIn ?? 0;
+                        decimal 增益 = PowerOut - value ?? 0;
 
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
@@ -221,9 +220,9 @@ namespace NetSDK
                 {
                     if (PowerIn != null && PowerOut != null && PIV != null && PTV != null && PPV != null && TEC != null && MTV != null && MPV != null && M != null)
                     {
-                        // The gain uses the stored PowerOut, not the incoming value. For example,
-                        // old out 20, in 3 and new out 15 give a gain of 17, and the row logs 15.
-                        decimal 增益 = PowerOut - PowerIn ?? 0;
+                        // The gain uses the incoming value the row logs. For example, in 3 and
+                        // new out 15 give a gain of 12.
+                        decimal 增益 = value - PowerIn ?? 0;
 
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
@@ -241,7 +240,7 @@ namespace NetSDK
                 {
                     if (PowerIn != null && PowerOut != null && PIV != null && PTV != null && PPV != null && TEC != null && MTV != null && MPV != null && M != null)
                     {
-                        decimal 增益 = PowerOut - PowerIn ?? 0;
+                        decimal 增益 = value - PowerIn ?? 0;
 
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {

@@ -51,10 +51,9 @@ namespace NetSDK
                         // check for the same reason.
                         if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
-                            // Gain is output minus input. For example, 18.5 out and -3.2 in give
-                            // 21.7. PowerIn here is still the previous reading, while value (the
-                            // new one) is what goes to history as the input power.
-                            decimal? Gain = PowerOut - PowerIn;
+                            // Gain is output minus the new input value that goes to history. For
+                            // example, 18.5 out and -3.2 in give 21.7.
+                            decimal? Gain = PowerOut - value;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                             {
                                 comrepeater.RecordHistroyRA(MachineID, Description, value, Value_PowerOut, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, (decimal)Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);
@@ -91,10 +90,10 @@ namespace NetSDK
 
                             if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                             {
-                                // Same Gain as above (PowerOut minus the previous PowerIn). The
+                                // Same Gain as above (PowerOut minus the new value). The
                                 // explicit cast is safe here because the enclosing check already
-                                // proved both are non-null.
-                                decimal Gain = (decimal)(PowerOut - PowerIn);
+                                // proved PowerOut is non-null.
+                                decimal Gain = (decimal)(PowerOut - value);
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
                                     comrepeater.RecordHistroyRA(MachineID, Description, value, Value_PowerOut, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);
@@ -176,9 +175,9 @@ namespace NetSDK
 
                         if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                         {
-                            // Gain uses the previous PowerOut. For example, old out 17 and in -4
-                            // give 21, even though the new output value is the one recorded.
-                            decimal? Gain = PowerOut - PowerIn;
+                            // Gain uses the new output value that is recorded. For example, new
+                            // out 17 and in -4 give 21.
+                            decimal? Gain = value - PowerIn;
                             if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                             {
                                 comrepeater.RecordHistroyRA(MachineID, Description, Value_PowerIn, value, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, (decimal)Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);
@@ -208,7 +207,7 @@ namespace NetSDK
 
                             if (PowerIn != null && PowerOut != null && PIV1!= null && PIV2!= null && PTV1!= null && PTV2!= null && PPV1!= null && PPV2!= null && TEC1!= null && TEC2!= null && MTV!= null && M!=null && PIAD!=null && POAD!=null && DIR!=null && INLOS!=null && PSW1!=null && PSW2!=null && PILM!=null)
                             {
-                                decimal? Gain = PowerOut - PowerIn;
+                                decimal? Gain = value - PowerIn;
                                 if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                                 {
                                     comrepeater.RecordHistroyRA(MachineID, Description, Value_PowerIn, value, Value_PIV1, Value_PIV2, Value_PTV1, Value_PTV2, Value_PPV1, Value_PPV2, Value_TEC1, Value_TEC2, Value_MTV, (decimal)Gain, (int)M, 1, Value_PIAD, Value_POAD, Value_DIR, Value_INLOS, Value_PSW1, Value_PSW2, Value_PILM);

@@ -100,11 +100,9 @@ namespace NetSDK
                         && M1.HasValue && PowerIn2.HasValue && PowerOut2.HasValue && PIV2.HasValue && PTV2.HasValue
                         && PPV2.HasValue && TEC2.HasValue && MTV2.HasValue && M2.HasValue)
                     {
-                        // d uses PowerIn1 as it was before this set, because the assignment comes
-                        // at the end. For example, PowerOut1 17.5 and a previous PowerIn1 -3.2
-                        // give d = 20.7. The new input reading goes into the snapshot separately,
-                        // as value.
-                        decimal d = PowerOut1.Value - PowerIn1.Value;
+                        // d uses the new input reading the snapshot logs as value. For example,
+                        // PowerOut1 17.5 and a new value -3.2 give d = 20.7.
+                        decimal d = PowerOut1.Value - value;
                         decimal l = PowerOut2.Value - PowerIn2.Value;
                         // The snapshot is written on every set that lands in this branch, not only
                         // when the state changes. A reading that stays between PIA1 and Rein1 logs
@@ -222,9 +220,9 @@ namespace NetSDK
                         && M1.HasValue && PowerIn2.HasValue && PowerOut2.HasValue && PIV2.HasValue && PTV2.HasValue
                         && PPV2.HasValue && TEC2.HasValue && MTV2.HasValue && M2.HasValue)
                     {
-                        // d uses PowerOut1 before this set. For example, a previous PowerOut1 18
-                        // and PowerIn1 -2 give d = 20, while value is logged as the new output.
-                        decimal d = PowerOut1.Value - PowerIn1.Value;
+                        // d uses the new output value the snapshot logs. For example, a new
+                        // value 18 and PowerIn1 -2 give d = 20.
+                        decimal d = value - PowerIn1.Value;
                         decimal l = PowerOut2.Value - PowerIn2.Value;
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
@@ -783,10 +781,9 @@ namespace NetSDK
                        && PPV2.HasValue && TEC2.HasValue && MTV2.HasValue && M2.HasValue)
                     {
                         decimal d = PowerOut1.Value - PowerIn1.Value;
-                        // l uses PowerIn2 before this set. For example, PowerOut2 16 and a
-                        // previous PowerIn2 -4 give l = 20. The new value goes in the channel 2
-                        // input slot.
-                        decimal l = PowerOut2.Value - PowerIn2.Value;
+                        // l uses the new value, which goes in the channel 2 input slot. For
+                        // example, PowerOut2 16 and a new value -4 give l = 20.
+                        decimal l = PowerOut2.Value - value;
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
                             fun.RecordHistroy双路EDFA(this.MachineID, this.Description, this.Value_PowerIn1, this.Value_PowerOut1, this.Value_PIV1, this.Value_PTV1, this.Value_PPV1, this.Value_TEC1, this.Value_MTV1, d, this.M1.Value, value, this.Value_PowerOut2, this.Value_PIV2, this.Value_PTV2, this.Value_PPV2, this.Value_TEC2, this.Value_MTV2, l, this.M2.Value, 1);
@@ -875,9 +872,8 @@ namespace NetSDK
                         && PPV2.HasValue && TEC2.HasValue && MTV2.HasValue && M2.HasValue)
                     {
                         decimal d = PowerOut1.Value - PowerIn1.Value;
-                        // l uses PowerOut2 before this set, while value is logged as the new
-                        // channel 2 output.
-                        decimal l = PowerOut2.Value - PowerIn2.Value;
+                        // l uses the new value, which is logged as the channel 2 output.
+                        decimal l = value - PowerIn2.Value;
                         if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
                         {
                             fun.RecordHistroy双路EDFA(this.MachineID, this.Description, this.Value_PowerIn1, this.Value_PowerOut1, this.Value_PIV1, this.Value_PTV1, this.Value_PPV1, this.Value_TEC1, this.Value_MTV1, d, this.M1.Value, this.Value_PowerIn2, value, this.Value_PIV2, this.Value_PTV2, this.Value_PPV2, this.Value_TEC2, this.Value_MTV2, l, this.M2.Value, 1);

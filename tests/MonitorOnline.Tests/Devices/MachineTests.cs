@@ -146,6 +146,17 @@ namespace MonitorOnline.Tests.Devices
         }
 
         [Fact]
+        public void EdfaLowPowerHistoryRowTakesTheGainFromTheNewReading()
+        {
+            ModelEDFA edfa = new ModelEDFA(1, 0, 2, "", "EDFA2") { PowerIn = 3, PowerOut = 20, PIA = 2, POA = 10, PIV = 0, PTV = 0, PPV = 0, TEC = 0, MTV = 0, MPV = 0, M = 1 };
+            edfa.Value_PowerIn = 1;
+            edfa.Value_PowerOut = 5;
+            DataTable rows = new M_LogEDFA().GetList(0, "", "LogEDFAID").Tables[0];
+            Assert.Equal(19m, rows.Rows[0]["Gain"]);
+            Assert.Equal(4m, rows.Rows[1]["Gain"]);
+        }
+
+        [Fact]
         public void DualEdfaSwitchIsLoggedForTheDualEdfaBoard()
         {
             using (StandInChassis chassis = new StandInChassis(ChassisState() + "\n01 0303 B=01_DEDFA_0303_1.0_1.0 PSW1=0 PSW2=0"))
