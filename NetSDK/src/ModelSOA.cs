@@ -489,9 +489,9 @@ using System;
 									            // Leaving the alarm needs a known 0 followed by 1.
 									            if (this.AlarmTPump == 0 && value == 1 && this.AlarmTPump != null)
 									            {
+									                AS_AlarmTPump = (int)SystemResources.ConstData.htEventLevel[(int)eAlarmType.RsetCheck];
 									                  if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
 									                {
-									                    AS_AlarmTPump = (int)SystemResources.ConstData.htEventLevel[(int)eAlarmType.RsetCheck];
 									                    if (SystemResources.LoginInfo.Loginer.UserAccount == "admin")
 									                    {
 									                        comfun.RecordEvent(this.MachineID, this.BoardID, this.Description, (int)eAlarmType.RsetCheck, DataDefine.ht事件类型[(int)eAlarmType.RsetCheck].ToString());//记录告警事件

@@ -781,13 +781,11 @@ namespace NetSDK
                                        (int)事件类型.泵温过高, DataDefine.ht事件类型[(int)事件类型.泵温过高].ToString());
                     }
                 }
-                // In this branch the recovery severity is assigned inside the admin check, so for
-                // other accounts AS_AlarmTPump1 keeps its alarm level.
                 if (AlarmTPump1 == 0 && value == 1 && AlarmTPump1 != null)
                 {
+                    AS_AlarmTPump1 = (int)ConstData.htEventLevel[(int)事件类型.泵温度恢复正常];
                     if (LoginInfo.Loginer.UserAccount == "admin")
                     {
-                        AS_AlarmTPump1 = (int)ConstData.htEventLevel[(int)事件类型.泵温度恢复正常];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,
@@ -833,13 +831,11 @@ namespace NetSDK
                                        (int)事件类型.泵1温度过高, DataDefine.ht事件类型[(int)事件类型.泵1温度过高].ToString());
                     }
                 }
-                // As on channel 1, the recovery severity here is assigned only under the admin
-                // account.
                 if (AlarmTPump2 == 0 && value == 1 && AlarmTPump2 != null)
                 {
+                    AS_AlarmTPump2 = (int)ConstData.htEventLevel[(int)事件类型.泵1温度恢复正常];
                     if (LoginInfo.Loginer.UserAccount == "admin")
                     {
-                        AS_AlarmTPump2 = (int)ConstData.htEventLevel[(int)事件类型.泵1温度恢复正常];
                         if (LoginInfo.Loginer.UserAccount == "admin")
                         {
                             com.RecordEvent(MachineID, BoardID, Description,

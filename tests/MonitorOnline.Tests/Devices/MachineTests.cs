@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading;
@@ -112,6 +113,31 @@ namespace MonitorOnline.Tests.Devices
                 machine.getInfoNMU();
                 Assert.Equal(0, machine.nmu.Value_KEYLock);
                 Assert.Equal(0, new M_EventLog().GetList(0, where + Tb事件类型.键闭锁恢复, "").Tables[0].Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PumpAlarmRecoveryResetsTheLevelForAnOperatorToo()
+        {
+            Hashtable levels = (Hashtable)ConstData.htEventLevel.Clone();
+            try
+            {
+                foreach (int alarm in new[] { eAlarmType.OverCheck, 事件类型.泵温过高, 事件类型.泵1温度过高 })
+                    ConstData.htEventLevel[alarm] = (int)enum事件级别.紧急告警;
+                LoginInfo.Loginer = new Model.M_User { UserAccount = "op" };
+                ModelSOA soa = new ModelSOA(0, 0, 1, "", "SOA1");
+                Model双路SOA dual = new Model双路SOA(0, 0, 2, "", "DSOA2");
+                foreach (int value in new[] { 1, 0, 1 })
+                {
+                    soa.Value_AlarmTPump = value;
+                    dual.Value_AlarmTPump1 = dual.Value_AlarmTPump2 = value;
+                }
+                // Back at the recovery codes' level 1, not the alarm's 4.
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { soa.AS_AlarmTPump, dual.AS_AlarmTPump1, dual.AS_AlarmTPump2 });
+            }
+            finally
+            {
+                ConstData.htEventLevel = levels;
             }
         }
 
