@@ -74,8 +74,8 @@ namespace NetSDK
         /// </summary>
         private void listen()
         {
-            // Any exception, the timeout included, closes the shared UdpClient, so this instance
-            // cannot send or search again afterwards.
+            // Any exception, the timeout included, closes the UdpClient, so port 880 is free
+            // again; a further Send opens it anew.
             while (true)
             {
                 try
@@ -108,8 +108,15 @@ namespace NetSDK
         /// <param name="message">发送的字符串</param>
         public void Send(string message)
         {
+            // An ended search has closed the client (Client is then null); reopen it as the ctor does.
+            if (uc.Client == null)
+            {
+                uc = new UdpClient(880);
+                uc.Client.ReceiveTimeout = 3000;
+            }
             // The listener is started before sending so that early replies are not missed. Calling
-            // Send again starts a second thread on the same socket, and both threads write to iep.
+            // Send again before the search has ended starts a second thread on the same socket, and
+            // both threads write to iep.
             th = new Thread(listen);
             th.IsBackground = true;
             th.Start();

@@ -294,6 +294,14 @@ namespace MonitorOnline.Tests.Devices
 
                 Assert.True(done.WaitOne(10000));
                 Assert.Contains("127.0.0.1", found);
+
+                // Again on the same instance, after the first search has closed its socket.
+                done.Reset();
+                found.Clear();
+                search.Send("search");
+
+                Assert.True(done.WaitOne(10000));
+                Assert.Contains("127.0.0.1", found);
             }
         }
     }
